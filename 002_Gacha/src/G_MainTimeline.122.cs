@@ -1,0 +1,181 @@
+namespace Gacha;
+
+using Fl;
+using static Fl.Core;
+
+/// <summary>
+/// Main timeline holding the state the outfit editor reads. Each state key is a part name followed
+/// by the current slot.
+/// </summary>
+public class G_MainTimeline:MovieClip {
+	/// <summary>
+	/// The children of custombox are reached through dynamic, so a renamed or missing child fails
+	/// only when this runs, as a runtime binder error.
+	/// </summary>
+	public MovieClip custombox=(MovieClip)(null);
+	/// <summary>
+	/// One Color per swatch, retinted on every refresh. All twelve must be set before the refresh
+	/// runs, because setTint is called on them directly.
+	/// </summary>
+	public Color colordisplay1=(Color)(null);
+	public Color colordisplay2=(Color)(null);
+	public Color colordisplay3=(Color)(null);
+	public Color colordisplay4=(Color)(null);
+	public Color colordisplay5=(Color)(null);
+	public Color colordisplay6=(Color)(null);
+	public Color colordisplay7=(Color)(null);
+	public Color colordisplay8=(Color)(null);
+	public Color colordisplay9=(Color)(null);
+	public Color colordisplay10=(Color)(null);
+	public Color colordisplay11=(Color)(null);
+	public Color colordisplay12=(Color)(null);
+	/// <summary>
+	/// Preview tints for the c1 and c3 parts of each piece. The refresh applies them as they stand
+	/// and never changes them itself.
+	/// </summary>
+	public Color shirtc1=(Color)(null);
+	public Color shirtc3=(Color)(null);
+	public Color sleevesc1=(Color)(null);
+	public Color sleevesc3=(Color)(null);
+	public Color pantsc1=(Color)(null);
+	public Color pantsc3=(Color)(null);
+	public Color glovesc1=(Color)(null);
+	public Color glovesc3=(Color)(null);
+	public Color shoesc1=(Color)(null);
+	public Color shoesc3=(Color)(null);
+	public Color beltc1=(Color)(null);
+	public Color beltc3=(Color)(null);
+	/// <summary>
+	/// Suffix for every state key, so slot 2 reads "shirt2", "shirtcolor2" and "shirtcoloralt2".
+	/// </summary>
+	public object slot=default;
+	public object c1=default;
+	public object c3=default;
+	/// <summary>
+	/// Redraws the whole panel for the current slot in this order: swatches, item numbers,
+	/// visibility, preview frames, preview tints. The tints come after the frame changes so they
+	/// reach the c1 and c3 parts of the frame now shown. The skinc layer of the first and fourth
+	/// pants previews is hidden on every pass.
+	/// </summary>
+	void __custloopx_p2() {
+		// The stored colour is cast to uint for setTint. Multiplier 1 replaces the swatch colour
+		// in full rather than blending it.
+		colordisplay1.setTint((uint)(this.GetIndex("shirtcolor" + slot)),1);
+		((dynamic)custombox).shirtx.colbox1.colx.transform.colorTransform=colordisplay1;
+		// Each "alt" key drives the second swatch, colbox2, of the same piece.
+		colordisplay2.setTint((uint)(this.GetIndex("shirtcoloralt" + slot)),1);
+		((dynamic)custombox).shirtx.colbox2.colx.transform.colorTransform=colordisplay2;
+		colordisplay3.setTint((uint)(this.GetIndex("sleevescolor" + slot)),1);
+		((dynamic)custombox).sleevesx.colbox1.colx.transform.colorTransform=colordisplay3;
+		colordisplay4.setTint((uint)(this.GetIndex("sleevescoloralt" + slot)),1);
+		((dynamic)custombox).sleevesx.colbox2.colx.transform.colorTransform=colordisplay4;
+		colordisplay5.setTint((uint)(this.GetIndex("beltcolor" + slot)),1);
+		((dynamic)custombox).beltx.colbox1.colx.transform.colorTransform=colordisplay5;
+		colordisplay6.setTint((uint)(this.GetIndex("beltcoloralt" + slot)),1);
+		((dynamic)custombox).beltx.colbox2.colx.transform.colorTransform=colordisplay6;
+		colordisplay7.setTint((uint)(this.GetIndex("glovescolor" + slot)),1);
+		((dynamic)custombox).glovesx.colbox1.colx.transform.colorTransform=colordisplay7;
+		colordisplay8.setTint((uint)(this.GetIndex("glovescoloralt" + slot)),1);
+		((dynamic)custombox).glovesx.colbox2.colx.transform.colorTransform=colordisplay8;
+		colordisplay9.setTint((uint)(this.GetIndex("shoescolor" + slot)),1);
+		((dynamic)custombox).shoesx.colbox1.colx.transform.colorTransform=colordisplay9;
+		colordisplay10.setTint((uint)(this.GetIndex("shoescoloralt" + slot)),1);
+		((dynamic)custombox).shoesx.colbox2.colx.transform.colorTransform=colordisplay10;
+		colordisplay11.setTint((uint)(this.GetIndex("pantscolor" + slot)),1);
+		((dynamic)custombox).pantsx.colbox1.colx.transform.colorTransform=colordisplay11;
+		colordisplay12.setTint((uint)(this.GetIndex("pantscoloralt" + slot)),1);
+		((dynamic)custombox).pantsx.colbox2.colx.transform.colorTransform=colordisplay12;
+		((dynamic)custombox).shirttxt.text="Shirt." + (this.GetIndex("shirt" + slot));
+		((dynamic)custombox).pantstxt.text="Pants." + (this.GetIndex("pants" + slot));
+		((dynamic)custombox).belttxt.text="Belt." + (this.GetIndex("belt" + slot));
+		((dynamic)custombox).glovestxt.text="Gloves." + (this.GetIndex("gloves" + slot));
+		((dynamic)custombox).shoestxt.text="Shoes." + (this.GetIndex("shoes" + slot));
+		((dynamic)custombox).sleevestxt.text="Sleeves." + (this.GetIndex("sleeves" + slot));
+		// 0 means the piece is set to none. Visibility is set both ways on every refresh, so a
+		// piece changed back from none shows again. Belt and shoes hide one preview plus both
+		// swatches. Shirt and pants are never hidden.
+		if((this.GetIndex("belt" + slot) == 0)) {
+			((dynamic)custombox).beltshow.itemx.visible=false;
+			((dynamic)custombox).beltx.colbox1.visible=false;
+			((dynamic)custombox).beltx.colbox2.visible=false;
+		} else {
+			((dynamic)custombox).beltshow.itemx.visible=true;
+			((dynamic)custombox).beltx.colbox1.visible=true;
+			((dynamic)custombox).beltx.colbox2.visible=true;
+		}
+		if((this.GetIndex("shoes" + slot) == 0)) {
+			((dynamic)custombox).shoesshow.itemx.visible=false;
+			((dynamic)custombox).shoesx.colbox1.visible=false;
+			((dynamic)custombox).shoesx.colbox2.visible=false;
+		} else {
+			((dynamic)custombox).shoesshow.itemx.visible=true;
+			((dynamic)custombox).shoesx.colbox1.visible=true;
+			((dynamic)custombox).shoesx.colbox2.visible=true;
+		}
+		// Sleeves and gloves also have a second preview, itemx2, which is hidden and shown
+		// together with the first.
+		if((this.GetIndex("sleeves" + slot) == 0)) {
+			((dynamic)custombox).sleevesshow.itemx.visible=false;
+			((dynamic)custombox).sleevesshow.itemx2.visible=false;
+			((dynamic)custombox).sleevesx.colbox1.visible=false;
+			((dynamic)custombox).sleevesx.colbox2.visible=false;
+		} else {
+			((dynamic)custombox).sleevesshow.itemx.visible=true;
+			((dynamic)custombox).sleevesshow.itemx2.visible=true;
+			((dynamic)custombox).sleevesx.colbox1.visible=true;
+			((dynamic)custombox).sleevesx.colbox2.visible=true;
+		}
+		if((this.GetIndex("gloves" + slot) == 0)) {
+			((dynamic)custombox).glovesshow.itemx.visible=false;
+			((dynamic)custombox).glovesshow.itemx2.visible=false;
+			((dynamic)custombox).glovesx.colbox1.visible=false;
+			((dynamic)custombox).glovesx.colbox2.visible=false;
+		} else {
+			((dynamic)custombox).glovesshow.itemx.visible=true;
+			((dynamic)custombox).glovesshow.itemx2.visible=true;
+			((dynamic)custombox).glovesx.colbox1.visible=true;
+			((dynamic)custombox).glovesx.colbox2.visible=true;
+		}
+		((dynamic)custombox).shirtshow.itemx.gotoAndStop(this.GetIndex("shirt" + slot));
+		((dynamic)custombox).shirtshow.itemx2.gotoAndStop(this.GetIndex("shirt" + slot));
+		((dynamic)custombox).sleevesshow.itemx.gotoAndStop(this.GetIndex("sleeves" + slot));
+		((dynamic)custombox).sleevesshow.itemx2.gotoAndStop(this.GetIndex("sleeves" + slot));
+		((dynamic)custombox).pantsshow.itemx.gotoAndStop(this.GetIndex("pants" + slot));
+		((dynamic)custombox).pantsshow.itemx2.gotoAndStop(this.GetIndex("pants" + slot));
+		((dynamic)custombox).pantsshow.itemx3.gotoAndStop(this.GetIndex("pants" + slot));
+		((dynamic)custombox).pantsshow.itemx4.gotoAndStop(this.GetIndex("pants" + slot));
+		((dynamic)custombox).pantsshow.itemx5.gotoAndStop(this.GetIndex("pants" + slot));
+		((dynamic)custombox).pantsshow.itemx.skinc.visible=false;
+		((dynamic)custombox).pantsshow.itemx4.skinc.visible=false;
+		((dynamic)custombox).beltshow.itemx.gotoAndStop(this.GetIndex("belt" + slot));
+		((dynamic)custombox).glovesshow.itemx.gotoAndStop(this.GetIndex("gloves" + slot));
+		((dynamic)custombox).glovesshow.itemx2.gotoAndStop(this.GetIndex("gloves" + slot));
+		((dynamic)custombox).shoesshow.itemx.gotoAndStop(this.GetIndex("shoes" + slot));
+		((dynamic)custombox).shirtshow.itemx.c1.transform.colorTransform=shirtc1;
+		((dynamic)custombox).shirtshow.itemx.c3.transform.colorTransform=shirtc3;
+		((dynamic)custombox).shirtshow.itemx2.c1.transform.colorTransform=shirtc1;
+		((dynamic)custombox).shirtshow.itemx2.c3.transform.colorTransform=shirtc3;
+		((dynamic)custombox).sleevesshow.itemx.c1.transform.colorTransform=sleevesc1;
+		((dynamic)custombox).sleevesshow.itemx.c3.transform.colorTransform=sleevesc3;
+		((dynamic)custombox).sleevesshow.itemx2.c1.transform.colorTransform=sleevesc1;
+		((dynamic)custombox).sleevesshow.itemx2.c3.transform.colorTransform=sleevesc3;
+		((dynamic)custombox).glovesshow.itemx.c1.transform.colorTransform=glovesc1;
+		((dynamic)custombox).glovesshow.itemx.c3.transform.colorTransform=glovesc3;
+		((dynamic)custombox).glovesshow.itemx2.c1.transform.colorTransform=glovesc1;
+		((dynamic)custombox).glovesshow.itemx2.c3.transform.colorTransform=glovesc3;
+		((dynamic)custombox).shoesshow.itemx.c1.transform.colorTransform=shoesc1;
+		((dynamic)custombox).shoesshow.itemx.c3.transform.colorTransform=shoesc3;
+		((dynamic)custombox).pantsshow.itemx.c1.transform.colorTransform=pantsc1;
+		((dynamic)custombox).pantsshow.itemx.c3.transform.colorTransform=pantsc3;
+		((dynamic)custombox).pantsshow.itemx2.c1.transform.colorTransform=pantsc1;
+		((dynamic)custombox).pantsshow.itemx2.c3.transform.colorTransform=pantsc3;
+		((dynamic)custombox).pantsshow.itemx3.c1.transform.colorTransform=pantsc1;
+		((dynamic)custombox).pantsshow.itemx3.c3.transform.colorTransform=pantsc3;
+		((dynamic)custombox).pantsshow.itemx4.c1.transform.colorTransform=pantsc1;
+		((dynamic)custombox).pantsshow.itemx4.c3.transform.colorTransform=pantsc3;
+		((dynamic)custombox).pantsshow.itemx5.c1.transform.colorTransform=pantsc1;
+		((dynamic)custombox).pantsshow.itemx5.c3.transform.colorTransform=pantsc3;
+		((dynamic)custombox).beltshow.itemx.c1.transform.colorTransform=beltc1;
+		((dynamic)custombox).beltshow.itemx.c3.transform.colorTransform=beltc3;
+	}
+}

@@ -1,0 +1,777 @@
+using Fl;
+
+namespace Gacha {
+public partial class G_MainTimeline : MovieClip {
+	/// <summary>
+	/// Every preset below writes all of these fields, so loading one never leaves values from the
+	/// character shown before it. A field added here must also be set in each preset. If it is not,
+	/// it keeps whatever the previous preset or edit left in it.
+	/// </summary>
+	public object pname;
+	/// <summary>
+	/// The presets here only ever use 1 or 2 for this field.
+	/// </summary>
+	public object pgend;
+	public object pfron;
+	public object prear;
+	public object pback;
+	public object ppony;
+	public object pahog;
+	public object peyes;
+	public object ppupi;
+	public object pbrow;
+	public object pmout;
+	public object pblus;
+	public object pglas;
+	public object pacce;
+	public object phat;
+	public object pothe;
+	public object pheig;
+	public object pstan;
+	public object pshir;
+	public object ppant;
+	public object pbelt;
+	public object pglov;
+	public object pshoe;
+	public object pslee;
+	public object pcape;
+	public object pscar;
+	public object pwing;
+	public object ptail;
+	public object pweap;
+	public object pbwep;
+	public object pshie;
+	/// <summary>
+	/// From phairc on, the fields pair up with the item fields above. Each of pglas through pshie,
+	/// except pheig and pstan, has a matching field ending in c (pglasc to pshiec) and one ending
+	/// in a (pglasa to pshiea). A new item slot fits this layout only if it gets both counterparts
+	/// and each preset sets all three.
+	/// </summary>
+	public object phairc;
+	/// <summary>
+	/// The two eye fields and the two pupil fields are separate values. A preset may make them
+	/// equal (Kuro Neko: 24/24 and 44/44) or different (Darren: 24/90 and 90/24).
+	/// </summary>
+	public object peye1c;
+	public object peye2c;
+	public object ppup1c;
+	public object ppup2c;
+	public object pglasc;
+	public object paccec;
+	public object phatc;
+	public object pothec;
+	public object pshirc;
+	public object ppantc;
+	public object pbeltc;
+	public object pglovc;
+	public object pshoec;
+	public object psleec;
+	public object pcapec;
+	public object pscarc;
+	public object pwingc;
+	public object ptailc;
+	public object pweapc;
+	public object pbwepc;
+	public object pshiec;
+	public object pskinc;
+	/// <summary>
+	/// Presets set every c and a field even when the matching item field is 0. For example, Azurena
+	/// has pglas = 0 but still sets pglasc = 46 and pglasa = 36. Every slot therefore holds a
+	/// defined value after any preset.
+	/// </summary>
+	public object phaira;
+	public object pglasa;
+	public object paccea;
+	public object phata;
+	public object pothea;
+	public object pshira;
+	public object ppanta;
+	public object pbelta;
+	public object pglova;
+	public object pshoea;
+	public object psleea;
+	public object pcapea;
+	public object pscara;
+	public object pwinga;
+	public object ptaila;
+	public object pweapa;
+	public object pbwepa;
+	public object pshiea;
+	/// <summary>
+	/// phairf and phairr are declared after the a fields, but the presets assign them last, after
+	/// ptrait, pjob and prelat.
+	/// </summary>
+	public object phairf;
+	public object phairr;
+	public object ptrait;
+	public object pjob;
+	public object prelat;
+	/// <summary>
+	/// Loads the Azurena preset by overwriting every character field in one call. No assignment in
+	/// a preset reads a field, so the order of the statements inside it has no effect on the
+	/// result.
+	/// </summary>
+	void __presetgo_p169() {
+		pname = "Azurena";
+		pgend = Rt.Box(1);
+		pfron = Rt.Box(64);
+		prear = Rt.Box(48);
+		pback = Rt.Box(4);
+		ppony = Rt.Box(0);
+		pahog = Rt.Box(26);
+		peyes = Rt.Box(1);
+		ppupi = Rt.Box(49);
+		pbrow = Rt.Box(3);
+		pmout = Rt.Box(60);
+		pblus = Rt.Box(1);
+		pglas = Rt.Box(0);
+		pacce = Rt.Box(0);
+		phat = Rt.Box(0);
+		pothe = Rt.Box(7);
+		pheig = Rt.Box(8);
+		pstan = Rt.Box(28);
+		pshir = Rt.Box(40);
+		ppant = Rt.Box(1);
+		pbelt = Rt.Box(4);
+		pglov = Rt.Box(0);
+		pshoe = Rt.Box(4);
+		pslee = Rt.Box(6);
+		pcape = Rt.Box(0);
+		pscar = Rt.Box(13);
+		pwing = Rt.Box(0);
+		ptail = Rt.Box(3);
+		pweap = Rt.Box(0);
+		pbwep = Rt.Box(0);
+		pshie = Rt.Box(0);
+		phairc = Rt.Box(44);
+		peye1c = Rt.Box(24);
+		peye2c = Rt.Box(25);
+		ppup1c = Rt.Box(44);
+		ppup2c = Rt.Box(45);
+		pglasc = Rt.Box(46);
+		paccec = Rt.Box(46);
+		phatc = Rt.Box(46);
+		pothec = Rt.Box(14);
+		pshirc = Rt.Box(44);
+		ppantc = Rt.Box(14);
+		pbeltc = Rt.Box(44);
+		pglovc = Rt.Box(90);
+		pshoec = Rt.Box(25);
+		psleec = Rt.Box(44);
+		pcapec = Rt.Box(46);
+		pscarc = Rt.Box(24);
+		pwingc = Rt.Box(46);
+		ptailc = Rt.Box(44);
+		pweapc = Rt.Box(44);
+		pbwepc = Rt.Box(22);
+		pshiec = Rt.Box(44);
+		pskinc = Rt.Box(5);
+		phaira = Rt.Box(24);
+		pglasa = Rt.Box(36);
+		paccea = Rt.Box(36);
+		phata = Rt.Box(15);
+		pothea = Rt.Box(15);
+		pshira = Rt.Box(25);
+		ppanta = Rt.Box(25);
+		pbelta = Rt.Box(25);
+		pglova = Rt.Box(15);
+		pshoea = Rt.Box(24);
+		psleea = Rt.Box(25);
+		pcapea = Rt.Box(36);
+		pscara = Rt.Box(34);
+		pwinga = Rt.Box(36);
+		ptaila = Rt.Box(25);
+		pweapa = Rt.Box(25);
+		pbwepa = Rt.Box(32);
+		pshiea = Rt.Box(25);
+		ptrait = Rt.Box(6);
+		pjob = Rt.Box(32);
+		prelat = Rt.Box(1);
+		phairf = Rt.Box(25);
+		phairr = Rt.Box(44);
+	}
+	/// <summary>
+	/// Loads the Kuro Neko preset. Like the other presets, it replaces every field, including
+	/// pname.
+	/// </summary>
+	void __presetgo_p170() {
+		pname = "Kuro Neko";
+		pgend = Rt.Box(2);
+		pfron = Rt.Box(218);
+		prear = Rt.Box(237);
+		pback = Rt.Box(2);
+		ppony = Rt.Box(0);
+		pahog = Rt.Box(21);
+		peyes = Rt.Box(2);
+		ppupi = Rt.Box(3);
+		pbrow = Rt.Box(3);
+		pmout = Rt.Box(6);
+		pblus = Rt.Box(0);
+		pglas = Rt.Box(0);
+		pacce = Rt.Box(23);
+		phat = Rt.Box(0);
+		pothe = Rt.Box(0);
+		pheig = Rt.Box(2);
+		pstan = Rt.Box(25);
+		pshir = Rt.Box(31);
+		ppant = Rt.Box(12);
+		pbelt = Rt.Box(32);
+		pglov = Rt.Box(0);
+		pshoe = Rt.Box(9);
+		pslee = Rt.Box(24);
+		pcape = Rt.Box(0);
+		pscar = Rt.Box(4);
+		pwing = Rt.Box(0);
+		ptail = Rt.Box(6);
+		pweap = Rt.Box(0);
+		pbwep = Rt.Box(0);
+		pshie = Rt.Box(0);
+		phairc = Rt.Box(44);
+		// Both eye fields use the same value here, 24, and both pupil fields share 44. Setting
+		// just one of each pair would break that match.
+		peye1c = Rt.Box(24);
+		peye2c = Rt.Box(24);
+		ppup1c = Rt.Box(44);
+		ppup2c = Rt.Box(44);
+		pglasc = Rt.Box(90);
+		paccec = Rt.Box(38);
+		phatc = Rt.Box(89);
+		pothec = Rt.Box(89);
+		pshirc = Rt.Box(90);
+		ppantc = Rt.Box(90);
+		pbeltc = Rt.Box(90);
+		pglovc = Rt.Box(89);
+		pshoec = Rt.Box(90);
+		psleec = Rt.Box(90);
+		pcapec = Rt.Box(90);
+		pscarc = Rt.Box(90);
+		pwingc = Rt.Box(90);
+		ptailc = Rt.Box(90);
+		pweapc = Rt.Box(45);
+		pbwepc = Rt.Box(89);
+		pshiec = Rt.Box(89);
+		pskinc = Rt.Box(2);
+		phaira = Rt.Box(121);
+		pglasa = Rt.Box(89);
+		paccea = Rt.Box(34);
+		phata = Rt.Box(90);
+		pothea = Rt.Box(90);
+		pshira = Rt.Box(24);
+		ppanta = Rt.Box(24);
+		pbelta = Rt.Box(24);
+		pglova = Rt.Box(90);
+		pshoea = Rt.Box(24);
+		psleea = Rt.Box(24);
+		pcapea = Rt.Box(89);
+		pscara = Rt.Box(89);
+		pwinga = Rt.Box(89);
+		ptaila = Rt.Box(24);
+		pweapa = Rt.Box(25);
+		pbwepa = Rt.Box(25);
+		pshiea = Rt.Box(87);
+		ptrait = Rt.Box(26);
+		pjob = Rt.Box(24);
+		prelat = Rt.Box(26);
+		phairf = Rt.Box(64);
+		phairr = Rt.Box(90);
+	}
+	/// <summary>
+	/// Loads the Emma preset. From pglasc to pshiec every field is 86. The a fields are 23, apart
+	/// from pweapa, pbwepa and pshiea, which are 13.
+	/// </summary>
+	void __presetgo_p171() {
+		pname = "Emma";
+		pgend = Rt.Box(1);
+		pfron = Rt.Box(77);
+		prear = Rt.Box(22);
+		pback = Rt.Box(40);
+		ppony = Rt.Box(0);
+		pahog = Rt.Box(0);
+		peyes = Rt.Box(1);
+		ppupi = Rt.Box(22);
+		pbrow = Rt.Box(1);
+		pmout = Rt.Box(39);
+		pblus = Rt.Box(2);
+		pglas = Rt.Box(0);
+		pacce = Rt.Box(0);
+		phat = Rt.Box(14);
+		pothe = Rt.Box(0);
+		pheig = Rt.Box(1);
+		pstan = Rt.Box(2);
+		pshir = Rt.Box(39);
+		ppant = Rt.Box(21);
+		pbelt = Rt.Box(0);
+		pglov = Rt.Box(0);
+		pshoe = Rt.Box(0);
+		pslee = Rt.Box(18);
+		pcape = Rt.Box(0);
+		pscar = Rt.Box(16);
+		pwing = Rt.Box(0);
+		ptail = Rt.Box(0);
+		pweap = Rt.Box(50);
+		pbwep = Rt.Box(0);
+		pshie = Rt.Box(0);
+		phairc = Rt.Box(86);
+		peye1c = Rt.Box(86);
+		peye2c = Rt.Box(86);
+		ppup1c = Rt.Box(23);
+		ppup2c = Rt.Box(23);
+		pglasc = Rt.Box(86);
+		paccec = Rt.Box(86);
+		phatc = Rt.Box(86);
+		pothec = Rt.Box(86);
+		pshirc = Rt.Box(86);
+		ppantc = Rt.Box(86);
+		pbeltc = Rt.Box(86);
+		pglovc = Rt.Box(86);
+		pshoec = Rt.Box(86);
+		psleec = Rt.Box(86);
+		pcapec = Rt.Box(86);
+		pscarc = Rt.Box(86);
+		pwingc = Rt.Box(86);
+		ptailc = Rt.Box(86);
+		pweapc = Rt.Box(86);
+		pbwepc = Rt.Box(86);
+		pshiec = Rt.Box(86);
+		pskinc = Rt.Box(2);
+		phaira = Rt.Box(121);
+		pglasa = Rt.Box(23);
+		paccea = Rt.Box(23);
+		phata = Rt.Box(23);
+		pothea = Rt.Box(23);
+		pshira = Rt.Box(23);
+		ppanta = Rt.Box(23);
+		pbelta = Rt.Box(23);
+		pglova = Rt.Box(23);
+		pshoea = Rt.Box(23);
+		psleea = Rt.Box(23);
+		pcapea = Rt.Box(23);
+		pscara = Rt.Box(23);
+		pwinga = Rt.Box(23);
+		ptaila = Rt.Box(23);
+		pweapa = Rt.Box(13);
+		pbwepa = Rt.Box(13);
+		pshiea = Rt.Box(13);
+		ptrait = Rt.Box(1);
+		pjob = Rt.Box(33);
+		prelat = Rt.Box(1);
+		phairf = Rt.Box(23);
+		phairr = Rt.Box(44);
+	}
+	/// <summary>
+	/// Loads the Jinx preset, overwriting every field.
+	/// </summary>
+	void __presetgo_p172() {
+		pname = "Jinx";
+		pgend = Rt.Box(1);
+		pfron = Rt.Box(95);
+		prear = Rt.Box(45);
+		pback = Rt.Box(24);
+		ppony = Rt.Box(0);
+		pahog = Rt.Box(0);
+		peyes = Rt.Box(9);
+		ppupi = Rt.Box(1);
+		pbrow = Rt.Box(3);
+		pmout = Rt.Box(60);
+		pblus = Rt.Box(0);
+		pglas = Rt.Box(0);
+		pacce = Rt.Box(31);
+		phat = Rt.Box(0);
+		pothe = Rt.Box(0);
+		pheig = Rt.Box(2);
+		pstan = Rt.Box(6);
+		pshir = Rt.Box(35);
+		ppant = Rt.Box(3);
+		pbelt = Rt.Box(33);
+		pglov = Rt.Box(19);
+		pshoe = Rt.Box(2);
+		pslee = Rt.Box(4);
+		pcape = Rt.Box(0);
+		pscar = Rt.Box(0);
+		pwing = Rt.Box(0);
+		ptail = Rt.Box(12);
+		pweap = Rt.Box(43);
+		pbwep = Rt.Box(0);
+		pshie = Rt.Box(0);
+		phairc = Rt.Box(13);
+		peye1c = Rt.Box(13);
+		peye2c = Rt.Box(13);
+		ppup1c = Rt.Box(86);
+		ppup2c = Rt.Box(86);
+		pglasc = Rt.Box(24);
+		paccec = Rt.Box(89);
+		phatc = Rt.Box(24);
+		pothec = Rt.Box(16);
+		pshirc = Rt.Box(24);
+		ppantc = Rt.Box(34);
+		pbeltc = Rt.Box(24);
+		pglovc = Rt.Box(89);
+		pshoec = Rt.Box(34);
+		psleec = Rt.Box(24);
+		pcapec = Rt.Box(34);
+		pscarc = Rt.Box(54);
+		pwingc = Rt.Box(89);
+		ptailc = Rt.Box(23);
+		pweapc = Rt.Box(14);
+		pbwepc = Rt.Box(88);
+		pshiec = Rt.Box(24);
+		pskinc = Rt.Box(3);
+		phaira = Rt.Box(121);
+		pglasa = Rt.Box(4);
+		paccea = Rt.Box(90);
+		phata = Rt.Box(3);
+		pothea = Rt.Box(26);
+		pshira = Rt.Box(44);
+		ppanta = Rt.Box(14);
+		pbelta = Rt.Box(92);
+		pglova = Rt.Box(28);
+		pshoea = Rt.Box(66);
+		psleea = Rt.Box(44);
+		pcapea = Rt.Box(24);
+		pscara = Rt.Box(54);
+		pwinga = Rt.Box(24);
+		ptaila = Rt.Box(13);
+		pweapa = Rt.Box(27);
+		pbwepa = Rt.Box(86);
+		pshiea = Rt.Box(4);
+		ptrait = Rt.Box(27);
+		pjob = Rt.Box(27);
+		prelat = Rt.Box(27);
+		phairf = Rt.Box(23);
+		phairr = Rt.Box(90);
+	}
+	/// <summary>
+	/// Loads the Narami preset, overwriting every field.
+	/// </summary>
+	void __presetgo_p173() {
+		pname = "Narami";
+		pgend = Rt.Box(1);
+		pfron = Rt.Box(1);
+		prear = Rt.Box(11);
+		pback = Rt.Box(49);
+		ppony = Rt.Box(0);
+		pahog = Rt.Box(0);
+		peyes = Rt.Box(3);
+		ppupi = Rt.Box(0);
+		pbrow = Rt.Box(3);
+		pmout = Rt.Box(1);
+		pblus = Rt.Box(2);
+		pglas = Rt.Box(0);
+		pacce = Rt.Box(0);
+		phat = Rt.Box(0);
+		pothe = Rt.Box(11);
+		pheig = Rt.Box(4);
+		pstan = Rt.Box(20);
+		pshir = Rt.Box(9);
+		ppant = Rt.Box(10);
+		pbelt = Rt.Box(13);
+		pglov = Rt.Box(9);
+		pshoe = Rt.Box(9);
+		pslee = Rt.Box(6);
+		pcape = Rt.Box(0);
+		pscar = Rt.Box(8);
+		pwing = Rt.Box(0);
+		ptail = Rt.Box(0);
+		pweap = Rt.Box(0);
+		pbwep = Rt.Box(0);
+		pshie = Rt.Box(0);
+		phairc = Rt.Box(4);
+		peye1c = Rt.Box(14);
+		peye2c = Rt.Box(14);
+		ppup1c = Rt.Box(27);
+		ppup2c = Rt.Box(27);
+		pglasc = Rt.Box(90);
+		paccec = Rt.Box(90);
+		phatc = Rt.Box(90);
+		pothec = Rt.Box(14);
+		pshirc = Rt.Box(24);
+		ppantc = Rt.Box(14);
+		pbeltc = Rt.Box(86);
+		pglovc = Rt.Box(4);
+		pshoec = Rt.Box(14);
+		psleec = Rt.Box(14);
+		pcapec = Rt.Box(90);
+		pscarc = Rt.Box(28);
+		pwingc = Rt.Box(89);
+		ptailc = Rt.Box(89);
+		pweapc = Rt.Box(87);
+		pbwepc = Rt.Box(88);
+		pshiec = Rt.Box(24);
+		pskinc = Rt.Box(3);
+		phaira = Rt.Box(121);
+		pglasa = Rt.Box(4);
+		paccea = Rt.Box(90);
+		phata = Rt.Box(86);
+		pothea = Rt.Box(89);
+		pshira = Rt.Box(25);
+		ppanta = Rt.Box(4);
+		pbelta = Rt.Box(14);
+		pglova = Rt.Box(14);
+		pshoea = Rt.Box(4);
+		psleea = Rt.Box(86);
+		pcapea = Rt.Box(22);
+		pscara = Rt.Box(86);
+		pwinga = Rt.Box(24);
+		ptaila = Rt.Box(89);
+		pweapa = Rt.Box(86);
+		pbwepa = Rt.Box(86);
+		pshiea = Rt.Box(4);
+		ptrait = Rt.Box(31);
+		pjob = Rt.Box(1);
+		prelat = Rt.Box(16);
+		phairf = Rt.Box(14);
+		phairr = Rt.Box(39);
+	}
+	/// <summary>
+	/// Loads the Kenzie preset, overwriting every field.
+	/// </summary>
+	void __presetgo_p174() {
+		pname = "Kenzie";
+		pgend = Rt.Box(2);
+		pfron = Rt.Box(214);
+		prear = Rt.Box(216);
+		pback = Rt.Box(2);
+		ppony = Rt.Box(0);
+		pahog = Rt.Box(0);
+		peyes = Rt.Box(7);
+		ppupi = Rt.Box(21);
+		pbrow = Rt.Box(4);
+		pmout = Rt.Box(2);
+		pblus = Rt.Box(0);
+		pglas = Rt.Box(0);
+		pacce = Rt.Box(0);
+		phat = Rt.Box(0);
+		pothe = Rt.Box(0);
+		pheig = Rt.Box(2);
+		pstan = Rt.Box(6);
+		pshir = Rt.Box(25);
+		ppant = Rt.Box(18);
+		pbelt = Rt.Box(1);
+		pglov = Rt.Box(13);
+		pshoe = Rt.Box(20);
+		pslee = Rt.Box(13);
+		pcape = Rt.Box(12);
+		pscar = Rt.Box(4);
+		pwing = Rt.Box(0);
+		ptail = Rt.Box(0);
+		pweap = Rt.Box(28);
+		pbwep = Rt.Box(6);
+		pshie = Rt.Box(0);
+		phairc = Rt.Box(90);
+		peye1c = Rt.Box(86);
+		peye2c = Rt.Box(86);
+		ppup1c = Rt.Box(87);
+		ppup2c = Rt.Box(87);
+		pglasc = Rt.Box(89);
+		paccec = Rt.Box(89);
+		phatc = Rt.Box(90);
+		pothec = Rt.Box(90);
+		pshirc = Rt.Box(90);
+		ppantc = Rt.Box(90);
+		pbeltc = Rt.Box(90);
+		pglovc = Rt.Box(90);
+		pshoec = Rt.Box(90);
+		psleec = Rt.Box(90);
+		pcapec = Rt.Box(89);
+		pscarc = Rt.Box(89);
+		pwingc = Rt.Box(89);
+		ptailc = Rt.Box(89);
+		pweapc = Rt.Box(88);
+		pbwepc = Rt.Box(88);
+		pshiec = Rt.Box(88);
+		pskinc = Rt.Box(1);
+		phaira = Rt.Box(121);
+		pglasa = Rt.Box(87);
+		paccea = Rt.Box(87);
+		phata = Rt.Box(87);
+		pothea = Rt.Box(87);
+		pshira = Rt.Box(87);
+		ppanta = Rt.Box(88);
+		pbelta = Rt.Box(88);
+		pglova = Rt.Box(87);
+		pshoea = Rt.Box(87);
+		psleea = Rt.Box(87);
+		pcapea = Rt.Box(87);
+		pscara = Rt.Box(87);
+		pwinga = Rt.Box(87);
+		ptaila = Rt.Box(87);
+		pweapa = Rt.Box(86);
+		pbwepa = Rt.Box(86);
+		pshiea = Rt.Box(86);
+		ptrait = Rt.Box(11);
+		pjob = Rt.Box(27);
+		prelat = Rt.Box(1);
+		phairf = Rt.Box(86);
+		phairr = Rt.Box(87);
+	}
+	/// <summary>
+	/// Loads the Dandelion preset, overwriting every field.
+	/// </summary>
+	void __presetgo_p175() {
+		pname = "Dandelion";
+		pgend = Rt.Box(1);
+		pfron = Rt.Box(233);
+		prear = Rt.Box(4);
+		pback = Rt.Box(1);
+		ppony = Rt.Box(0);
+		pahog = Rt.Box(0);
+		peyes = Rt.Box(9);
+		ppupi = Rt.Box(1);
+		pbrow = Rt.Box(1);
+		pmout = Rt.Box(12);
+		pblus = Rt.Box(9);
+		pglas = Rt.Box(0);
+		pacce = Rt.Box(0);
+		phat = Rt.Box(4);
+		pothe = Rt.Box(0);
+		pheig = Rt.Box(5);
+		pstan = Rt.Box(2);
+		pshir = Rt.Box(13);
+		ppant = Rt.Box(3);
+		pbelt = Rt.Box(10);
+		pglov = Rt.Box(2);
+		pshoe = Rt.Box(18);
+		pslee = Rt.Box(11);
+		pcape = Rt.Box(4);
+		pscar = Rt.Box(9);
+		pwing = Rt.Box(0);
+		ptail = Rt.Box(0);
+		pweap = Rt.Box(24);
+		pbwep = Rt.Box(24);
+		pshie = Rt.Box(0);
+		phairc = Rt.Box(30);
+		peye1c = Rt.Box(45);
+		peye2c = Rt.Box(45);
+		ppup1c = Rt.Box(90);
+		ppup2c = Rt.Box(90);
+		pglasc = Rt.Box(83);
+		paccec = Rt.Box(83);
+		phatc = Rt.Box(83);
+		pothec = Rt.Box(83);
+		pshirc = Rt.Box(83);
+		ppantc = Rt.Box(83);
+		pbeltc = Rt.Box(83);
+		pglovc = Rt.Box(83);
+		pshoec = Rt.Box(83);
+		psleec = Rt.Box(83);
+		// pcapec is 84 while the neighbouring c fields are 83. Each field takes its own value,
+		// even inside an otherwise uniform group.
+		pcapec = Rt.Box(84);
+		pscarc = Rt.Box(30);
+		pwingc = Rt.Box(83);
+		ptailc = Rt.Box(83);
+		pweapc = Rt.Box(90);
+		pbwepc = Rt.Box(86);
+		pshiec = Rt.Box(90);
+		pskinc = Rt.Box(5);
+		phaira = Rt.Box(121);
+		pglasa = Rt.Box(90);
+		paccea = Rt.Box(90);
+		phata = Rt.Box(90);
+		pothea = Rt.Box(90);
+		pshira = Rt.Box(90);
+		ppanta = Rt.Box(90);
+		pbelta = Rt.Box(89);
+		pglova = Rt.Box(90);
+		pshoea = Rt.Box(90);
+		psleea = Rt.Box(85);
+		pcapea = Rt.Box(90);
+		pscara = Rt.Box(90);
+		pwinga = Rt.Box(90);
+		ptaila = Rt.Box(90);
+		pweapa = Rt.Box(86);
+		pbwepa = Rt.Box(90);
+		pshiea = Rt.Box(81);
+		ptrait = Rt.Box(1);
+		pjob = Rt.Box(1);
+		prelat = Rt.Box(2);
+		phairf = Rt.Box(40);
+		phairr = Rt.Box(86);
+	}
+	/// <summary>
+	/// Loads the Darren preset, overwriting every field.
+	/// </summary>
+	void __presetgo_p176() {
+		pname = "Darren";
+		pgend = Rt.Box(2);
+		pfron = Rt.Box(7);
+		prear = Rt.Box(212);
+		pback = Rt.Box(2);
+		ppony = Rt.Box(0);
+		pahog = Rt.Box(0);
+		peyes = Rt.Box(13);
+		ppupi = Rt.Box(1);
+		pbrow = Rt.Box(4);
+		pmout = Rt.Box(15);
+		pblus = Rt.Box(2);
+		pglas = Rt.Box(27);
+		pacce = Rt.Box(9);
+		phat = Rt.Box(24);
+		pothe = Rt.Box(18);
+		pheig = Rt.Box(1);
+		pstan = Rt.Box(13);
+		pshir = Rt.Box(23);
+		ppant = Rt.Box(11);
+		pbelt = Rt.Box(32);
+		pglov = Rt.Box(1);
+		pshoe = Rt.Box(13);
+		pslee = Rt.Box(13);
+		pcape = Rt.Box(13);
+		pscar = Rt.Box(4);
+		pwing = Rt.Box(27);
+		ptail = Rt.Box(7);
+		pweap = Rt.Box(43);
+		pbwep = Rt.Box(6);
+		pshie = Rt.Box(0);
+		phairc = Rt.Box(45);
+		// The left and right values are swapped between the eye and pupil pairs here: peye1c 24
+		// with ppup1c 90, and peye2c 90 with ppup2c 24. These four fields are set independently,
+		// so copying one side to the other would change this preset.
+		peye1c = Rt.Box(24);
+		peye2c = Rt.Box(90);
+		ppup1c = Rt.Box(90);
+		ppup2c = Rt.Box(24);
+		pglasc = Rt.Box(90);
+		paccec = Rt.Box(24);
+		phatc = Rt.Box(90);
+		pothec = Rt.Box(23);
+		pshirc = Rt.Box(90);
+		ppantc = Rt.Box(89);
+		pbeltc = Rt.Box(90);
+		pglovc = Rt.Box(44);
+		pshoec = Rt.Box(89);
+		psleec = Rt.Box(90);
+		pcapec = Rt.Box(90);
+		pscarc = Rt.Box(24);
+		pwingc = Rt.Box(13);
+		ptailc = Rt.Box(34);
+		pweapc = Rt.Box(90);
+		pbwepc = Rt.Box(88);
+		pshiec = Rt.Box(24);
+		pskinc = Rt.Box(4);
+		phaira = Rt.Box(35);
+		pglasa = Rt.Box(34);
+		paccea = Rt.Box(44);
+		phata = Rt.Box(54);
+		pothea = Rt.Box(90);
+		pshira = Rt.Box(45);
+		ppanta = Rt.Box(86);
+		pbelta = Rt.Box(89);
+		pglova = Rt.Box(23);
+		pshoea = Rt.Box(90);
+		psleea = Rt.Box(45);
+		pcapea = Rt.Box(45);
+		pscara = Rt.Box(34);
+		pwinga = Rt.Box(45);
+		ptaila = Rt.Box(90);
+		pweapa = Rt.Box(44);
+		pbwepa = Rt.Box(86);
+		pshiea = Rt.Box(4);
+		ptrait = Rt.Box(24);
+		pjob = Rt.Box(34);
+		prelat = Rt.Box(35);
+		phairf = Rt.Box(44);
+		phairr = Rt.Box(7);
+	}
+}
+}

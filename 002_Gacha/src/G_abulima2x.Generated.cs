@@ -1,0 +1,13 @@
+using Fl;
+
+namespace Gacha {
+    public class G_abulima2x : Sound {
+        public override object GetMember(string __n) { return base.GetMember(__n); }
+        public override bool SetMember(string __n, object __v) { return base.SetMember(__n, __v); }
+        public override object CallMember(string __n, object[] __a) { return base.CallMember(__n, __a); }
+        /// <summary>
+        /// With both arguments null, construction begins no load of its own.
+        /// </summary>
+        public G_abulima2x() : base(null, null) { }
+    }
+}

@@ -1,0 +1,47 @@
+using Fl;
+
+namespace Gacha {
+    /// <summary>
+    /// Eye art with parts c1, c2 and pupil, held on its first frame.
+    /// </summary>
+    public class G_eyeyesnepia_2397 : Fl.MovieClip {
+        public Fl.MovieClip c1;
+        public Fl.MovieClip c2;
+        public Fl.MovieClip pupil;
+        public G_eyeyesnepia_2397() {
+            this.BindClass("GachaLifePC_fla.eyeyesnepia_2397");
+            // Frame indexes start at 0. Keep the name "frame1" in step with GetMember and
+            // CallMember.
+            this.addFrameScript(Fl.Rt.Box(0), new Fl.AsFunc(this, "frame1"));
+        }
+        public object frame1() {
+            this.stop();
+            // Returns the runtime's undefined value, not null, since a frame script has no result.
+            return Fl.Rt.Undef;
+        }
+        public override object GetMember(string __n) {
+            switch (__n) {
+                case "c1": return this.c1;
+                case "c2": return this.c2;
+                case "pupil": return this.pupil;
+                case "frame1": return new Fl.AsFunc(this, "frame1");
+                default: return base.GetMember(__n);
+            }
+        }
+        public override bool SetMember(string __n, object __v) {
+            switch (__n) {
+                // A value that is not a MovieClip becomes null yet still reports handled.
+                case "c1": this.c1 = __v as Fl.MovieClip; return true;
+                case "c2": this.c2 = __v as Fl.MovieClip; return true;
+                case "pupil": this.pupil = __v as Fl.MovieClip; return true;
+                default: return base.SetMember(__n, __v);
+            }
+        }
+        public override object CallMember(string __n, object[] __a) {
+            switch (__n) {
+                case "frame1": return this.frame1();
+                default: return base.CallMember(__n, __a);
+            }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using Fl;
+namespace Gacha {
+/// <summary>
+/// Sound asset with no members of its own. Every lookup falls through to Sound.
+/// </summary>
+public class G_talksfxx : Sound {
+	public override object GetMember(string __n) {
+		return base.GetMember(__n);
+	}
+	public override bool SetMember(string __n,object __v) {
+		return base.SetMember(__n,__v);
+	}
+	public override object CallMember(string __n,object[] __a) {
+		return base.CallMember(__n,__a);
+	}
+	public G_talksfxx()
+		: base(null,null) {
+	}
+}
+}

@@ -1,0 +1,50 @@
+using Fl;
+
+namespace Gacha
+{
+    /// <summary>
+    /// Stays on frame 1 until other code moves it, and declares no named children.
+    /// </summary>
+    public class G_nornaomlad_4900 : Fl.MovieClip
+{
+public G_nornaomlad_4900()
+{
+this.BindClass("GachaLifePC_fla.nornaomlad_4900");
+addFrameScript(0, new Fl.AsFunc(this,"frame1"));
+}
+public  object frame1()
+{
+            this.stop();
+return Fl.Rt.Undef;
+}
+public  override object GetMember(string __n)
+{
+switch (__n)
+{
+case "frame1":
+return new Fl.AsFunc(this,"frame1");
+default:
+return base.GetMember(__n);
+}
+}
+public  override bool SetMember(string __n, object __v)
+{
+switch (__n)
+{
+// With no cases, every name goes to the base implementation.
+default:
+return base.SetMember(__n, __v);
+}
+}
+public  override object CallMember(string __n, object[] __a)
+{
+switch (__n)
+{
+case "frame1":
+return frame1();
+default:
+return base.CallMember(__n, __a);
+}
+}
+}
+}

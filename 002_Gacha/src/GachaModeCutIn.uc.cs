@@ -1,0 +1,533 @@
+namespace Gacha {
+public partial class G_MainTimeline: Fl.MovieClip {
+	#region Symbol::MainTimeline::Frame1
+	/// <summary>
+	/// Resets one block of per-stat, per-slot counters to a boxed zero on the first frame. It is
+	/// one of several consecutive parts that together cover every counter. Each field is assigned
+	/// exactly once, so the order inside a part has no effect. Any field left out of every part
+	/// keeps whatever value it held before this frame.
+	/// </summary>
+	private void __frame1_p13() {
+		// The dodge slots start above 1 because slots 1 to 7 for this stat are reset in the part
+		// before this one. Adding or removing a slot means checking the neighbouring parts so that
+		// no field is skipped or set twice.
+		buffdodge8 = (Fl.Rt.Box(0));
+		buffdodge9 = (Fl.Rt.Box(0));
+		buffdodge10 = (Fl.Rt.Box(0));
+		buffdodge11 = (Fl.Rt.Box(0));
+		buffdodge12 = (Fl.Rt.Box(0));
+		buffdodge13 = (Fl.Rt.Box(0));
+		// From here, each stat group has thirteen slots, numbered 1 to 13. For example, crit runs
+		// buffcrit1 to buffcrit13, which is 13 assignments. A new slot has to be added to every
+		// stat group, and to the matching turn group, to keep them the same length.
+		buffcrit1 = (Fl.Rt.Box(0));
+		buffcrit2 = (Fl.Rt.Box(0));
+		buffcrit3 = (Fl.Rt.Box(0));
+		buffcrit4 = (Fl.Rt.Box(0));
+		buffcrit5 = (Fl.Rt.Box(0));
+		buffcrit6 = (Fl.Rt.Box(0));
+		buffcrit7 = (Fl.Rt.Box(0));
+		buffcrit8 = (Fl.Rt.Box(0));
+		buffcrit9 = (Fl.Rt.Box(0));
+		buffcrit10 = (Fl.Rt.Box(0));
+		buffcrit11 = (Fl.Rt.Box(0));
+		buffcrit12 = (Fl.Rt.Box(0));
+		buffcrit13 = (Fl.Rt.Box(0));
+		buffres1 = (Fl.Rt.Box(0));
+		buffres2 = (Fl.Rt.Box(0));
+		buffres3 = (Fl.Rt.Box(0));
+		buffres4 = (Fl.Rt.Box(0));
+		buffres5 = (Fl.Rt.Box(0));
+		buffres6 = (Fl.Rt.Box(0));
+		buffres7 = (Fl.Rt.Box(0));
+		buffres8 = (Fl.Rt.Box(0));
+		buffres9 = (Fl.Rt.Box(0));
+		buffres10 = (Fl.Rt.Box(0));
+		buffres11 = (Fl.Rt.Box(0));
+		buffres12 = (Fl.Rt.Box(0));
+		buffres13 = (Fl.Rt.Box(0));
+		buffburn1 = (Fl.Rt.Box(0));
+		buffburn2 = (Fl.Rt.Box(0));
+		buffburn3 = (Fl.Rt.Box(0));
+		buffburn4 = (Fl.Rt.Box(0));
+		buffburn5 = (Fl.Rt.Box(0));
+		buffburn6 = (Fl.Rt.Box(0));
+		buffburn7 = (Fl.Rt.Box(0));
+		buffburn8 = (Fl.Rt.Box(0));
+		buffburn9 = (Fl.Rt.Box(0));
+		buffburn10 = (Fl.Rt.Box(0));
+		buffburn11 = (Fl.Rt.Box(0));
+		buffburn12 = (Fl.Rt.Box(0));
+		buffburn13 = (Fl.Rt.Box(0));
+		buffpoison1 = (Fl.Rt.Box(0));
+		buffpoison2 = (Fl.Rt.Box(0));
+		buffpoison3 = (Fl.Rt.Box(0));
+		buffpoison4 = (Fl.Rt.Box(0));
+		buffpoison5 = (Fl.Rt.Box(0));
+		buffpoison6 = (Fl.Rt.Box(0));
+		buffpoison7 = (Fl.Rt.Box(0));
+		buffpoison8 = (Fl.Rt.Box(0));
+		buffpoison9 = (Fl.Rt.Box(0));
+		buffpoison10 = (Fl.Rt.Box(0));
+		buffpoison11 = (Fl.Rt.Box(0));
+		buffpoison12 = (Fl.Rt.Box(0));
+		buffpoison13 = (Fl.Rt.Box(0));
+		buffstun1 = (Fl.Rt.Box(0));
+		buffstun2 = (Fl.Rt.Box(0));
+		buffstun3 = (Fl.Rt.Box(0));
+		buffstun4 = (Fl.Rt.Box(0));
+		buffstun5 = (Fl.Rt.Box(0));
+		buffstun6 = (Fl.Rt.Box(0));
+		buffstun7 = (Fl.Rt.Box(0));
+		buffstun8 = (Fl.Rt.Box(0));
+		buffstun9 = (Fl.Rt.Box(0));
+		buffstun10 = (Fl.Rt.Box(0));
+		buffstun11 = (Fl.Rt.Box(0));
+		buffstun12 = (Fl.Rt.Box(0));
+		buffstun13 = (Fl.Rt.Box(0));
+		// The turn counters mirror the buff counters: one turnX field for each buffX field, with
+		// the same stat and slot. Twelve stats times thirteen slots gives 156 turn fields, the
+		// same count as the buff fields.
+		turnpatk1 = (Fl.Rt.Box(0));
+		turnpatk2 = (Fl.Rt.Box(0));
+		turnpatk3 = (Fl.Rt.Box(0));
+		turnpatk4 = (Fl.Rt.Box(0));
+		turnpatk5 = (Fl.Rt.Box(0));
+		turnpatk6 = (Fl.Rt.Box(0));
+		turnpatk7 = (Fl.Rt.Box(0));
+		turnpatk8 = (Fl.Rt.Box(0));
+		turnpatk9 = (Fl.Rt.Box(0));
+		turnpatk10 = (Fl.Rt.Box(0));
+		turnpatk11 = (Fl.Rt.Box(0));
+		turnpatk12 = (Fl.Rt.Box(0));
+		turnpatk13 = (Fl.Rt.Box(0));
+		turnmatk1 = (Fl.Rt.Box(0));
+		turnmatk2 = (Fl.Rt.Box(0));
+		turnmatk3 = (Fl.Rt.Box(0));
+		turnmatk4 = (Fl.Rt.Box(0));
+		turnmatk5 = (Fl.Rt.Box(0));
+		turnmatk6 = (Fl.Rt.Box(0));
+		turnmatk7 = (Fl.Rt.Box(0));
+		turnmatk8 = (Fl.Rt.Box(0));
+		turnmatk9 = (Fl.Rt.Box(0));
+		turnmatk10 = (Fl.Rt.Box(0));
+		turnmatk11 = (Fl.Rt.Box(0));
+		turnmatk12 = (Fl.Rt.Box(0));
+		turnmatk13 = (Fl.Rt.Box(0));
+		turnpdef1 = (Fl.Rt.Box(0));
+		turnpdef2 = (Fl.Rt.Box(0));
+		turnpdef3 = (Fl.Rt.Box(0));
+		turnpdef4 = (Fl.Rt.Box(0));
+		turnpdef5 = (Fl.Rt.Box(0));
+		turnpdef6 = (Fl.Rt.Box(0));
+		turnpdef7 = (Fl.Rt.Box(0));
+		turnpdef8 = (Fl.Rt.Box(0));
+		turnpdef9 = (Fl.Rt.Box(0));
+		turnpdef10 = (Fl.Rt.Box(0));
+		turnpdef11 = (Fl.Rt.Box(0));
+		turnpdef12 = (Fl.Rt.Box(0));
+		turnpdef13 = (Fl.Rt.Box(0));
+		turnmdef1 = (Fl.Rt.Box(0));
+		turnmdef2 = (Fl.Rt.Box(0));
+		turnmdef3 = (Fl.Rt.Box(0));
+		turnmdef4 = (Fl.Rt.Box(0));
+		turnmdef5 = (Fl.Rt.Box(0));
+		turnmdef6 = (Fl.Rt.Box(0));
+		turnmdef7 = (Fl.Rt.Box(0));
+		turnmdef8 = (Fl.Rt.Box(0));
+		turnmdef9 = (Fl.Rt.Box(0));
+		turnmdef10 = (Fl.Rt.Box(0));
+	}
+	/// <summary>
+	/// Continues the reset where the previous part stopped, partway through the turnmdef group.
+	/// Nothing in it depends on the earlier part having run first.
+	/// </summary>
+	private void __frame1_p14() {
+		// The last three mdef turn slots finish the group begun at the end of the previous part.
+		turnmdef11 = (Fl.Rt.Box(0));
+		turnmdef12 = (Fl.Rt.Box(0));
+		turnmdef13 = (Fl.Rt.Box(0));
+		turnheal1 = (Fl.Rt.Box(0));
+		turnheal2 = (Fl.Rt.Box(0));
+		turnheal3 = (Fl.Rt.Box(0));
+		turnheal4 = (Fl.Rt.Box(0));
+		turnheal5 = (Fl.Rt.Box(0));
+		turnheal6 = (Fl.Rt.Box(0));
+		turnheal7 = (Fl.Rt.Box(0));
+		turnheal8 = (Fl.Rt.Box(0));
+		turnheal9 = (Fl.Rt.Box(0));
+		turnheal10 = (Fl.Rt.Box(0));
+		turnheal11 = (Fl.Rt.Box(0));
+		turnheal12 = (Fl.Rt.Box(0));
+		turnheal13 = (Fl.Rt.Box(0));
+		turnacc1 = (Fl.Rt.Box(0));
+		turnacc2 = (Fl.Rt.Box(0));
+		turnacc3 = (Fl.Rt.Box(0));
+		turnacc4 = (Fl.Rt.Box(0));
+		turnacc5 = (Fl.Rt.Box(0));
+		turnacc6 = (Fl.Rt.Box(0));
+		turnacc7 = (Fl.Rt.Box(0));
+		turnacc8 = (Fl.Rt.Box(0));
+		turnacc9 = (Fl.Rt.Box(0));
+		turnacc10 = (Fl.Rt.Box(0));
+		turnacc11 = (Fl.Rt.Box(0));
+		turnacc12 = (Fl.Rt.Box(0));
+		turnacc13 = (Fl.Rt.Box(0));
+		turndodge1 = (Fl.Rt.Box(0));
+		turndodge2 = (Fl.Rt.Box(0));
+		turndodge3 = (Fl.Rt.Box(0));
+		turndodge4 = (Fl.Rt.Box(0));
+		turndodge5 = (Fl.Rt.Box(0));
+		turndodge6 = (Fl.Rt.Box(0));
+		turndodge7 = (Fl.Rt.Box(0));
+		turndodge8 = (Fl.Rt.Box(0));
+		turndodge9 = (Fl.Rt.Box(0));
+		turndodge10 = (Fl.Rt.Box(0));
+		turndodge11 = (Fl.Rt.Box(0));
+		turndodge12 = (Fl.Rt.Box(0));
+		turndodge13 = (Fl.Rt.Box(0));
+		turncrit1 = (Fl.Rt.Box(0));
+		turncrit2 = (Fl.Rt.Box(0));
+		turncrit3 = (Fl.Rt.Box(0));
+		turncrit4 = (Fl.Rt.Box(0));
+		turncrit5 = (Fl.Rt.Box(0));
+		turncrit6 = (Fl.Rt.Box(0));
+		turncrit7 = (Fl.Rt.Box(0));
+		turncrit8 = (Fl.Rt.Box(0));
+		turncrit9 = (Fl.Rt.Box(0));
+		turncrit10 = (Fl.Rt.Box(0));
+		turncrit11 = (Fl.Rt.Box(0));
+		turncrit12 = (Fl.Rt.Box(0));
+		turncrit13 = (Fl.Rt.Box(0));
+		turnres1 = (Fl.Rt.Box(0));
+		turnres2 = (Fl.Rt.Box(0));
+		turnres3 = (Fl.Rt.Box(0));
+		turnres4 = (Fl.Rt.Box(0));
+		turnres5 = (Fl.Rt.Box(0));
+		turnres6 = (Fl.Rt.Box(0));
+		turnres7 = (Fl.Rt.Box(0));
+		turnres8 = (Fl.Rt.Box(0));
+		turnres9 = (Fl.Rt.Box(0));
+		turnres10 = (Fl.Rt.Box(0));
+		turnres11 = (Fl.Rt.Box(0));
+		turnres12 = (Fl.Rt.Box(0));
+		turnres13 = (Fl.Rt.Box(0));
+		turnburn1 = (Fl.Rt.Box(0));
+		turnburn2 = (Fl.Rt.Box(0));
+		turnburn3 = (Fl.Rt.Box(0));
+		turnburn4 = (Fl.Rt.Box(0));
+		turnburn5 = (Fl.Rt.Box(0));
+		turnburn6 = (Fl.Rt.Box(0));
+		turnburn7 = (Fl.Rt.Box(0));
+		turnburn8 = (Fl.Rt.Box(0));
+		turnburn9 = (Fl.Rt.Box(0));
+		turnburn10 = (Fl.Rt.Box(0));
+		turnburn11 = (Fl.Rt.Box(0));
+		turnburn12 = (Fl.Rt.Box(0));
+		turnburn13 = (Fl.Rt.Box(0));
+		turnpoison1 = (Fl.Rt.Box(0));
+		turnpoison2 = (Fl.Rt.Box(0));
+		turnpoison3 = (Fl.Rt.Box(0));
+		turnpoison4 = (Fl.Rt.Box(0));
+		turnpoison5 = (Fl.Rt.Box(0));
+		turnpoison6 = (Fl.Rt.Box(0));
+		turnpoison7 = (Fl.Rt.Box(0));
+		turnpoison8 = (Fl.Rt.Box(0));
+		turnpoison9 = (Fl.Rt.Box(0));
+		turnpoison10 = (Fl.Rt.Box(0));
+		turnpoison11 = (Fl.Rt.Box(0));
+		turnpoison12 = (Fl.Rt.Box(0));
+		turnpoison13 = (Fl.Rt.Box(0));
+		turnstun1 = (Fl.Rt.Box(0));
+		turnstun2 = (Fl.Rt.Box(0));
+		turnstun3 = (Fl.Rt.Box(0));
+		turnstun4 = (Fl.Rt.Box(0));
+		turnstun5 = (Fl.Rt.Box(0));
+		turnstun6 = (Fl.Rt.Box(0));
+		turnstun7 = (Fl.Rt.Box(0));
+		turnstun8 = (Fl.Rt.Box(0));
+		turnstun9 = (Fl.Rt.Box(0));
+		turnstun10 = (Fl.Rt.Box(0));
+		turnstun11 = (Fl.Rt.Box(0));
+		turnstun12 = (Fl.Rt.Box(0));
+		turnstun13 = (Fl.Rt.Box(0));
+		// The "e"-prefixed groups have only three slots per stat, not thirteen. For example, 12
+		// stats times 3 slots gives 36 ebuff fields here and another 36 eturn fields below. A stat
+		// added to the thirteen-slot groups needs a separate three-slot group under this prefix.
+		ebuffpatk1 = (Fl.Rt.Box(0));
+		ebuffpatk2 = (Fl.Rt.Box(0));
+		ebuffpatk3 = (Fl.Rt.Box(0));
+		ebuffmatk1 = (Fl.Rt.Box(0));
+		ebuffmatk2 = (Fl.Rt.Box(0));
+		ebuffmatk3 = (Fl.Rt.Box(0));
+		ebuffpdef1 = (Fl.Rt.Box(0));
+		ebuffpdef2 = (Fl.Rt.Box(0));
+		ebuffpdef3 = (Fl.Rt.Box(0));
+		ebuffmdef1 = (Fl.Rt.Box(0));
+		ebuffmdef2 = (Fl.Rt.Box(0));
+		ebuffmdef3 = (Fl.Rt.Box(0));
+		ebuffheal1 = (Fl.Rt.Box(0));
+	}
+	/// <summary>
+	/// Continues the reset with the rest of the "e" buff and turn groups, then the "ene" groups,
+	/// which also use three slots per stat.
+	/// </summary>
+	private void __frame1_p15() {
+		ebuffheal2 = (Fl.Rt.Box(0));
+		ebuffheal3 = (Fl.Rt.Box(0));
+		ebuffacc1 = (Fl.Rt.Box(0));
+		ebuffacc2 = (Fl.Rt.Box(0));
+		ebuffacc3 = (Fl.Rt.Box(0));
+		ebuffdodge1 = (Fl.Rt.Box(0));
+		ebuffdodge2 = (Fl.Rt.Box(0));
+		ebuffdodge3 = (Fl.Rt.Box(0));
+		ebuffcrit1 = (Fl.Rt.Box(0));
+		ebuffcrit2 = (Fl.Rt.Box(0));
+		ebuffcrit3 = (Fl.Rt.Box(0));
+		ebuffres1 = (Fl.Rt.Box(0));
+		ebuffres2 = (Fl.Rt.Box(0));
+		ebuffres3 = (Fl.Rt.Box(0));
+		ebuffburn1 = (Fl.Rt.Box(0));
+		ebuffburn2 = (Fl.Rt.Box(0));
+		ebuffburn3 = (Fl.Rt.Box(0));
+		ebuffpoison1 = (Fl.Rt.Box(0));
+		ebuffpoison2 = (Fl.Rt.Box(0));
+		ebuffpoison3 = (Fl.Rt.Box(0));
+		ebuffstun1 = (Fl.Rt.Box(0));
+		ebuffstun2 = (Fl.Rt.Box(0));
+		ebuffstun3 = (Fl.Rt.Box(0));
+		// The eturn groups pair with the ebuff groups above, using the same stats and slots 1 to
+		// 3.
+		eturnpatk1 = (Fl.Rt.Box(0));
+		eturnpatk2 = (Fl.Rt.Box(0));
+		eturnpatk3 = (Fl.Rt.Box(0));
+		eturnmatk1 = (Fl.Rt.Box(0));
+		eturnmatk2 = (Fl.Rt.Box(0));
+		eturnmatk3 = (Fl.Rt.Box(0));
+		eturnpdef1 = (Fl.Rt.Box(0));
+		eturnpdef2 = (Fl.Rt.Box(0));
+		eturnpdef3 = (Fl.Rt.Box(0));
+		eturnmdef1 = (Fl.Rt.Box(0));
+		eturnmdef2 = (Fl.Rt.Box(0));
+		eturnmdef3 = (Fl.Rt.Box(0));
+		eturnheal1 = (Fl.Rt.Box(0));
+		eturnheal2 = (Fl.Rt.Box(0));
+		eturnheal3 = (Fl.Rt.Box(0));
+		eturnacc1 = (Fl.Rt.Box(0));
+		eturnacc2 = (Fl.Rt.Box(0));
+		eturnacc3 = (Fl.Rt.Box(0));
+		eturndodge1 = (Fl.Rt.Box(0));
+		eturndodge2 = (Fl.Rt.Box(0));
+		eturndodge3 = (Fl.Rt.Box(0));
+		eturncrit1 = (Fl.Rt.Box(0));
+		eturncrit2 = (Fl.Rt.Box(0));
+		eturncrit3 = (Fl.Rt.Box(0));
+		eturncrit13 = (Fl.Rt.Box(0));
+		eturnres1 = (Fl.Rt.Box(0));
+		eturnres2 = (Fl.Rt.Box(0));
+		eturnres3 = (Fl.Rt.Box(0));
+		eturnburn1 = (Fl.Rt.Box(0));
+		eturnburn2 = (Fl.Rt.Box(0));
+		eturnburn3 = (Fl.Rt.Box(0));
+		eturnpoison1 = (Fl.Rt.Box(0));
+		eturnpoison2 = (Fl.Rt.Box(0));
+		eturnpoison3 = (Fl.Rt.Box(0));
+		eturnstun1 = (Fl.Rt.Box(0));
+		eturnstun2 = (Fl.Rt.Box(0));
+		eturnstun3 = (Fl.Rt.Box(0));
+		// The "ene" groups repeat the twelve stats with three slots each: ebuff-style counters
+		// first, then their turn counters.
+		enebuffpatk1 = (Fl.Rt.Box(0));
+		enebuffpatk2 = (Fl.Rt.Box(0));
+		enebuffpatk3 = (Fl.Rt.Box(0));
+		enebuffmatk1 = (Fl.Rt.Box(0));
+		enebuffmatk2 = (Fl.Rt.Box(0));
+		enebuffmatk3 = (Fl.Rt.Box(0));
+		enebuffpdef1 = (Fl.Rt.Box(0));
+		enebuffpdef2 = (Fl.Rt.Box(0));
+		enebuffpdef3 = (Fl.Rt.Box(0));
+		enebuffmdef1 = (Fl.Rt.Box(0));
+		enebuffmdef2 = (Fl.Rt.Box(0));
+		enebuffmdef3 = (Fl.Rt.Box(0));
+		enebuffheal1 = (Fl.Rt.Box(0));
+		enebuffheal2 = (Fl.Rt.Box(0));
+		enebuffheal3 = (Fl.Rt.Box(0));
+		enebuffacc1 = (Fl.Rt.Box(0));
+		enebuffacc2 = (Fl.Rt.Box(0));
+		enebuffacc3 = (Fl.Rt.Box(0));
+		enebuffdodge1 = (Fl.Rt.Box(0));
+		enebuffdodge2 = (Fl.Rt.Box(0));
+		enebuffdodge3 = (Fl.Rt.Box(0));
+		enebuffcrit1 = (Fl.Rt.Box(0));
+		enebuffcrit2 = (Fl.Rt.Box(0));
+		enebuffcrit3 = (Fl.Rt.Box(0));
+		enebuffres1 = (Fl.Rt.Box(0));
+		enebuffres2 = (Fl.Rt.Box(0));
+		enebuffres3 = (Fl.Rt.Box(0));
+		enebuffburn1 = (Fl.Rt.Box(0));
+		enebuffburn2 = (Fl.Rt.Box(0));
+		enebuffburn3 = (Fl.Rt.Box(0));
+		enebuffpoison1 = (Fl.Rt.Box(0));
+		enebuffpoison2 = (Fl.Rt.Box(0));
+		enebuffpoison3 = (Fl.Rt.Box(0));
+		enebuffstun1 = (Fl.Rt.Box(0));
+		enebuffstun2 = (Fl.Rt.Box(0));
+		enebuffstun3 = (Fl.Rt.Box(0));
+		// Turn counters for the "ene" groups, one for each enebuff field reset just above.
+		eneturnpatk1 = (Fl.Rt.Box(0));
+		eneturnpatk2 = (Fl.Rt.Box(0));
+		eneturnpatk3 = (Fl.Rt.Box(0));
+		eneturnmatk1 = (Fl.Rt.Box(0));
+		eneturnmatk2 = (Fl.Rt.Box(0));
+		eneturnmatk3 = (Fl.Rt.Box(0));
+		eneturnpdef1 = (Fl.Rt.Box(0));
+		eneturnpdef2 = (Fl.Rt.Box(0));
+		eneturnpdef3 = (Fl.Rt.Box(0));
+		eneturnmdef1 = (Fl.Rt.Box(0));
+		eneturnmdef2 = (Fl.Rt.Box(0));
+		eneturnmdef3 = (Fl.Rt.Box(0));
+		eneturnheal1 = (Fl.Rt.Box(0));
+		eneturnheal2 = (Fl.Rt.Box(0));
+		eneturnheal3 = (Fl.Rt.Box(0));
+		eneturnacc1 = (Fl.Rt.Box(0));
+		eneturnacc2 = (Fl.Rt.Box(0));
+		eneturnacc3 = (Fl.Rt.Box(0));
+		eneturndodge1 = (Fl.Rt.Box(0));
+		eneturndodge2 = (Fl.Rt.Box(0));
+		eneturndodge3 = (Fl.Rt.Box(0));
+		eneturncrit1 = (Fl.Rt.Box(0));
+		eneturncrit2 = (Fl.Rt.Box(0));
+		eneturncrit3 = (Fl.Rt.Box(0));
+	}
+	/// <summary>
+	/// Last of the reset parts shown. It finishes the "ene" turn groups and begins the "e1" groups,
+	/// which go back to thirteen slots per stat.
+	/// </summary>
+	private void __frame1_p16() {
+		eneturncrit13 = (Fl.Rt.Box(0));
+		eneturnres1 = (Fl.Rt.Box(0));
+		eneturnres2 = (Fl.Rt.Box(0));
+		eneturnres3 = (Fl.Rt.Box(0));
+		eneturnburn1 = (Fl.Rt.Box(0));
+		eneturnburn2 = (Fl.Rt.Box(0));
+		eneturnburn3 = (Fl.Rt.Box(0));
+		eneturnpoison1 = (Fl.Rt.Box(0));
+		eneturnpoison2 = (Fl.Rt.Box(0));
+		eneturnpoison3 = (Fl.Rt.Box(0));
+		eneturnstun1 = (Fl.Rt.Box(0));
+		eneturnstun2 = (Fl.Rt.Box(0));
+		eneturnstun3 = (Fl.Rt.Box(0));
+		// The "e1" buff groups use slots 1 to 13, like the unprefixed groups, not three like the
+		// "e" and "ene" groups. For example, e1buffpatk alone takes 13 assignments.
+		e1buffpatk1 = (Fl.Rt.Box(0));
+		e1buffpatk2 = (Fl.Rt.Box(0));
+		e1buffpatk3 = (Fl.Rt.Box(0));
+		e1buffpatk4 = (Fl.Rt.Box(0));
+		e1buffpatk5 = (Fl.Rt.Box(0));
+		e1buffpatk6 = (Fl.Rt.Box(0));
+		e1buffpatk7 = (Fl.Rt.Box(0));
+		e1buffpatk8 = (Fl.Rt.Box(0));
+		e1buffpatk9 = (Fl.Rt.Box(0));
+		e1buffpatk10 = (Fl.Rt.Box(0));
+		e1buffpatk11 = (Fl.Rt.Box(0));
+		e1buffpatk12 = (Fl.Rt.Box(0));
+		e1buffpatk13 = (Fl.Rt.Box(0));
+		e1buffmatk1 = (Fl.Rt.Box(0));
+		e1buffmatk2 = (Fl.Rt.Box(0));
+		e1buffmatk3 = (Fl.Rt.Box(0));
+		e1buffmatk4 = (Fl.Rt.Box(0));
+		e1buffmatk5 = (Fl.Rt.Box(0));
+		e1buffmatk6 = (Fl.Rt.Box(0));
+		e1buffmatk7 = (Fl.Rt.Box(0));
+		e1buffmatk8 = (Fl.Rt.Box(0));
+		e1buffmatk9 = (Fl.Rt.Box(0));
+		e1buffmatk10 = (Fl.Rt.Box(0));
+		e1buffmatk11 = (Fl.Rt.Box(0));
+		e1buffmatk12 = (Fl.Rt.Box(0));
+		e1buffmatk13 = (Fl.Rt.Box(0));
+		e1buffpdef1 = (Fl.Rt.Box(0));
+		e1buffpdef2 = (Fl.Rt.Box(0));
+		e1buffpdef3 = (Fl.Rt.Box(0));
+		e1buffpdef4 = (Fl.Rt.Box(0));
+		e1buffpdef5 = (Fl.Rt.Box(0));
+		e1buffpdef6 = (Fl.Rt.Box(0));
+		e1buffpdef7 = (Fl.Rt.Box(0));
+		e1buffpdef8 = (Fl.Rt.Box(0));
+		e1buffpdef9 = (Fl.Rt.Box(0));
+		e1buffpdef10 = (Fl.Rt.Box(0));
+		e1buffpdef11 = (Fl.Rt.Box(0));
+		e1buffpdef12 = (Fl.Rt.Box(0));
+		e1buffpdef13 = (Fl.Rt.Box(0));
+		e1buffmdef1 = (Fl.Rt.Box(0));
+		e1buffmdef2 = (Fl.Rt.Box(0));
+		e1buffmdef3 = (Fl.Rt.Box(0));
+		e1buffmdef4 = (Fl.Rt.Box(0));
+		e1buffmdef5 = (Fl.Rt.Box(0));
+		e1buffmdef6 = (Fl.Rt.Box(0));
+		e1buffmdef7 = (Fl.Rt.Box(0));
+		e1buffmdef8 = (Fl.Rt.Box(0));
+		e1buffmdef9 = (Fl.Rt.Box(0));
+		e1buffmdef10 = (Fl.Rt.Box(0));
+		e1buffmdef11 = (Fl.Rt.Box(0));
+		e1buffmdef12 = (Fl.Rt.Box(0));
+		e1buffmdef13 = (Fl.Rt.Box(0));
+		e1buffheal1 = (Fl.Rt.Box(0));
+		e1buffheal2 = (Fl.Rt.Box(0));
+		e1buffheal3 = (Fl.Rt.Box(0));
+		e1buffheal4 = (Fl.Rt.Box(0));
+		e1buffheal5 = (Fl.Rt.Box(0));
+		e1buffheal6 = (Fl.Rt.Box(0));
+		e1buffheal7 = (Fl.Rt.Box(0));
+		e1buffheal8 = (Fl.Rt.Box(0));
+		e1buffheal9 = (Fl.Rt.Box(0));
+		e1buffheal10 = (Fl.Rt.Box(0));
+		e1buffheal11 = (Fl.Rt.Box(0));
+		e1buffheal12 = (Fl.Rt.Box(0));
+		e1buffheal13 = (Fl.Rt.Box(0));
+		e1buffacc1 = (Fl.Rt.Box(0));
+		e1buffacc2 = (Fl.Rt.Box(0));
+		e1buffacc3 = (Fl.Rt.Box(0));
+		e1buffacc4 = (Fl.Rt.Box(0));
+		e1buffacc5 = (Fl.Rt.Box(0));
+		e1buffacc6 = (Fl.Rt.Box(0));
+		e1buffacc7 = (Fl.Rt.Box(0));
+		e1buffacc8 = (Fl.Rt.Box(0));
+		e1buffacc9 = (Fl.Rt.Box(0));
+		e1buffacc10 = (Fl.Rt.Box(0));
+		e1buffacc11 = (Fl.Rt.Box(0));
+		e1buffacc12 = (Fl.Rt.Box(0));
+		e1buffacc13 = (Fl.Rt.Box(0));
+		e1buffdodge1 = (Fl.Rt.Box(0));
+		e1buffdodge2 = (Fl.Rt.Box(0));
+		e1buffdodge3 = (Fl.Rt.Box(0));
+		e1buffdodge4 = (Fl.Rt.Box(0));
+		e1buffdodge5 = (Fl.Rt.Box(0));
+		e1buffdodge6 = (Fl.Rt.Box(0));
+		e1buffdodge7 = (Fl.Rt.Box(0));
+		e1buffdodge8 = (Fl.Rt.Box(0));
+		e1buffdodge9 = (Fl.Rt.Box(0));
+		e1buffdodge10 = (Fl.Rt.Box(0));
+		e1buffdodge11 = (Fl.Rt.Box(0));
+		e1buffdodge12 = (Fl.Rt.Box(0));
+		e1buffdodge13 = (Fl.Rt.Box(0));
+		e1buffcrit1 = (Fl.Rt.Box(0));
+		e1buffcrit2 = (Fl.Rt.Box(0));
+		e1buffcrit3 = (Fl.Rt.Box(0));
+		e1buffcrit4 = (Fl.Rt.Box(0));
+		e1buffcrit5 = (Fl.Rt.Box(0));
+		e1buffcrit6 = (Fl.Rt.Box(0));
+		e1buffcrit7 = (Fl.Rt.Box(0));
+		e1buffcrit8 = (Fl.Rt.Box(0));
+		e1buffcrit9 = (Fl.Rt.Box(0));
+		e1buffcrit10 = (Fl.Rt.Box(0));
+		e1buffcrit11 = (Fl.Rt.Box(0));
+		e1buffcrit12 = (Fl.Rt.Box(0));
+		e1buffcrit13 = (Fl.Rt.Box(0));
+		e1buffres1 = (Fl.Rt.Box(0));
+		e1buffres2 = (Fl.Rt.Box(0));
+		e1buffres3 = (Fl.Rt.Box(0));
+	}
+	#endregion
+}
+
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+namespace Fl
+{
+    public class ArgumentError : Error
+    {
+        /// <summary>
+        /// name is assigned after the base constructor runs, so this value replaces any set there.
+        /// </summary>
+        public ArgumentError(object message = null, object id = null) : base(message, id) { name="ArgumentError"; }
+        public override object GetMember(string n) { return base.GetMember(n); }
+        public override bool SetMember(string n, object v) { return base.SetMember(n, v); }
+        public override object CallMember(string n, object[] a) { return base.CallMember(n, a); }
+    }
+}
