@@ -12,6 +12,9 @@ using Gacha;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
+using Color = UnityEngine.Color;
+using Event = UnityEngine.Event;
+using File = System.IO.File;
 
 namespace AlbeRix.Game
 {
@@ -340,7 +343,7 @@ namespace AlbeRix.Game
                     int checkId = int.Parse(bits[1]);
                     atlas.LoadMany(new List<int> { checkId });
                     AtlasRegion checkRegion = default;
-                    bool loaded = atlas.TryGetLoaded(checkId, ref checkRegion);
+                    bool loaded = atlas.TryGetLoaded(checkId, out checkRegion);
                     UnityEngine.Debug.Log("[atlas-check] id=" + checkId + " loaded=" + loaded
                         + " failed=" + atlas.HasFailed(checkId) + " size=" + checkRegion.Width + "x"
                         + checkRegion.Height + " page=" + checkRegion.Page);

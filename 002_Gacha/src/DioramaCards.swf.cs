@@ -3,62 +3,10 @@ using Fl;
 
 namespace Gacha {
   public partial class G_MainTimeline : Fl.MovieClip {
-    public Fl.MovieClip bgscenego;
-    public Fl.MovieClip botx;
-    public Fl.MovieClip @char;
-    public Fl.MovieClip char1;
-    public Fl.MovieClip char2;
-    public Fl.MovieClip char3;
-    public Fl.MovieClip char4;
-    public Fl.MovieClip char5;
-    public Fl.MovieClip char6;
-    public Fl.MovieClip char7;
-    public Fl.MovieClip char8;
-    public Fl.MovieClip chatscenego;
-    public Fl.MovieClip editmodego;
-    public Fl.MovieClip fakefadex;
-    public Fl.MovieClip groundtouch;
-    public Fl.MovieClip posesgo;
-    public Fl.MovieClip prop1;
-    public Fl.MovieClip prop10;
-    public Fl.MovieClip prop2;
-    public Fl.MovieClip prop3;
-    public Fl.MovieClip prop4;
-    public Fl.MovieClip prop5;
-    public Fl.MovieClip prop6;
-    public Fl.MovieClip prop7;
-    public Fl.MovieClip prop8;
-    public Fl.MovieClip prop9;
-    public Fl.MovieClip propsgo;
-    public Fl.MovieClip savesgo;
-    public Fl.MovieClip scenehider;
-    public Fl.MovieClip skitback;
     public Fl.MovieClip topblack;
-    public Fl.MovieClip topscene;
     
-    public Fl.Color skinpreview;
-    public Fl.Color fadepreview;
-    public Fl.Color altpreview;
-    public Fl.Color hairpreview;
-    public Fl.Color eye1preview;
-    public Fl.Color eye2preview;
     
-    public object sceneselectchar;
-    public object scenechar1;
-    public object scenechar2;
-    public object scenechar3;
-    public object scenechar4;
-    public object scenechar5;
-    public object scenechar6;
-    public object scenechar7;
-    public object scenechar8;
     
-    public object c3;
-    public object c5;
-    public object editmode;
-    public object editprop;
-    public object proppick;
-    public object posesopen;
     
     public void
     groundtouchx(Fl.MouseEvent evt)

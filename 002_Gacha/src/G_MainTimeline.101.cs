@@ -1,8 +1,6 @@
 namespace Gacha
 {
     using Fl;
-    using static Fl.Fn;
-    using static Fl.U;
     using static Fl.Rt;
     
     using S = System.String;
@@ -16,98 +14,6 @@ namespace Gacha
     
     public partial class G_MainTimeline : MovieClip
     {
-        /// <summary>
-        /// Every field is typed as object so that one set can hold the name as a string and every
-        /// other value in its Box-wrapped form. Each preset method below assigns all of these
-        /// fields. A new preset that skipped one would keep whatever value the previously loaded
-        /// preset left there, so the character would carry over part of the last one.
-        /// </summary>
-        public O pname;
-        public O pgend;
-        public O pfron;
-        public O prear;
-        public O pback;
-        public O ppony;
-        public O pahog;
-        public O peyes;
-        public O ppupi;
-        public O pbrow;
-        public O pmout;
-        public O pblus;
-        public O pglas;
-        public O pacce;
-        public O phat;
-        public O pothe;
-        public O pheig;
-        public O pstan;
-        public O pshir;
-        public O ppant;
-        public O pbelt;
-        public O pglov;
-        public O pshoe;
-        public O pslee;
-        public O pcape;
-        public O pscar;
-        public O pwing;
-        public O ptail;
-        public O pweap;
-        public O pbwep;
-        public O pshie;
-        public O phairc;
-        /// <summary>
-        /// The two eye colours are separate fields, but every preset in this file gives them the
-        /// same value, for example 26 and 26 for Daiz. A preset that sets only one of them leaves
-        /// the other at the previous preset's value.
-        /// </summary>
-        public O peye1c;
-        public O peye2c;
-        /// <summary>
-        /// The pupil colours follow the same pattern as the eye colours. Each preset sets both to
-        /// one value, for example 86 and 86 for Demon Hunter and 12 and 12 for Keito.
-        /// </summary>
-        public O ppup1c;
-        public O ppup2c;
-        public O pglasc;
-        public O paccec;
-        public O phatc;
-        public O pothec;
-        public O pshirc;
-        public O ppantc;
-        public O pbeltc;
-        public O pglovc;
-        public O pshoec;
-        public O psleec;
-        public O pcapec;
-        public O pscarc;
-        public O pwingc;
-        public O ptailc;
-        public O pweapc;
-        public O pbwepc;
-        public O pshiec;
-        public O pskinc;
-        public O phaira;
-        public O pglasa;
-        public O paccea;
-        public O phata;
-        public O pothea;
-        public O pshira;
-        public O ppanta;
-        public O pbelta;
-        public O pglova;
-        public O pshoea;
-        public O psleea;
-        public O pcapea;
-        public O pscara;
-        public O pwinga;
-        public O ptaila;
-        public O pweapa;
-        public O pbwepa;
-        public O pshiea;
-        public O phairf;
-        public O phairr;
-        public O ptrait;
-        public O pjob;
-        public O prelat;
         
         /// <summary>
         /// Loads the Daiz preset by overwriting every field, so nothing from an earlier load

@@ -5,67 +5,6 @@ namespace Gacha
 public partial class G_MainTimeline : MovieClip
 {
     /// <summary>
-    /// Number of the supporting character the npc keys are written for. It becomes part of every
-    /// npc property name, and __presetgo_p723 changes it from 1 to 2 to reach the second character.
-    /// </summary>
-    public object npcload;
-    /// <summary>
-    /// Number of the player character the preset goes to. It becomes the suffix of each property
-    /// name written in __presetgo_p721, and that method never changes it.
-    /// </summary>
-    public object slot;
-    /// <summary>
-    /// Fields from pname to pshie hold one preset's look. The methods here only read them, copying
-    /// each one into a per-character property.
-    /// </summary>
-    public object pname;
-    public object pgend;
-    public object pfron;
-    public object prear;
-    public object pback;
-    public object ppony;
-    public object pahog;
-    public object peyes;
-    public object ppupi;
-    public object pbrow;
-    public object pmout;
-    public object pblus;
-    public object pglas;
-    public object pacce;
-    public object phat;
-    public object pothe;
-    public object pheig;
-    public object pstan;
-    public object pshir;
-    public object ppant;
-    public object pbelt;
-    public object pglov;
-    public object pshoe;
-    public object pslee;
-    public object pcape;
-    public object pscar;
-    public object pwing;
-    public object ptail;
-    public object pweap;
-    public object pbwep;
-    public object pshie;
-    /// <summary>
-    /// Preset skin number. The mapping tables cover 1 to 50, and any other value leaves the skin
-    /// colour as it was.
-    /// </summary>
-    public object pskinc;
-    /// <summary>
-    /// ptrait, pjob and prelat are copied to the player slot and to the supporting character alike.
-    /// </summary>
-    public object ptrait;
-    public object pjob;
-    public object prelat;
-    /// <summary>
-    /// Number of the chosen preset. Here it only decides eyehigh, which is 2 for preset 48 and 1
-    /// otherwise.
-    /// </summary>
-    public object pickpreset;
-    /// <summary>
     /// Applies the skin, trait, job, relationship and face defaults of the chosen preset to the
     /// player character numbered by slot. Each value goes into a property whose name is a fixed
     /// prefix plus slot. This method reads slot and the p* fields and writes none of them, so

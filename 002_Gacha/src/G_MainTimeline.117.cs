@@ -1,21 +1,16 @@
-using AlbeRix.Fl;
-using static AlbeRix.Fl.Rt;
+using Fl;
+using static Fl.Rt;
 
 namespace Gacha
 {
 	public partial class G_MainTimeline : MovieClip
 	{
 		#region STAGE INSTANCES
-		public MovieClip bottombar;
-		public MovieClip @char;
-		public MovieClip custombox;
-		public MovieClip gocir;
 		public MovieClip leftbar;
 		public MovieClip letgo2;
 		public MovieClip numshow;
 		public MovieClip otherbts;
 		public MovieClip rightbar;
-		public MovieClip skitback;
 		public MovieClip studioban;
 		public MovieClip topbar;
 		#endregion
@@ -24,27 +19,8 @@ namespace Gacha
 		public object stamtimer;
 		public object exporttimer;
 		public object oldpose1;
-		public Color skinpreview;
-		public Color fadepreview;
-		public Color altpreview;
-		public Color hairpreview;
-		public Color eye1preview;
-		public Color eye2preview;
-		public object musicplay;
-		public object mapx;
-		public object staminax;
-		public object slot;
-		public object o7;
-		public object o13;
-		public object o14;
-		public object o15;
-		public object o16;
-		public object o30;
-		public object c3;
-		public object c5;
 		public object dontbedumb;
 		public object cheatson;
-		public object custompage;
 		public object openthing;
 		public object numopen;
 		public object zoomin;
@@ -52,7 +28,6 @@ namespace Gacha
 		public object startscalex;
 		public object startscaley;
 		public object leftamount;
-		public object leavestudio;
 
 		#endregion
 

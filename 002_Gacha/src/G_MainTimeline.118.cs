@@ -1,22 +1,9 @@
-using System.Windows.Forms;
 using System.Media;
 using Fl;
 namespace Gacha {
     public partial class G_MainTimeline : Fl.MovieClip {
-        public Fl.MovieClip @char;
-        public Fl.MovieClip custombox;
         public Fl.MovieClip letgo;
-        public Fl.MovieClip letgo2;
-        public object lag;
-        public Fl.SoundChannel myChannel2;
-        public Fl.Sound clicksfx;
-        public object slot;
-        public object mutesfx;
         public object oldheightx;
-        public object dontbedumb;
-        public object custompage;
-        public object numopen;
-        public object hideall;
         public object holddown;
 
         /// <summary>

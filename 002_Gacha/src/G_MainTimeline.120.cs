@@ -5,22 +5,8 @@ namespace Gacha
 {
     public partial class G_MainTimeline : MovieClip
     {
-        public MovieClip custombox;
-        public Color colordisplay1;
-        public Color colordisplay2;
-        public Color colordisplay3;
-        public Color colordisplay4;
-        public Color cx1;
-        public Color cx2;
-        public Color cx3;
         public Color cx4;
         public Color cx5;
-        public object slot;
-        public object c1;
-        public object c2;
-        public object c3;
-        public object c4;
-        public object c5;
         /// <summary>
         /// Refreshes the hair panel for the character in slot. Every per-slot value is read by name
         /// from this object, so a field such as "haircolor" plus slot must exist for each slot

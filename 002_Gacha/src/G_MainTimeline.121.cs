@@ -3,23 +3,14 @@ namespace Gacha {
     using static Fl.Rt;
     
     public partial class G_MainTimeline : MovieClip {
-        public MovieClip custombox;
         
-        public Color colordisplay1;
         
-        public Color colordisplay2;
         
-        public Color colordisplay3;
         
-        public Color colordisplay4;
         
-        public Color colordisplay5;
         
-        public Color colordisplay6;
         
-        public Color colordisplay7;
         
-        public Color colordisplay8;
         
         public Color eye1c1;
         
@@ -37,13 +28,9 @@ namespace Gacha {
         
         public Color accessoryc3;
         
-        public object slot;
         
-        public object c1;
         
-        public object c2;
         
-        public object c3;
         
         private object SlotValue(string key) {
             // Reads a per-slot field by appending the slot to the key, so key "eyes" with slot 2

@@ -1,56 +1,12 @@
 namespace Gacha;
 
 using Fl;
-using static Fl.Core;
 
 /// <summary>
 /// Main timeline holding the state the outfit editor reads. Each state key is a part name followed
 /// by the current slot.
 /// </summary>
-public class G_MainTimeline:MovieClip {
-	/// <summary>
-	/// The children of custombox are reached through dynamic, so a renamed or missing child fails
-	/// only when this runs, as a runtime binder error.
-	/// </summary>
-	public MovieClip custombox=(MovieClip)(null);
-	/// <summary>
-	/// One Color per swatch, retinted on every refresh. All twelve must be set before the refresh
-	/// runs, because setTint is called on them directly.
-	/// </summary>
-	public Color colordisplay1=(Color)(null);
-	public Color colordisplay2=(Color)(null);
-	public Color colordisplay3=(Color)(null);
-	public Color colordisplay4=(Color)(null);
-	public Color colordisplay5=(Color)(null);
-	public Color colordisplay6=(Color)(null);
-	public Color colordisplay7=(Color)(null);
-	public Color colordisplay8=(Color)(null);
-	public Color colordisplay9=(Color)(null);
-	public Color colordisplay10=(Color)(null);
-	public Color colordisplay11=(Color)(null);
-	public Color colordisplay12=(Color)(null);
-	/// <summary>
-	/// Preview tints for the c1 and c3 parts of each piece. The refresh applies them as they stand
-	/// and never changes them itself.
-	/// </summary>
-	public Color shirtc1=(Color)(null);
-	public Color shirtc3=(Color)(null);
-	public Color sleevesc1=(Color)(null);
-	public Color sleevesc3=(Color)(null);
-	public Color pantsc1=(Color)(null);
-	public Color pantsc3=(Color)(null);
-	public Color glovesc1=(Color)(null);
-	public Color glovesc3=(Color)(null);
-	public Color shoesc1=(Color)(null);
-	public Color shoesc3=(Color)(null);
-	public Color beltc1=(Color)(null);
-	public Color beltc3=(Color)(null);
-	/// <summary>
-	/// Suffix for every state key, so slot 2 reads "shirt2", "shirtcolor2" and "shirtcoloralt2".
-	/// </summary>
-	public object slot=default;
-	public object c1=default;
-	public object c3=default;
+public partial class G_MainTimeline:MovieClip {
 	/// <summary>
 	/// Redraws the whole panel for the current slot in this order: swatches, item numbers,
 	/// visibility, preview frames, preview tints. The tints come after the frame changes so they
@@ -94,7 +50,7 @@ public class G_MainTimeline:MovieClip {
 		// 0 means the piece is set to none. Visibility is set both ways on every refresh, so a
 		// piece changed back from none shows again. Belt and shoes hide one preview plus both
 		// swatches. Shirt and pants are never hidden.
-		if((this.GetIndex("belt" + slot) == 0)) {
+		if((Rt.Eq(this.GetIndex("belt" + slot), 0))) {
 			((dynamic)custombox).beltshow.itemx.visible=false;
 			((dynamic)custombox).beltx.colbox1.visible=false;
 			((dynamic)custombox).beltx.colbox2.visible=false;
@@ -103,7 +59,7 @@ public class G_MainTimeline:MovieClip {
 			((dynamic)custombox).beltx.colbox1.visible=true;
 			((dynamic)custombox).beltx.colbox2.visible=true;
 		}
-		if((this.GetIndex("shoes" + slot) == 0)) {
+		if((Rt.Eq(this.GetIndex("shoes" + slot), 0))) {
 			((dynamic)custombox).shoesshow.itemx.visible=false;
 			((dynamic)custombox).shoesx.colbox1.visible=false;
 			((dynamic)custombox).shoesx.colbox2.visible=false;
@@ -114,7 +70,7 @@ public class G_MainTimeline:MovieClip {
 		}
 		// Sleeves and gloves also have a second preview, itemx2, which is hidden and shown
 		// together with the first.
-		if((this.GetIndex("sleeves" + slot) == 0)) {
+		if((Rt.Eq(this.GetIndex("sleeves" + slot), 0))) {
 			((dynamic)custombox).sleevesshow.itemx.visible=false;
 			((dynamic)custombox).sleevesshow.itemx2.visible=false;
 			((dynamic)custombox).sleevesx.colbox1.visible=false;
@@ -125,7 +81,7 @@ public class G_MainTimeline:MovieClip {
 			((dynamic)custombox).sleevesx.colbox1.visible=true;
 			((dynamic)custombox).sleevesx.colbox2.visible=true;
 		}
-		if((this.GetIndex("gloves" + slot) == 0)) {
+		if((Rt.Eq(this.GetIndex("gloves" + slot), 0))) {
 			((dynamic)custombox).glovesshow.itemx.visible=false;
 			((dynamic)custombox).glovesshow.itemx2.visible=false;
 			((dynamic)custombox).glovesx.colbox1.visible=false;

@@ -1,34 +1,6 @@
 using Fl;
 namespace Gacha {
-  public class G_MainTimeline : MovieClip {
-    public MovieClip custombox;
-    public Fl.Color colordisplay1;
-    public Fl.Color colordisplay2;
-    public Fl.Color colordisplay3;
-    public Fl.Color colordisplay4;
-    public Fl.Color colordisplay5;
-    public Fl.Color colordisplay6;
-    public Fl.Color colordisplay7;
-    public Fl.Color colordisplay8;
-    public Fl.Color colordisplay9;
-    public Fl.Color colordisplay10;
-    public Fl.Color colordisplay11;
-    public Fl.Color colordisplay12;
-    public Fl.Color hatc1;
-    public Fl.Color hatc3;
-    public Fl.Color otherc1;
-    public Fl.Color otherc3;
-    public Fl.Color scarfc1;
-    public Fl.Color scarfc3;
-    public Fl.Color capec1;
-    public Fl.Color capec3;
-    public Fl.Color wingsc1;
-    public Fl.Color wingsc3;
-    public Fl.Color tailc1;
-    public Fl.Color tailc3;
-    public object slot;
-    public object c1;
-    public object c3;
+  public partial class G_MainTimeline : MovieClip {
     /// <summary>
     /// Refreshes every accessory row of custombox for the current slot. Each value is looked up by
     /// name as a prefix plus the slot, so with slot 3 the hat row reads "hat3", "hatcolor3" and

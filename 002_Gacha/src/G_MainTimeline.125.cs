@@ -5,62 +5,12 @@ namespace Gacha
     public partial class G_MainTimeline : MovieClip
     {
         /// <summary>
-        /// Display clip whose "coloron" child is moved to the frame that shows the selected slot's
-        /// shade.
-        /// </summary>
-        public MovieClip colorbox;
-        /// <summary>
-        /// Code of the selected colour slot. Codes 2 to 44 each map to one colour field below. A
-        /// value under 2 selects nothing and also blocks the redraw at the end of __colorloop_p1.
-        /// </summary>
-        public object choosecolor;
-        /// <summary>
         /// Each slot field is passed to gotoAndStop on colorbox.coloron, so it has to hold a frame
         /// number or label that clip actually has.
         /// </summary>
         public object skincoloron;
-        public object haircoloron;
-        public object haircoloralton;
         public object haircolorfadeon;
         public object haircoloraccon;
-        public object eyecoloron;
-        public object pupilcoloron;
-        public object glassescoloron;
-        public object accessorycoloron;
-        public object accessorycoloralton;
-        public object eyecoloralton;
-        public object pupilcoloralton;
-        public object glassescoloralton;
-        public object shirtcoloron;
-        public object sleevescoloron;
-        public object pantscoloron;
-        public object glovescoloron;
-        public object beltcoloron;
-        public object shoescoloron;
-        public object shirtcoloralton;
-        public object sleevescoloralton;
-        public object pantscoloralton;
-        public object glovescoloralton;
-        public object beltcoloralton;
-        public object shoescoloralton;
-        public object hatcoloron;
-        public object othercoloron;
-        public object capecoloron;
-        public object wingscoloron;
-        public object tailcoloron;
-        public object scarfcoloron;
-        public object hatcoloralton;
-        public object othercoloralton;
-        public object capecoloralton;
-        public object wingscoloralton;
-        public object tailcoloralton;
-        public object scarfcoloralton;
-        public object weaponcoloron;
-        public object backweaponcoloron;
-        public object shieldcoloron;
-        public object weaponcoloralton;
-        public object backweaponcoloralton;
-        public object shieldcoloralton;
         /// <summary>
         /// Compared against 2 to tell whether the mouse is held on a slot; any other value skips
         /// the redraw.

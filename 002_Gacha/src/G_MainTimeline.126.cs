@@ -6,12 +6,6 @@ namespace Gacha
 {
 	public partial class G_MainTimeline : MovieClip
 	{
-		public MovieClip custombox;
-		/// <summary>
-		/// This is appended to a category prefix to build the name of the field that holds that
-		/// slot's item.
-		/// </summary>
-		public object slot;
 		public object hairdownpage;
 		public object hairuppage;
 		public object endamount;

@@ -2,29 +2,8 @@ using Fl;
 
 namespace Gacha {
     public partial class G_MainTimeline : MovieClip {
-        public MovieClip bgscenego;
-        public MovieClip @char;
         public MovieClip claimsystem;
-        public MovieClip custombox;
-        public MovieClip leftbar;
-        public MovieClip numshow;
-        public MovieClip studioban;
-        public object oldpose1;
-        public object mapx;
-        public Fl.SoundChannel myChannel2;
-        public Fl.Sound clicksfx;
         public Fl.Sound clicksfx3;
-        /// <summary>
-        /// The click plays only when this equals 1, and every handler checks it before playing.
-        /// </summary>
-        public object mutesfx;
-        public object o15;
-        public object gotodressup;
-        public object custompage;
-        public object numopen;
-        public object zoomin;
-        public object hideall;
-        public object leftamount;
         public void homebtx(MouseEvent evt) {
             // When mapx is already 5 the whole handler is skipped, so not even the click plays.
             if (!Rt.Eq(mapx, 5)) {

@@ -40,13 +40,7 @@ namespace Gacha {
 
         public object levelnum;
 
-        /// <summary>
-        /// updatemusic only restarts music when this is 2. openingx and openna set it to 1, and
-        /// loopx sets it to 2 on leaving the map.
-        /// </summary>
-        public object musicplay;
 
-        public object mapx;
 
         public global::Fl.SoundChannel myChannel;
 
@@ -86,11 +80,6 @@ namespace Gacha {
 
         public global::Fl.Sound clicksfx;
 
-        /// <summary>
-        /// Valid values are 1 to 16, one per track in updatemusic. Any other value stops the
-        /// current track and starts none.
-        /// </summary>
-        public object musicchoice;
 
         public object firsttime;
 
@@ -104,23 +93,11 @@ namespace Gacha {
         /// </summary>
         public object hax;
 
-        public object slot;
 
-        /// <summary>
-        /// A value of 1 allows the click sound, so 1 means sound effects are on, not muted.
-        /// </summary>
-        public object mutesfx;
 
-        /// <summary>
-        /// As with mutesfx, 1 means music is allowed to play.
-        /// </summary>
-        public object mutemusic;
 
-        public object o1;
 
-        public object o2;
 
-        public object o7;
 
         public object openchoice;
 

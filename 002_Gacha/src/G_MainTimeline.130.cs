@@ -7,9 +7,7 @@ using Fl = global::Fl;
 public partial class G_MainTimeline : Fl.MovieClip {
     public Fl.MovieClip creditsx;
     public Fl.MovieClip fontoption;
-    public Fl.MovieClip leftbar;
     public Fl.MovieClip resetdata;
-    public Fl.MovieClip topbar;
     public Fl.MovieClip tutorialgo;
     /// <summary>
     /// These fields are untyped. The handlers read them through Fl.Rt and store values boxed by
@@ -18,17 +16,6 @@ public partial class G_MainTimeline : Fl.MovieClip {
     /// </summary>
     public object fullscreen;
     public object maxstam;
-    public object levelnum;
-    public object oldpose1;
-    public object musicplay;
-    public object mapx;
-    public Fl.SoundChannel myChannel2;
-    public Fl.Sound clicksfx;
-    public object staminax;
-    public object slot;
-    public object mutesfx;
-    public object o1;
-    public object o13;
     public object selecton;
     public object firstpick;
     public object secondpick;

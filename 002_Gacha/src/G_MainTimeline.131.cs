@@ -6,35 +6,23 @@ namespace Gacha
     {
         public TextField bgmtxt;
         public MovieClip bgscenego;
-        public MovieClip botx;
-        public MovieClip @char;
-        public MovieClip char1, char2, char3, char4, char5, char6, char7, char8;
         public MovieClip chatscenego;
         public MovieClip collectiongo;
         public MovieClip editmodego;
-        public MovieClip fademe;
-        public MovieClip fakefadex;
         public MovieClip gachago;
         public MovieClip gamebar;
-        public MovieClip groundtouch;
         public TextField lagtxt;
         public MovieClip notenough;
         public MovieClip opt1, opt2, opt3;
         public MovieClip posesgo;
         public MovieClip prop1, prop10, prop2, prop3, prop4, prop5, prop6, prop7, prop8, prop9;
         public MovieClip propsgo;
-        public MovieClip scenehider;
         public TextField sfxtxt;
         public MovieClip showrates;
-        public MovieClip skitback;
-        public MovieClip topscene;
         public dynamic lag,
             showad,
             backx,
             musicplay;
-        public SoundChannel myChannel,
-            myChannel2;
-        public Sound clicksfx;
         /// <summary>
         /// mutesfx and mutemusic use 1 for on and 2 for off. lag uses 1 for low stage quality and 2
         /// for medium.
@@ -49,7 +37,6 @@ namespace Gacha
             minigame,
             dressslot,
             scorex,
-            livesx,
             scoreneed1,
             scoreneed2,
             scoreneed3,

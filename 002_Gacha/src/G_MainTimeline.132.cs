@@ -7,21 +7,8 @@ namespace Gacha
     /// "prop" plus an index, "char" plus an index. Their settings live in matching indexed members
     /// such as propxpos3 or sceneheight2.
     /// </summary>
-    public class G_MainTimeline : MovieClip
+    public partial class G_MainTimeline : MovieClip
     {
-        public MovieClip @char = null!;
-        public MovieClip chattest = null!;
-        public MovieClip skitback = null!;
-        public object chatscaler = null!;
-        public object chatscalery = null!;
-        public object scenebg = null!;
-        public object proppick = null!;
-        /// <summary>
-        /// These counters are fields, not locals, so they survive between the two parts of the
-        /// update. The character part reads its index only from __l_updatescenechars_i.
-        /// </summary>
-        public object __l_updatescenechars_ii = null!;
-        public object __l_updatescenechars_i = null!;
         /// <summary>
         /// Sets the backdrop and lays out props 1 to 10. A prop is only repositioned, rescaled or
         /// mirrored when it is switched on.

@@ -3,12 +3,6 @@ using static Fl.Rt;
 using static Fl.Global;
 namespace Gacha {
 public partial class G_MainTimeline : Fl.MovieClip {
-public Fl.MovieClip @char = null!;
-public Fl.MovieClip chattest = null!;
-public object o13 = null!;
-public object namex2 = null!;
-public Fl.TextFormat myFormatz1 = null!;
-public Fl.TextFormat myFormatz8 = null!;
 /// <summary>
 /// Refreshes the speech bubble and name tag of the character whose number is in
 /// __l_updatescenechars_i. Every per-character value is looked up by name with that number

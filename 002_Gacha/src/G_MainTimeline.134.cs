@@ -4,7 +4,6 @@ namespace Gacha
 {
     public partial class G_MainTimeline : MovieClip
     {
-        public global::Fl.MovieClip @char;
         // vars
         public object chatheight;
         /// <summary>

@@ -5,8 +5,8 @@ namespace Gacha {
 /// Main timeline of the scene view. Its per-character clips are found by name at run time, not
 /// through typed fields, so a rename in the scene breaks the lookups here without a compile error.
 /// </summary>
-public class G_MainTimeline : Fl.MovieClip {
-    public Fl.MovieClip @char; public object c1; public object c3; public object __l_updatescenechars_i;
+public partial class G_MainTimeline : Fl.MovieClip {
+    
     void __updatescenechars_p8() {
         // Each line resolves its path again from this, starting with the char-plus-slot clip and
         // then its inner "char" clip. Steps therefore do not depend on each other, and their order

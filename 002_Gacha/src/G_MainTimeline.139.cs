@@ -4,19 +4,11 @@ namespace Gacha
 
     public partial class G_MainTimeline : Fl.MovieClip
     {
-        /// <summary>
-        /// The skit part currently shown. It is compared with maxpartsm and increased by 1 per
-        /// step.
-        /// </summary>
-        public object part;
 
-        public object musicplay;
 
-        public Fl.SoundChannel myChannel2;
 
         public Fl.SoundChannel myChannel4;
 
-        public Fl.Sound clicksfx;
 
         /// <summary>
         /// The number of the last skit part. snextbtx2x leaves the skit after reaching it.
@@ -29,14 +21,9 @@ namespace Gacha
 
         public object skitmusicm;
 
-        public Fl.SharedObject save1;
 
         public object firsttime2;
 
-        /// <summary>
-        /// 0 means no slot is selected, and 1 to 8 select the matching character slot.
-        /// </summary>
-        public object sceneselectchar;
 
         public object scenechar1;
 
@@ -92,69 +79,39 @@ namespace Gacha
 
         public object xpos3;
 
-        public object xpos4;
 
-        public object xpos5;
 
-        public object xpos6;
 
-        public object xpos7;
 
-        public object xpos8;
 
-        public object ypos1;
 
-        public object ypos2;
 
-        public object ypos3;
 
-        public object ypos4;
 
-        public object ypos5;
 
-        public object ypos6;
 
-        public object ypos7;
 
-        public object ypos8;
 
-        public object mutesfx;
 
-        public object leavestudio;
 
-        public object editmode;
 
-        public object sideopen;
 
-        public object posesopen;
 
-        public Fl.MovieClip bgscenego;
 
-        public Fl.MovieClip botx;
 
-        public Fl.MovieClip @char;
 
-        public Fl.MovieClip char1;
 
-        public Fl.MovieClip char2;
 
         public Fl.MovieClip chars;
 
-        public Fl.MovieClip chatscenego;
 
-        public Fl.MovieClip editmodego;
 
-        public Fl.MovieClip groundtouch;
 
-        public Fl.MovieClip posesgo;
 
-        public Fl.MovieClip propsgo;
 
         public Fl.MovieClip savesgo;
 
-        public Fl.MovieClip scenehider;
 
-        public Fl.MovieClip topscene;
 
         public void bgbtaa(Fl.MouseEvent evt)
         {

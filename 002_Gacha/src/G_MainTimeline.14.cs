@@ -4,18 +4,10 @@ namespace Gacha {
 /// Per-slot settings are read as members named by appending slot. With slot 2, the stance comes
 /// from "stance2" and the height from "heightx2".
 /// </summary>
-public class G_MainTimeline : MovieClip {
-public MovieClip @char;
+public partial class G_MainTimeline : MovieClip {
 public MovieClip faceopen;
-public MovieClip skitback;
 public object currentjob;
 public object currentrelationship;
-public object oldpose1;
-public object mapx;
-public object slot;
-public object oldheightx;
-public object custompage;
-public object numopen;
 /// <summary>
 /// Picks the background and character frame for the scene in mapx and hides the chat and emote
 /// bubbles. It then sets currentjob from this slot's job code.

@@ -1,10 +1,6 @@
 using Fl;
 namespace Gacha {
 public partial class G_MainTimeline : Fl.MovieClip {
-public Fl.MovieClip @char;
-public Fl.MovieClip char1;
-public Fl.MovieClip char2;
-public Fl.MovieClip chars;
 public object skitscene;
 public object skitamount;
 public object skitbg;
@@ -12,7 +8,6 @@ public object flip1;
 public object flip2;
 public object skitchar1;
 public object skitchar2;
-public object part;
 public object talk1;
 public object talk2;
 public object skitchat1;

@@ -7,23 +7,8 @@ namespace Gacha
     /// Main timeline of the scene maker. Per-character state is kept in dynamic members whose names
     /// end in the slot index, so slot 3 reads "spose3", "skitchat3" and so on.
     /// </summary>
-    public class G_MainTimeline : MovieClip
+    public partial class G_MainTimeline : MovieClip
     {
-        public MovieClip @char;
-        public MovieClip chars;
-        public MovieClip chattest;
-        public object skitnameshowm;
-        /// <summary>
-        /// A value of 1 selects the first set of bubble frames (1 to 8). Any other value selects
-        /// the second set. The same value also picks the name tag frame.
-        /// </summary>
-        public object o13;
-        public object namex2;
-        /// <summary>
-        /// Index of the character slot being refreshed. It must be set before calling
-        /// __updatemakerchars_p0, because every lookup there appends it.
-        /// </summary>
-        public object __l_updatemakerchars_i;
 
         /// <summary>
         /// Refreshes one character slot. It shows the slot, applies a pose change, fills or hides

@@ -6,20 +6,7 @@ namespace Gacha{
 /// Timeline whose named members hold the character clips and the per-slot tint values. This method
 /// looks them up by name at run time.
 /// </summary>
-public class G_MainTimeline : MovieClip {
-  public MovieClip @char;
-  /// <summary>
-  /// Its children are named "char" plus the slot number. Each one holds an inner clip, also named
-  /// "char", that carries the outfit parts.
-  /// </summary>
-  public MovieClip chars;
-  public object c1;
-  public object c3;
-  /// <summary>
-  /// Slot number read by __updatemakerchars_p5. It is also turned into text to build the "char" and
-  /// "skitchar" member names.
-  /// </summary>
-  public object __l_updatemakerchars_i;
+public partial class G_MainTimeline : MovieClip {
   /// <summary>
   /// Recolours one character slot. The slot is not a parameter; it is read from
   /// __l_updatemakerchars_i, which must hold the slot number before the call. For each outfit part,

@@ -13,89 +13,50 @@ namespace Gacha {
 		
 		public Fl.MovieClip bgb;
 		
-		public Fl.MovieClip lucas;
 		
 		public Fl.MovieClip marker;
 		
-		public Fl.MovieClip minigameover;
 		
-		public object playrndsfx;
 		
-		public object goduck1;
 		
-		public object goduck2;
 		
-		public object goduck3;
 		
-		public object goduck4;
 		
-		public object goduck5;
 		
-		public object goduck6;
 		
-		public object goduck7;
 		
-		public object goduck8;
 		
-		public object goduck9;
 		
-		public object goduck10;
 		
-		public object goduck11;
 		
-		public object goduck12;
 		
-		public object still;
 		
-		public object speed;
 		
-		public object scaler;
 		
-		public object runtimer;
 		
-		public object running;
 		
-		public object charani;
 		
-		public object dash;
 		
-		public object dashtimer;
 		
-		public object dashquick;
 		
-		public object mapx;
 		
-		public Fl.SoundChannel myChannel2;
 		
-		public object myTransform2;
 		
 		public Fl.Sound catch1sfx;
 		
 		public Fl.Sound catch2sfx;
 		
-		public Fl.Sound misssfx;
 		
-		public object facetimer;
 		
-		public object duckspeed;
 		
-		public object duckrotspeed;
 		
-		public object minigethit;
 		
-		public object minigethittimer;
 		
-		public object startgame;
 		
-		public object difficulty;
 		
-		public Fl.Color minic;
 		
-		public object mutesfx;
 		
-		public object scorex;
 		
-		public object livesx;
 		
 		public object nuggetdrop;
 		

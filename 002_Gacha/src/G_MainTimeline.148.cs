@@ -2,36 +2,11 @@ using Fl;
 namespace Gacha {
   // package: Gacha
   public partial class G_MainTimeline : MovieClip {
-    // class: Gacha::G_MainTimeline
-    public MovieClip lucas;
-    public MovieClip minigameover;
-    public object playrndsfx;
-    public object still;
-    public object speed;
-    public object charani;
-    public object dash;
-    public object dashtimer;
-    public object dashquick;
-    public object dashcd;
-    public SoundChannel myChannel2;
-    public object myTransform;
     public Sound quack1sfx;
     public Sound quack2sfx;
     public Sound quack3sfx;
     public Sound quack4sfx;
     public Sound quack5sfx;
-    public object facetimer;
-    public object duckspeed;
-    public object duckrotspeed;
-    public object minigethit;
-    public object minigethittimer;
-    public object startgame;
-    public object difficulty;
-    public Color minic;
-    public object mutesfx;
-    public object scorex;
-    public object livesx;
-    public object tapnote;
     public void minigameloop3(Event e) {
       var i = Rt.Undef;
       if (!Rt.Eq(startgame, 2)) {

@@ -4,31 +4,20 @@ namespace Gacha
 {
 	public partial class G_MainTimeline : MovieClip
 	{
-		public MovieClip ceiling;
 
-		public MovieClip ellie;
 
-		public MovieClip floorx;
 
-		public MovieClip minigameover;
 
 		public MovieClip refreshx;
 
-		public MovieClip tapbt;
 
-		public MovieClip vii;
 
 		public TextField wavex;
 
-		public object playrndsfx = default(object);
 
-		public object speed = default(object);
 
-		public object scaler = default(object);
 
-		public SoundChannel myChannel2;
 
-		public object myTransform2 = default(object);
 
 		public Sound giftbestsfx = default(Sound);
 
@@ -36,47 +25,26 @@ namespace Gacha
 
 		public Sound giftgoodsfx = default(Sound);
 
-		public Sound catch1sfx = default(Sound);
 
-		public Sound catch2sfx = default(Sound);
 
-		public Sound misssfx = default(Sound);
 
-		public object minigethit = default(object);
 
-		public object minigethittimer = default(object);
 
-		public object startgame = default(object);
 
-		public object difficulty = default(object);
 
-		public object timer = default(object);
 
-		public object maxtimer = default(object);
 
-		public Color viic;
 
-		public object mutesfx = default(object);
 
-		public object scorex = default(object);
 
-		public object livesx = default(object);
 
-		public object phantomwave = default(object);
 
-		public object onnote = default(object);
 
-		public object tapnote = default(object);
 
-		public object moonturn = default(object);
 
-		public object moonrandom = default(object);
 
-		public object viispeed = default(object);
 
-		public object viitouching = default(object);
 
-		public object ellietouching = default(object);
 
 		/// <summary>
 		/// Per-frame rhythm loop. startgame 2 sets up a wave, 3 counts down 10 frames, 4 plays, and

@@ -2,8 +2,6 @@ using Fl;
 
 namespace Gacha {
 		public partial class G_MainTimeline: MovieClip {
-				public MovieClip @char;
-				public object slot;
 				private void __updatechar_p2 () {
 						// Only heights 8, 9 and 10 change any scale here. For any other height the
 						// body, head and back-hair scales stay at whatever they were before this

@@ -4,26 +4,6 @@ namespace Gacha
 {
     public partial class G_MainTimeline : MovieClip
     {
-        public MovieClip ellie;
-        public MovieClip hitleft;
-        public MovieClip hitright;
-        public MovieClip hittop;
-        public MovieClip minigameover;
-        public object playrndsfx;
-        public object speed;
-        public SoundChannel myChannel2;
-        public object myTransform2;
-        public Sound catch1sfx;
-        public Sound catch2sfx;
-        public Sound misssfx;
-        public object startgame;
-        public object difficulty;
-        public object mutesfx;
-        public object scorex;
-        public object livesx;
-        public object basespeed;
-        public object ellietouching;
-        public object elliespeed;
         public object notepicka;
         public object notepickb;
         public object notepickc;
@@ -34,7 +14,6 @@ namespace Gacha
         public object timerright;
         public object pickleft;
         public object pickright;
-        public object __l_minigameloop7_i;
         public void minigameloop6(Event e)
         {
             object i;

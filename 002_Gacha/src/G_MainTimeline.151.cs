@@ -4,19 +4,6 @@ namespace Gacha
 {
     public partial class G_MainTimeline : Fl.MovieClip
     {
-        public Fl.MovieClip musicx;
-        public object speed;
-        public Fl.SoundChannel myChannel2;
-        public object myTransform2;
-        public Fl.Sound giftbestsfx;
-        public Fl.Sound giftmidsfx;
-        public object mutesfx;
-        public object scorex;
-        public object livesx;
-        public object notetapa;
-        public object notetapb;
-        public object notetapc;
-        public object __l_minigameloop7_i;
         /// <summary>
         /// Moves note number __l_minigameloop7_i one step in lanes a, b and c and judges it. Each
         /// lane follows the same order: move, judge a pending tap, then check for a fall past 470.

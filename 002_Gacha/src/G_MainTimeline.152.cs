@@ -4,27 +4,17 @@ namespace Gacha
 {
     public partial class G_MainTimeline : MovieClip
     {
-        public MovieClip minigameover;
 
         public MovieClip musicx;
 
-        public object speed;
 
-        public SoundChannel myChannel2;
 
-        public object myTransform2;
 
-        public Sound giftbestsfx;
 
-        public Sound giftmidsfx;
 
-        public object startgame;
 
-        public object mutesfx;
 
-        public object scorex;
 
-        public object livesx;
 
         public object notetapa;
 
@@ -40,7 +30,6 @@ namespace Gacha
 
         public Event __l_minigameloop7_e;
 
-        public object __l_minigameloop7_i;
 
         /// <summary>
         /// Advances and judges note i in lanes d, e and f. The note index comes from

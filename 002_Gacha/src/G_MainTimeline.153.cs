@@ -6,11 +6,8 @@ namespace Gacha
     public partial class G_MainTimeline : Fl.MovieClip
     {
         
-        public Fl.MovieClip box;
         
-        public Fl.MovieClip @char;
         
-        public Fl.MovieClip fademe;
         
         public Fl.MovieClip lifebts;
         
@@ -56,13 +53,9 @@ namespace Gacha
         /// </summary>
         public object playrndsfx = null;
         
-        public object musicplay = null;
         
-        public Fl.SoundChannel myChannel2 = null;
         
-        public object myTransform2 = null;
         
-        public Fl.Sound clicksfx;
         
         public Fl.Sound misssfx;
         
@@ -86,21 +79,11 @@ namespace Gacha
         
         public Fl.Sound abuzuwa2sfx;
         
-        public object musicchoice = null;
         
-        public object npcchar1 = null;
         
-        public object npcchar2 = null;
         
-        /// <summary>
-        /// The minigame loop does work only while this is 2. Game over sets it to 1, which stops
-        /// the loop even before the listener is removed.
-        /// </summary>
-        public object startgame = null;
         
-        public object difficulty = null;
         
-        public object npcload = null;
         
         /// <summary>
         /// Frame number of the box clip for the current map. changemusic also uses it to pick the
@@ -110,11 +93,6 @@ namespace Gacha
         
         public object lifespawn = null;
         
-        /// <summary>
-        /// Sound effects play only while this equals 1; any other value silences every effect on
-        /// this screen.
-        /// </summary>
-        public object mutesfx = null;
         
         /// <summary>
         /// Destination map for each portal. A value of 0 means the map has no portal in that slot,
@@ -148,9 +126,7 @@ namespace Gacha
         /// </summary>
         public object npctap = null;
         
-        public object scorex = null;
         
-        public object livesx = null;
         
         public object bunnytap = null;
         

@@ -1,16 +1,5 @@
 using System;
 using Fl;
-using Fl.Events;
-using Fl.Net;
-using Fl.Display;
-using Fl.Ui;
-using Fl.Filters;
-using Fl.Text;
-using Fl.Transform;
-using Fl.Utils;
-using Fl.MovieClips;
-using Fl.Lib3d;
-using Fl.Vectors;
 namespace Gacha
 {
 	/// <summary>

@@ -2,16 +2,6 @@ using Fl;
 namespace Gacha {
 public partial class G_MainTimeline : Fl.MovieClip {
 /// <summary>
-/// The @ prefix is needed because char is a C# keyword. The same name is used on each npc clip
-/// below.
-/// </summary>
-public Fl.MovieClip @char;
-/// <summary>
-/// Holds 2 when the stance holds the weapon and 1 otherwise. It is written on every call before it
-/// is read, so no earlier value affects the result.
-/// </summary>
-public object showweapon;
-/// <summary>
 /// Applies the stored outfit settings of one background character to its clip. Each setting is
 /// named as "npc" plus a part name plus the index suffix, and the clip is "npc" plus the same
 /// suffix. Every check sets visible in both branches, so each call fully rewrites the parts from

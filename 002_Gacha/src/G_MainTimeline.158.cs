@@ -4,44 +4,7 @@ namespace Gacha
 {
 	public partial class G_MainTimeline : MovieClip
 	{
-		public MovieClip @char;
-		/// <summary>
-		/// Each garment has a pair of colours. The c1 field always goes to a part's c1 child and
-		/// the c3 field to its c3 child, never crossed.
-		/// </summary>
-		public Color shirtc1;
-		public Color shirtc3;
-		public Color sleevesc1;
-		public Color sleevesc3;
-		public Color pantsc1;
-		public Color pantsc3;
-		public Color glovesc1;
-		public Color glovesc3;
-		public Color shoesc1;
-		public Color shoesc3;
-		public Color beltc1;
-		public Color beltc3;
-		public Color hatc1;
-		public Color hatc3;
-		public Color otherc1;
-		public Color otherc3;
-		public Color scarfc1;
-		public Color scarfc3;
-		public Color capec1;
-		public Color capec3;
-		public Color wingsc1;
-		public Color wingsc3;
-		public Color tailc1;
-		public Color tailc3;
-		public Color weaponc1;
-		public Color weaponc3;
-		public Color backweaponc1;
-		public Color backweaponc3;
-		public Color shieldc1;
-		public Color shieldc3;
 
-		public object c1;
-		public object c3;
 
 		/// <summary>
 		/// Recolours one non-player character, the child of this named "npc" followed by the

@@ -6,17 +6,8 @@ namespace Gacha
 	/// Main timeline. Each slot's choices are held as properties on this object, named by a part
 	/// name with the slot appended, and are read back by that name.
 	/// </summary>
-	public class G_MainTimeline : MovieClip
+	public partial class G_MainTimeline : MovieClip
 	{
-		/// <summary>
-		/// Root clip. Every part below is reached through its child named "char".
-		/// </summary>
-		public MovieClip @char;
-		/// <summary>
-		/// Appended as text to every property name read here. For example, slot 2 reads "shirt2",
-		/// "pants2" and "stance2".
-		/// </summary>
-		public object slot;
 		/// <summary>
 		/// Written on every call to __updatechar_p3: 2 when the slot's stance is in one of the
 		/// listed ranges, otherwise 1.

@@ -5,205 +5,34 @@ using System;
 namespace Gacha {
     public partial class G_MainTimeline : Fl.MovieClip {
 		
-		public Fl.MovieClip box;
-		public object still;
 		
-		/// <summary>
-		/// Per-character numbers; every character method below overwrites all three.
-		/// </summary>
-		public object npcpresetx1;
-		public object npcorderx1;
-		public object npcfavgiftx1;
 		
-		/// <summary>
-		/// Three greeting lines per character.
-		/// </summary>
-		public object npcmsg1x1;
-		public object npcmsg2x1;
-		public object npcmsg3x1;
 		
-		/// <summary>
-		/// Five idle talk lines per character.
-		/// </summary>
-		public object npctalk1x1;
-		public object npctalk2x1;
-		public object npctalk3x1;
-		public object npctalk4x1;
-		public object npctalk5x1;
 		
-		/// <summary>
-		/// The quiz asks about these ten facts. If a fact changes, its matching answer has to
-		/// change too. Question numbers need not match fact numbers.
-		/// </summary>
-		public object npcask1x1;
-		public object npcask2x1;
-		public object npcask3x1;
-		public object npcask4x1;
-		public object npcask5x1;
-		public object npcask6x1;
-		public object npcask7x1;
-		public object npcask8x1;
-		public object npcask9x1;
-		public object npcask10x1;
 		
-		/// <summary>
-		/// Nine gift replies in three groups of three: giftmsg, giftbest and giftnorm.
-		/// </summary>
-		public object npcgiftmsg1x1;
-		public object npcgiftmsg2x1;
-		public object npcgiftmsg3x1;
-		public object npcgiftbest1x1;
-		public object npcgiftbest2x1;
-		public object npcgiftbest3x1;
-		public object npcgiftnorm1x1;
-		public object npcgiftnorm2x1;
-		public object npcgiftnorm3x1;
 		
-		/// <summary>
-		/// Opening line shown before the ten questions.
-		/// </summary>
-		public object npcquizx1;
 		
-		/// <summary>
-		/// Each question takes five fields: the text, the answer and three other choices, npcb1 to
-		/// npcb3. In npcbKxNxS, N is the question number and S is the set (x1 or x2). In every set
-		/// shown, the answer string differs from all three of its choices.
-		/// </summary>
-		public object npcquestion1x1;
-		public object npcanswer1x1;
-		public object npcb1x1x1;
-		public object npcb2x1x1;
-		public object npcb3x1x1;
 		
-		public object npcquestion2x1;
-		public object npcanswer2x1;
-		public object npcb1x2x1;
-		public object npcb2x2x1;
-		public object npcb3x2x1;
 		
-		public object npcquestion3x1;
-		public object npcanswer3x1;
-		public object npcb1x3x1;
-		public object npcb2x3x1;
-		public object npcb3x3x1;
 		
-		public object npcquestion4x1;
-		public object npcanswer4x1;
-		public object npcb1x4x1;
-		public object npcb2x4x1;
-		public object npcb3x4x1;
 		
-		public object npcquestion5x1;
-		public object npcanswer5x1;
-		public object npcb1x5x1;
-		public object npcb2x5x1;
-		public object npcb3x5x1;
 		
-		public object npcquestion6x1;
-		public object npcanswer6x1;
-		public object npcb1x6x1;
-		public object npcb2x6x1;
-		public object npcb3x6x1;
 		
-		public object npcquestion7x1;
-		public object npcanswer7x1;
-		public object npcb1x7x1;
-		public object npcb2x7x1;
-		public object npcb3x7x1;
 		
-		public object npcquestion8x1;
-		public object npcanswer8x1;
-		public object npcb1x8x1;
-		public object npcb2x8x1;
-		public object npcb3x8x1;
 		
-		public object npcquestion9x1;
-		public object npcanswer9x1;
-		public object npcb1x9x1;
-		public object npcb2x9x1;
-		public object npcb3x9x1;
 		
-		public object npcquestion10x1;
-		public object npcanswer10x1;
-		public object npcb1x10x1;
-		public object npcb2x10x1;
-		public object npcb3x10x1;
 		
-		/// <summary>
-		/// Three replies for a correct answer, one for a full score and one for a wrong answer.
-		/// </summary>
-		public object npccorrect1x1;
-		public object npccorrect2x1;
-		public object npccorrect3x1;
-		public object npcallcorrectx1;
-		public object npcwrongx1;
 		
-		/// <summary>
-		/// The x2 fields hold only quiz text and quiz replies. No greeting, talk or gift line has
-		/// an x2 form.
-		/// </summary>
-		public object npcb2x1x2;
-		public object npcb3x1x2;
 		
-		public object npcquestion2x2;
-		public object npcanswer2x2;
-		public object npcb1x2x2;
-		public object npcb2x2x2;
-		public object npcb3x2x2;
 		
-		public object npcquestion3x2;
-		public object npcanswer3x2;
-		public object npcb1x3x2;
-		public object npcb2x3x2;
-		public object npcb3x3x2;
 		
-		public object npcquestion4x2;
-		public object npcanswer4x2;
-		public object npcb1x4x2;
-		public object npcb2x4x2;
-		public object npcb3x4x2;
 		
-		public object npcquestion5x2;
-		public object npcanswer5x2;
-		public object npcb1x5x2;
-		public object npcb2x5x2;
-		public object npcb3x5x2;
 		
-		public object npcquestion6x2;
-		public object npcanswer6x2;
-		public object npcb1x6x2;
-		public object npcb2x6x2;
-		public object npcb3x6x2;
 		
-		public object npcquestion7x2;
-		public object npcanswer7x2;
-		public object npcb1x7x2;
-		public object npcb2x7x2;
-		public object npcb3x7x2;
 		
-		public object npcquestion8x2;
-		public object npcanswer8x2;
-		public object npcb1x8x2;
-		public object npcb2x8x2;
-		public object npcb3x8x2;
 		
-		public object npcquestion9x2;
-		public object npcanswer9x2;
-		public object npcb1x9x2;
-		public object npcb2x9x2;
-		public object npcb3x9x2;
 		
-		public object npcquestion10x2;
-		public object npcanswer10x2;
-		public object npcb1x10x2;
-		public object npcb2x10x2;
-		public object npcb3x10x2;
 		
-		public object npccorrect1x2;
-		public object npccorrect2x2;
-		public object npccorrect3x2;
-		public object npcallcorrectx2;
-		public object npcwrongx2;
 
 		/// <summary>
 		/// Only x2 fields are written here, so the x1 character loaded by any other method stays as

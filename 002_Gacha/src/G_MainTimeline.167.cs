@@ -1,6 +1,6 @@
 namespace Gacha
 {
-	using AlbeRix;
+	using Fl;
 
 	/// <summary>
 	/// G_MainTimeline

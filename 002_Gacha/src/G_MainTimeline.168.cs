@@ -7,14 +7,7 @@ namespace Gacha
     public partial class G_MainTimeline : MovieClip
     {
         
-            /// <summary>
-            /// `new` hides a member of the same name inherited from MovieClip. Code that reaches
-            /// this object through a MovieClip-typed reference gets the inherited member, not this
-            /// field, so the two can hold different values.
-            /// </summary>
-            public new object still;
             
-            public new object running;
             
             /// <summary>
             /// Fields ending in x1 form slot 1 and fields ending in x2 form slot 2, and each slot

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using Fl;
-using Fx;
-using De = Fl.Debug;
 namespace Gacha {
 	public partial class G_MainTimeline : MovieClip {
 		/// <summary>

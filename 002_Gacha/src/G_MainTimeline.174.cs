@@ -1,8 +1,5 @@
 using System;
 using Fl;
-using Touch;
-using Motion;
-using Motion.Easing;
 
 
 namespace Gacha {

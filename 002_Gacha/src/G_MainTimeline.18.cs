@@ -5,11 +5,6 @@ namespace Gacha
 	public partial class G_MainTimeline : MovieClip
 	{
 		/// <summary>
-		/// Needs the @ prefix because char is a C# keyword. Every colour path below starts from the
-		/// nested char clip inside this one.
-		/// </summary>
-		public MovieClip @char;
-		/// <summary>
 		/// Each layer keeps two colours, c1 and c3, each applied to the child clip of the same
 		/// name.
 		/// </summary>
@@ -37,14 +32,6 @@ namespace Gacha
 		public Color wingsc3;
 		public Color tailc1;
 		public Color tailc3;
-		public Color weaponc1;
-		public Color weaponc3;
-		public Color backweaponc1;
-		public Color backweaponc3;
-		public Color shieldc1;
-		public Color shieldc3;
-		public object c1;
-		public object c3;
 		/// <summary>
 		/// Applies each stored layer colour to the matching clip of the character. Every layer clip
 		/// here has a c1 and a c3 child. The field ending in c1 always goes to c1, and the one

@@ -1,10 +1,8 @@
 using Fl;
 using static Fl.Rt;
-using BBT = FlBundle.BBT;
 using System.Runtime.CompilerServices;
 
 namespace Gacha {
-using static Fl.Globals;
 public partial class G_MainTimeline : Fl.MovieClip {
 /// <summary>
 /// Copies saved entries from save1.data into fields, one key per field, with each key spelled the

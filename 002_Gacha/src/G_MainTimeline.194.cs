@@ -3,12 +3,6 @@ namespace Gacha {
 
     public partial class G_MainTimeline : Fl.MovieClip {
         /// <summary>
-        /// save1 starts as null through default(SharedObject). Both frame methods read save1.data
-        /// on every line, so save1 must be assigned before either method runs. Otherwise the first
-        /// read throws a NullReferenceException.
-        /// </summary>
-        public SharedObject save1 = default(SharedObject);
-        /// <summary>
         /// Every restored value is typed object and holds whatever was stored under its key, with
         /// no conversion. Code that uses these fields has to cast or convert the value itself.
         /// </summary>
@@ -125,30 +119,6 @@ namespace Gacha {
         public object ypos6x1;
         public object ypos7x1;
         public object ypos8x1;
-        /// <summary>
-        /// Props run from index 1 to 10 and exist only for slot 1. Because the letter x follows the
-        /// index, "propxpos1x1" and "propxpos10x1" stay distinct keys.
-        /// </summary>
-        public object propxpos1x1;
-        public object propxpos2x1;
-        public object propxpos3x1;
-        public object propxpos4x1;
-        public object propxpos5x1;
-        public object propxpos6x1;
-        public object propxpos7x1;
-        public object propxpos8x1;
-        public object propxpos9x1;
-        public object propxpos10x1;
-        public object propypos1x1;
-        public object propypos2x1;
-        public object propypos3x1;
-        public object propypos4x1;
-        public object propypos5x1;
-        public object propypos6x1;
-        public object propypos7x1;
-        public object propypos8x1;
-        public object propypos9x1;
-        public object propypos10x1;
         public object proppick1x1;
         public object proppick2x1;
         public object proppick3x1;
@@ -172,107 +142,6 @@ namespace Gacha {
         public object propflip1x1;
         public object propflip2x1;
         public object propflip3x1;
-        public object propflip4x1;
-        public object propflip5x1;
-        public object propflip6x1;
-        public object propflip7x1;
-        public object propflip8x1;
-        public object propflip9x1;
-        public object propflip10x1;
-        public object propheight1x1;
-        public object propheight2x1;
-        public object propheight3x1;
-        public object propheight4x1;
-        public object propheight5x1;
-        public object propheight6x1;
-        public object propheight7x1;
-        public object propheight8x1;
-        public object propheight9x1;
-        public object propheight10x1;
-        /// <summary>
-        /// The slot 2 fields repeat the slot 1 character layout, with the same settings, the same 1
-        /// to 8 indexes and no props.
-        /// </summary>
-        public object scenebgx2;
-        public object scenerotation1x2;
-        public object scenerotation2x2;
-        public object scenerotation3x2;
-        public object scenerotation4x2;
-        public object scenerotation5x2;
-        public object scenerotation6x2;
-        public object scenerotation7x2;
-        public object scenerotation8x2;
-        public object sceneflip1x2;
-        public object sceneflip2x2;
-        public object sceneflip3x2;
-        public object sceneflip4x2;
-        public object sceneflip5x2;
-        public object sceneflip6x2;
-        public object sceneflip7x2;
-        public object sceneflip8x2;
-        public object scenechar1x2;
-        public object scenechar2x2;
-        public object scenechar3x2;
-        public object scenechar4x2;
-        public object scenechar5x2;
-        public object scenechar6x2;
-        public object scenechar7x2;
-        public object scenechar8x2;
-        public object scenehidechat1x2;
-        public object scenehidechat2x2;
-        public object scenehidechat3x2;
-        public object scenehidechat4x2;
-        public object scenehidechat5x2;
-        public object scenehidechat6x2;
-        public object scenehidechat7x2;
-        public object scenehidechat8x2;
-        public object scenebubble1x2;
-        public object scenebubble2x2;
-        public object scenebubble3x2;
-        public object scenebubble4x2;
-        public object scenebubble5x2;
-        public object scenebubble6x2;
-        public object scenebubble7x2;
-        public object scenebubble8x2;
-        public object scenechat1x2;
-        public object scenechat2x2;
-        public object scenechat3x2;
-        public object scenechat4x2;
-        public object scenechat5x2;
-        public object scenechat6x2;
-        public object scenechat7x2;
-        public object scenechat8x2;
-        public object sceneemote1x2;
-        public object sceneemote2x2;
-        public object sceneemote3x2;
-        public object sceneemote4x2;
-        public object sceneemote5x2;
-        public object sceneemote6x2;
-        public object sceneemote7x2;
-        public object sceneemote8x2;
-        public object sceneheight1x2;
-        public object sceneheight2x2;
-        public object sceneheight3x2;
-        public object sceneheight4x2;
-        public object sceneheight5x2;
-        public object sceneheight6x2;
-        public object sceneheight7x2;
-        public object sceneheight8x2;
-        public object scenetextcolor1x2;
-        public object scenetextcolor2x2;
-        public object scenetextcolor3x2;
-        public object scenetextcolor4x2;
-        public object scenetextcolor5x2;
-        public object scenetextcolor6x2;
-        public object scenetextcolor7x2;
-        public object scenetextcolor8x2;
-        public object scenebubblecolor1x2;
-        public object scenebubblecolor2x2;
-        public object scenebubblecolor3x2;
-        public object scenebubblecolor4x2;
-        public object scenebubblecolor5x2;
-        public object scenebubblecolor6x2;
-        public object scenebubblecolor7x2;
 
         // Frame-labeled method
         private void __frame5_p47() {

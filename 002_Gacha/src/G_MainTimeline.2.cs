@@ -4,16 +4,9 @@ using static Fl.Rt;
 namespace Gacha {
 
 public partial class G_MainTimeline : MovieClip {
-    /// <summary>
-    /// This part of the timeline holds state only and has no logic. Every field is typed object, so
-    /// one slot can hold a number, a string or any other value. The Undef each one starts with is
-    /// set by __InitFields6 and __InitFields7 below, not by the declarations.
-    /// </summary>
-    public object musicplay;
     public object mapx;
     public object myTransform;
     public object myTransform2;
-    public object musicchoice;
     public object facetimer;
     /// <summary>
     /// Leader stats name evasion "eva" (evaleader). The ally and enemy buff and turn series call

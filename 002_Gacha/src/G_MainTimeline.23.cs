@@ -3,12 +3,6 @@ using Fl;
 namespace Gacha {
     public partial class G_MainTimeline : MovieClip {
         /// <summary>
-        /// Each save line below reads save1.data, so save1 must be assigned before either save
-        /// method runs. If it is null, the first line throws a NullReferenceException and no later
-        /// line in that method runs.
-        /// </summary>
-        public SharedObject save1;
-        /// <summary>
         /// Fields ending in x1 belong to scene 1, x2 to scene 2 and x3 to scene 3, and the digit
         /// before the x counts the slot. Props use slots 1 to 10 and characters use slots 1 to 8.
         /// The fields are typed object, so this code hands on whatever they hold, or null if a

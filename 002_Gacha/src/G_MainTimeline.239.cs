@@ -1,4 +1,4 @@
-using AlbeRix.Fl;
+using Fl;
 
 namespace Gacha {
 	public partial class G_MainTimeline : MovieClip {

@@ -5,12 +5,6 @@ namespace Gacha
 {
 	public partial class G_MainTimeline : MovieClip
     {
-		/// <summary>
-		/// Both save methods read save1.data on every call, so save1 must be assigned before either
-		/// one runs. If it is null, the first call throws a NullReferenceException and nothing from
-		/// that method is written.
-		/// </summary>
-		public SharedObject save1;
 /// <summary>
 /// Field names are setting, then slot number, then 'x' and scene number. For example, scenechat7x3
 /// is chat slot 7 of scene 3, and sceneheight5x4 is height slot 5 of scene 4.

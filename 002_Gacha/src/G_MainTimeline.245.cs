@@ -1,4 +1,4 @@
-using AlbeRix.Fl;
+using Fl;
 
 #pragma warning disable CS0108, CS0219, CS0414
 

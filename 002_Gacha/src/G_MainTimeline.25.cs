@@ -1,19 +1,9 @@
 using System;
 using Fl;
-using Fl.Min;
-using Fl.Text;
-using Fl.Net;
-using Fl.Project;
-using Math = System.Math;
 
 
 namespace Gacha {
 	public partial class G_MainTimeline : MovieClip {
-		/// <summary>
-		/// Every line of both save methods reads save1.data. save1 must be assigned before either
-		/// method runs; if it is null, the first line throws and nothing is written.
-		/// </summary>
-		public SharedObject save1;
 		/// <summary>
 		/// These fields are typed object and hold whatever was last assigned. A field that was
 		/// never assigned is null, and it is still written to the save under its key.

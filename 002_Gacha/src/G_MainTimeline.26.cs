@@ -4,12 +4,6 @@ namespace  Gacha
 public partial class G_MainTimeline : MovieClip
 {
 /// <summary>
-/// The save target for every scene field below. It must be set before either save method runs,
-/// because both read save1.data on every line, and a null save1 throws NullReferenceException on
-/// the first Set.
-/// </summary>
-public Fl.SharedObject  save1;
-/// <summary>
 /// Field names follow &lt;setting&gt;&lt;index&gt;x&lt;slot&gt;. For example, sceneheight3x6 is the
 /// height of character 3 in scene slot 6. Character settings use indexes 1 to 8.
 /// </summary>

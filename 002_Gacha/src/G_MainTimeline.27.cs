@@ -5,12 +5,6 @@ namespace Gacha
 public partial class G_MainTimeline : MovieClip
 {
     /// <summary>
-    /// Every write below goes through save1.data, so save1 must be assigned before either save
-    /// method runs. A null save1 throws a NullReferenceException at the first write, and no key is
-    /// written.
-    /// </summary>
-    public SharedObject save1;
-    /// <summary>
     /// Field names follow the pattern setting, slot number, "x", scene number. For example,
     /// propxpos2x7 is the prop x position of prop slot 2 in scene 7. Each scene has 8 character
     /// slots and 10 prop slots.

@@ -5,12 +5,6 @@ namespace Gacha
 {
     public partial class G_MainTimeline : MovieClip
     {
-        /// <summary>
-        /// The store every save method writes into. It must be assigned before any save method
-        /// runs, because each Set reads save1.data and a null save1 throws on that read. Values
-        /// placed in data reach disk only when flush is called on this object.
-        /// </summary>
-        public SharedObject save1;
         
         /// <summary>
         /// Eight background and eight shadow slots, numbered 1 to 8. __savechar_p0 writes them
@@ -32,24 +26,6 @@ namespace Gacha
         public object shadow6;
         public object shadow7;
         public object shadow8;
-        /// <summary>
-        /// The fields ending in 1 are one character's record: identity, hair, face, height, stance,
-        /// clothing, and base, alt, fade and acc colours. __savechar_p0 writes all 77 of them, from
-        /// namex1 through haircoloracc1.
-        /// </summary>
-        public object namex1;
-        public object job1;
-        public object trait1;
-        public object relationship1;
-        public object gender1;
-        public object fronthair1;
-        public object rearhair1;
-        public object backhair1;
-        public object ponytail1;
-        public object ahoge1;
-        public object eyes1;
-        public object eyebrows1;
-        public object pupil1;
         public object mouth1;
         public object blush1;
         public object glasses1;

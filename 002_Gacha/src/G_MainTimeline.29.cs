@@ -1,17 +1,7 @@
 namespace Gacha;
 using System;
 using System.Runtime;
-using Microsoft.Xna.Framework;
-using Microsoft.Xna.Framework.Audio;
-using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.GamerServices;
-using Microsoft.Xna.Framework.Graphics;
-using Microsoft.Xna.Framework.Input;
-using Microsoft.Xna.Framework.Media;
 using Fl;
-using Fx;
-using _ = Fx.Lang;
-using Array = Fx.Array;
 
 public partial class G_MainTimeline : MovieClip {
     /// <summary>

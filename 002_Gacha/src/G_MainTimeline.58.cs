@@ -1,121 +1,12 @@
 namespace Gacha
 {
-	using static Fl.Origin;
 	using static Fl.Rt;
 	using Fl;
 	
 	public partial class G_MainTimeline : MovieClip
 	{
-		//D_0_アレンジ用
-		public object pname;//キャラの名前
-		/// <summary>
-		/// Every field below is typed object, so the compiler accepts any kind of value in any
-		/// preset. A string where a number belongs, or the reverse, is not caught at compile time.
-		/// pname takes a plain string and the rest take the result of Fl.Rt.Box. The presets use
-		/// only 1 and 2 for this field.
-		/// </summary>
-		public object pgend;//性別
 		//D_1_差し替え用//
 
-		//パーツ
-		public object pfron;//前髪
-		public object prear;//後髪
-		public object pback;//後髪エフェクト
-		public object ppony;//ポニー
-		public object pahog;//アホ毛
-		public object peyes;//目
-		public object ppupi;//瞳
-		public object pbrow;//眉
-		public object pmout;//口
-		public object pblus;//ほほ
-		public object pglas;//眼鏡
-		public object pacce;//アクセ
-		public object phat;//帽子
-		public object pothe;//その他
-		public object pheig;//身長
-		public object pstan;//立ち絵
-		public object pshir;//トップス
-		public object ppant;//ボトムス
-		public object pbelt;//ベルト
-		public object pglov;//グローブ
-		public object pshoe;//靴
-		public object pslee;//袖
-		public object pcape;//マント
-		public object pscar;//マフラー
-		public object pwing;//翼
-		public object ptail;//尻尾
-		public object pweap;//武器
-		public object pbwep;//背中武器
-		public object pshie;//盾
-		//色
-		public object phairc;//髪色
-		/// <summary>
-		/// The two eye colours are set independently. Most presets give both the same number, but
-		/// Shiroku (86, 88), Pastell (5, 3) and Lunai (18, 86) give different ones, so copying one
-		/// into the other would change those characters.
-		/// </summary>
-		public object peye1c;//目色1
-		public object peye2c;//目色2
-		/// <summary>
-		/// The pupil colours are also set separately. Pastell is the only preset where the two
-		/// differ (65, 64).
-		/// </summary>
-		public object ppup1c;//瞳色1
-		public object ppup2c;//瞳色2
-		public object pglasc;//眼鏡色
-		public object paccec;//アクセ色
-		public object phatc;//帽子色
-		public object pothec;//その他色
-		public object pshirc;//トップス色
-		public object ppantc;//ボトムス色
-		public object pbeltc;//ベルト色
-		public object pglovc;//グローブ色
-		public object pshoec;//靴色
-		public object psleec;//袖色
-		public object pcapec;//マント色
-		public object pscarc;//マフラー色
-		public object pwingc;//翼色
-		public object ptailc;//尻尾色
-		public object pweapc;//武器色
-		public object pbwepc;//武器背中色
-		public object pshiec;//盾色
-		public object pskinc;//肌の色
-		/// <summary>
-		/// From here on, each slot with a c colour above gets a second colour field ending in a.
-		/// The eye and pupil colours and pskinc have no such partner. Every preset sets both fields
-		/// of each pair. The colour numbers used across the presets run from 1 to 121.
-		/// </summary>
-		public object phaira;//毛の色
-		public object pglasa;
-		public object paccea;
-		public object phata;//帽子色
-		public object pothea;//その他色
-		public object pshira;//トップス色
-		public object ppanta;//ボトムス色
-		public object pbelta;//ベルト色
-		public object pglova;//手袋色
-		public object pshoea;//靴色
-		public object psleea;//袖色
-		public object pcapea;//マント色
-		public object pscara;//マフラー色
-		public object pwinga;//翼色
-		public object ptaila;//尻尾色
-		public object pweapa;//武器色
-		public object pbwepa;//武器背中色
-		public object pshiea;//盾色
-		//トレイト・ジョブ
-		public object ptrait;//トレイト
-		public object pjob;//ジョブパッシブ
-		/// <summary>
-		/// Every preset sets prelat next to ptrait and pjob. In the NAME preset all three are 35.
-		/// </summary>
-		public object prelat;
-		/// <summary>
-		/// The presets give these two fields numbers such as 121, 90, 87 and 1, which also occur in
-		/// the colour fields above.
-		/// </summary>
-		public object phairf;//横前髪
-		public object phairr;//横後髪
 		
 		//D_３：リセット時の処理
 		private void __presetgo_p209()

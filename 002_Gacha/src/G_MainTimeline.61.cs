@@ -5,168 +5,82 @@ namespace Gacha {
 #region class G_MainTimeline
   public partial class G_MainTimeline : MovieClip {
 
-  /// <summary>
-  /// Every p-field is typed object, so code that reads one back must cast or unbox it. In these
-  /// presets pname is the only field given a string. Every other field gets Box of an integer
-  /// literal.
-  /// </summary>
-  public object pname;
 
-  /// <summary>
-  /// Keep each field's value type the same across all presets, so that a field holds the same kind
-  /// of value whichever preset ran last.
-  /// </summary>
-  public object pgend;
 
-  public object pfron;
 
-  public object prear;
 
-  public object pback;
 
-  public object ppony;
 
-  public object pahog;
 
-  public object peyes;
 
-  public object ppupi;
 
-  public object pbrow;
 
-  public object pmout;
 
-  public object pblus;
 
-  public object pglas;
 
-  public object pacce;
 
-  public object phat;
 
-  public object pothe;
 
-  public object pheig;
 
-  public object pstan;
 
-  public object pshir;
 
-  public object ppant;
 
-  public object pbelt;
 
-  public object pglov;
 
-  public object pshoe;
 
-  public object pslee;
 
-  public object pcape;
 
-  public object pscar;
 
-  public object pwing;
 
-  public object ptail;
 
-  public object pweap;
 
-  public object pbwep;
 
-  public object pshie;
 
-  public object phairc;
 
-  public object peye1c;
 
-  public object peye2c;
 
-  public object ppup1c;
 
-  public object ppup2c;
 
-  public object pglasc;
 
-  public object paccec;
 
-  public object phatc;
 
-  public object pothec;
 
-  public object pshirc;
 
-  public object ppantc;
 
-  public object pbeltc;
 
-  public object pglovc;
 
-  public object pshoec;
 
-  public object psleec;
 
-  public object pcapec;
 
-  public object pscarc;
 
-  public object pwingc;
 
-  public object ptailc;
 
-  public object pweapc;
 
-  public object pbwepc;
 
-  public object pshiec;
 
-  public object pskinc;
 
-  public object phaira;
 
-  public object pglasa;
 
-  public object paccea;
 
-  public object phata;
 
-  public object pothea;
 
-  public object pshira;
 
-  public object ppanta;
 
-  public object pbelta;
 
-  public object pglova;
 
-  public object pshoea;
 
-  public object psleea;
 
-  public object pcapea;
 
-  public object pscara;
 
-  public object pwinga;
 
-  public object ptaila;
 
-  public object pweapa;
 
-  public object pbwepa;
 
-  public object pshiea;
 
-  public object phairf;
 
-  public object phairr;
 
-  public object ptrait;
 
-  public object pjob;
 
-  public object prelat;
 
     /// <summary>
     /// Loads one fixed preset by writing every p-field declared above, all 77 of them, so nothing

@@ -1,108 +1,10 @@
 using Fl;
 using static Fl.Rt;
-using static Fl.AS3T;
 
 namespace Gacha
 {
 	public partial class G_MainTimeline : MovieClip
 	{
-		/// <summary>
-		/// Shared state for the __presetgo_ methods. The fields are typed object so one set can
-		/// hold the name as a string and every other value as whatever Rt.Box returns. Readers get
-		/// object values and must convert them back. Every field starts as null, so code that reads
-		/// them before any preset method has run gets null, not a number. The fields are public, so
-		/// any code can change them between preset loads.
-		/// </summary>
-		public object pname = null;
-		public object pgend = null;
-		public object pfron = null;
-		public object prear = null;
-		public object pback = null;
-		public object ppony = null;
-		public object pahog = null;
-		public object peyes = null;
-		public object ppupi = null;
-		public object pbrow = null;
-		public object pmout = null;
-		public object pblus = null;
-		public object pglas = null;
-		public object pacce = null;
-		public object phat = null;
-		public object pothe = null;
-		public object pheig = null;
-		public object pstan = null;
-		public object pshir = null;
-		public object ppant = null;
-		public object pbelt = null;
-		public object pglov = null;
-		public object pshoe = null;
-		public object pslee = null;
-		public object pcape = null;
-		public object pscar = null;
-		public object pwing = null;
-		public object ptail = null;
-		public object pweap = null;
-		public object pbwep = null;
-		public object pshie = null;
-		/// <summary>
-		/// Fields with a c or a suffix are separate from the part field of the same base name.
-		/// Setting pglas leaves pglasc and pglasa as they were, so a preset has to write all three.
-		/// </summary>
-		public object phairc = null;
-		/// <summary>
-		/// The 1 and 2 fields of each pair are independent. Flamme sets peye1c to 24 and peye2c to
-		/// 28, so nothing may assume the two match.
-		/// </summary>
-		public object peye1c = null;
-		public object peye2c = null;
-		public object ppup1c = null;
-		public object ppup2c = null;
-		public object pglasc = null;
-		public object paccec = null;
-		public object phatc = null;
-		public object pothec = null;
-		public object pshirc = null;
-		public object ppantc = null;
-		public object pbeltc = null;
-		public object pglovc = null;
-		public object pshoec = null;
-		public object psleec = null;
-		public object pcapec = null;
-		public object pscarc = null;
-		public object pwingc = null;
-		public object ptailc = null;
-		public object pweapc = null;
-		public object pbwepc = null;
-		public object pshiec = null;
-		public object pskinc = null;
-		public object phaira = null;
-		public object pglasa = null;
-		public object paccea = null;
-		public object phata = null;
-		public object pothea = null;
-		public object pshira = null;
-		public object ppanta = null;
-		public object pbelta = null;
-		public object pglova = null;
-		public object pshoea = null;
-		public object psleea = null;
-		public object pcapea = null;
-		public object pscara = null;
-		public object pwinga = null;
-		public object ptaila = null;
-		public object pweapa = null;
-		public object pbwepa = null;
-		public object pshiea = null;
-		/// <summary>
-		/// Every preset writes phairf and phairr last, after ptrait, pjob and prelat, unlike the
-		/// order declared here. Each field is written exactly once per preset, so that order has no
-		/// effect on the stored values.
-		/// </summary>
-		public object phairf = null;
-		public object phairr = null;
-		public object ptrait = null;
-		public object pjob = null;
-		public object prelat = null;
 
 		/// <summary>
 		/// Loads the Flamme preset by overwriting all 77 fields above, pname included. None of

@@ -8,175 +8,84 @@ namespace Gacha
     /// <summary>
     /// .SWF標準ライブラリーに含まれる MovieClip クラスを継承したクラス.
     /// </summary>
-    public class G_MainTimeline : MovieClip
+    public partial class G_MainTimeline : MovieClip
     {
-        /// <summary>
-        /// Every preset writes into this one set of public fields, so the preset run last decides
-        /// what each field holds. pname always receives a string and every other field receives a
-        /// value from Fl.Rt.Box, so readers cannot assume one type across all fields.
-        /// </summary>
-        public object pname;
 
-        public object pgend;
 
-        public object pfron;
 
-        public object prear;
 
-        public object pback;
 
-        public object ppony;
 
-        public object pahog;
 
-        public object peyes;
 
-        public object ppupi;
 
-        public object pbrow;
 
-        public object pmout;
 
-        public object pblus;
 
-        public object pglas;
 
-        public object pacce;
 
-        public object phat;
 
-        public object pothe;
 
-        public object pheig;
 
-        public object pstan;
 
-        public object pshir;
 
-        public object ppant;
 
-        public object pbelt;
 
-        public object pglov;
 
-        public object pshoe;
 
-        public object pslee;
 
-        public object pcape;
 
-        public object pscar;
 
-        public object pwing;
 
-        public object ptail;
 
-        public object pweap;
 
-        public object pbwep;
 
-        public object pshie;
 
-        public object phairc;
 
-        /// <summary>
-        /// The two eye colours are separate fields, as are the two pupil colours (ppup1c, ppup2c).
-        /// Most presets give both sides the same number, but they need not match: "D" sets the eyes
-        /// to 18 and 90, and "Dark Violet" sets them to 28 and 20.
-        /// </summary>
-        public object peye1c;
 
-        public object peye2c;
 
-        public object ppup1c;
 
-        public object ppup2c;
 
-        public object pglasc;
 
-        public object paccec;
 
-        public object phatc;
 
-        public object pothec;
 
-        public object pshirc;
 
-        public object ppantc;
 
-        public object pbeltc;
 
-        public object pglovc;
 
-        public object pshoec;
 
-        public object psleec;
 
-        public object pcapec;
 
-        public object pscarc;
 
-        public object pwingc;
 
-        public object ptailc;
 
-        public object pweapc;
 
-        public object pbwepc;
 
-        public object pshiec;
 
-        public object pskinc;
 
-        public object phaira;
 
-        public object pglasa;
 
-        public object paccea;
 
-        public object phata;
 
-        public object pothea;
 
-        public object pshira;
 
-        public object ppanta;
 
-        public object pbelta;
 
-        public object pglova;
 
-        public object pshoea;
 
-        public object psleea;
 
-        public object pcapea;
 
-        public object pscara;
 
-        public object pwinga;
 
-        public object ptaila;
 
-        public object pweapa;
 
-        public object pbwepa;
 
-        public object pshiea;
 
-        /// <summary>
-        /// The presets assign phairf and phairr after prelat rather than in declaration order. Each
-        /// line writes only its own field.
-        /// </summary>
-        public object phairf;
 
-        public object phairr;
 
-        public object ptrait;
 
-        public object pjob;
 
-        public object prelat;
 
         /// <summary>
         /// Loads the preset "Cymar". Like every preset below, it assigns every field, including the

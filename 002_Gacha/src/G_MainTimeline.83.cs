@@ -4,24 +4,6 @@ namespace Gacha
 {
 public partial class G_MainTimeline : MovieClip
 {
-	/// <summary>
-	/// Every preset method assigns each of these 77 fields exactly once. A field added here must
-	/// get a value in every preset, or it keeps whatever the previously loaded preset left in it.
-	/// </summary>
-	public object pname;
-	public object pgend, pfron, prear, pback, ppony, pahog, peyes, ppupi;
-	public object pbrow, pmout, pblus, pglas, pacce, phat, pothe, pheig;
-	public object pstan, pshir, ppant, pbelt, pglov, pshoe, pslee;
-	public object pcape, pscar, pwing, ptail;
-	public object pweap, pbwep, pshie, phairc, peye1c, peye2c;
-	public object ppup1c, ppup2c, pglasc, paccec, phatc, pothec;
-	public object pshirc, ppantc, pbeltc, pglovc, pshoec, psleec, pcapec;
-	public object pscarc, pwingc, ptailc, pweapc, pbwepc, pshiec, pskinc;
-	public object phaira, pglasa, paccea, phata, pothea;
-	public object pshira, ppanta, pbelta, pglova, pshoea, psleea, pcapea;
-	public object pscara, pwinga, ptaila, pweapa, pbwepa, pshiea;
-	public object phairf, phairr;
-	public object ptrait, pjob, prelat;
 
 
 	#pragma warning disable 219, 168

@@ -6,194 +6,82 @@ namespace Gacha
 {
     public partial class G_MainTimeline : MovieClip
     {
-        /// <summary>
-        /// Unlike every other field, pname is given a string literal directly, not a value from
-        /// Rt.Box. Code that reads the fields together cannot treat this one like the rest.
-        /// </summary>
-        public object pname;
 
-        /// <summary>
-        /// Every preset shown sets this to either 1 or 2.
-        /// </summary>
-        public object pgend;
 
-        /// <summary>
-        /// Every slot is typed object, so the compiler does not check what is stored here. Any
-        /// conversion back from object happens wherever the value is read.
-        /// </summary>
-        public object pfron;
 
-        public object prear;
 
-        public object pback;
 
-        public object ppony;
 
-        public object pahog;
 
-        public object peyes;
 
-        public object ppupi;
 
-        public object pbrow;
 
-        public object pmout;
 
-        public object pblus;
 
-        public object pglas;
 
-        public object pacce;
 
-        public object phat;
 
-        public object pothe;
 
-        public object pheig;
 
-        public object pstan;
 
-        public object pshir;
 
-        public object ppant;
 
-        public object pbelt;
 
-        public object pglov;
 
-        public object pshoe;
 
-        public object pslee;
 
-        public object pcape;
 
-        public object pscar;
 
-        public object pwing;
 
-        public object ptail;
 
-        /// <summary>
-        /// pweap and pbwep take separate numbers. Kio sets both to 46, but Kirisari uses 40 and 47,
-        /// so one cannot be derived from the other.
-        /// </summary>
-        public object pweap;
 
-        public object pbwep;
 
-        public object pshie;
 
-        public object phairc;
 
-        /// <summary>
-        /// peye1c and peye2c are set separately, and nothing keeps them equal. Kiki uses 34 and 35,
-        /// while most other presets repeat one value.
-        /// </summary>
-        public object peye1c;
 
-        public object peye2c;
 
-        /// <summary>
-        /// ppup1c and ppup2c are also independent. Kiana uses 29 and 38.
-        /// </summary>
-        public object ppup1c;
 
-        public object ppup2c;
 
-        public object pglasc;
 
-        public object paccec;
 
-        public object phatc;
 
-        public object pothec;
 
-        public object pshirc;
 
-        public object ppantc;
 
-        public object pbeltc;
 
-        public object pglovc;
 
-        public object pshoec;
 
-        public object psleec;
 
-        public object pcapec;
 
-        public object pscarc;
 
-        public object pwingc;
 
-        public object ptailc;
 
-        public object pweapc;
 
-        public object pbwepc;
 
-        public object pshiec;
 
-        /// <summary>
-        /// pskinc sits with the fields ending in c, but presets give it far smaller numbers than
-        /// most of them. The values are 2 to 4 apart from 30 in one preset.
-        /// </summary>
-        public object pskinc;
 
-        public object phaira;
 
-        public object pglasa;
 
-        public object paccea;
 
-        public object phata;
 
-        public object pothea;
 
-        public object pshira;
 
-        public object ppanta;
 
-        public object pbelta;
 
-        public object pglova;
 
-        public object pshoea;
 
-        public object psleea;
 
-        public object pcapea;
 
-        public object pscara;
 
-        public object pwinga;
 
-        public object ptaila;
 
-        public object pweapa;
 
-        public object pbwepa;
 
-        public object pshiea;
 
-        /// <summary>
-        /// Every preset assigns phairf and phairr last, after ptrait, pjob and prelat, so the
-        /// assignment order does not follow the declaration order. When adding or checking a field,
-        /// look it up by name in each preset, not by position.
-        /// </summary>
-        public object phairf;
 
-        public object phairr;
 
-        public object ptrait;
 
-        public object pjob;
 
-        /// <summary>
-        /// This is the last field each preset fills. Its value is set just before phairf and phairr
-        /// in every method.
-        /// </summary>
-        public object prelat;
 
         /// <summary>
         /// Loads one finished character by overwriting all 77 fields declared above, one assignment

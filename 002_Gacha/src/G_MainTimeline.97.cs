@@ -2,122 +2,26 @@ namespace Gacha
 {
 	public partial class G_MainTimeline : global::Fl.MovieClip
 	{
-		/// <summary>
-		/// Every field is public and typed object. pname always gets a string, and every other
-		/// field gets the result of Fl.Rt.Box on an int, so code reading these fields cannot treat
-		/// them all as one type.
-		/// </summary>
-		public object pname;
 
-		public object pgend;
-		public object pfron;
-		public object prear;
 
-		public object pback;
 
-		public object ppony;
-		public object pahog;
 
-		public object peyes;
-		public object ppupi;
-		public object pbrow;
-		public object pmout;
-		public object pblus;
 
-		public object pglas;
-		public object pacce;
-		public object phat;
 
-		public object pothe;
-		public object pheig;
-		public object pstan;
 
-		public object pshir;
-		public object ppant;
-		public object pbelt;
-		public object pglov;
 
-		public object pshoe;
-		public object pslee;
-		public object pcape;
-		public object pscar;
-		public object pwing;
-		public object ptail;
 
-		public object pweap;
-		public object pbwep;
-		public object pshie;
 
-		/// <summary>
-		/// The fields ending in c follow the part fields above them, plus the two eye values, the
-		/// two pupil values and pskinc. Every preset sets each one, even where the matching part
-		/// value is 0.
-		/// </summary>
-		public object phairc;
-		public object peye1c;
-		public object peye2c;
-		public object ppup1c;
-		public object ppup2c;
 
-		public object pglasc;
-		public object paccec;
-		public object phatc;
-		public object pothec;
-		public object pshirc;
-		public object ppantc;
-		public object pbeltc;
-		public object pglovc;
 
-		public object pshoec;
-		public object psleec;
-		public object pcapec;
-		public object pscarc;
-		public object pwingc;
-		public object ptailc;
 
-		public object pweapc;
-		public object pbwepc;
-		public object pshiec;
-		public object pskinc;
 
-		/// <summary>
-		/// Each field ending in a has a partner ending in c with the same stem. The eye, pupil and
-		/// skin values are the only c fields without an a partner. A new part needs both partners
-		/// declared and set in every preset.
-		/// </summary>
-		public object phaira;
-		public object pglasa;
-		public object paccea;
-		public object phata;
-		public object pothea;
 
-		public object pshira;
-		public object ppanta;
-		public object pbelta;
-		public object pglova;
 
-		public object pshoea;
-		public object psleea;
-		public object pcapea;
-		public object pscara;
-		public object pwinga;
-		public object ptaila;
 
-		public object pweapa;
-		public object pbwepa;
-		public object pshiea;
 
-		public object ptrait;
-		public object pjob;
 
-		public object prelat;
 
-		/// <summary>
-		/// phairf and phairr are declared apart from phairc and phaira, but every preset assigns
-		/// them all the same.
-		/// </summary>
-		public object phairf;
-		public object phairr;
 
 		/// <summary>
 		/// Loads the preset named "Oturan". It assigns all 77 fields, so no value from a preset

@@ -1,6 +1,4 @@
 using Fl;
-using Sound;
-using Std;
 namespace Gacha
 {
 	public partial class G_MainTimeline : MovieClip

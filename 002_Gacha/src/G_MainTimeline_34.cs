@@ -1,5 +1,4 @@
 using Fl;
-using Fl.Math;
 namespace Gacha
 {
 	public partial class G_MainTimeline : MovieClip

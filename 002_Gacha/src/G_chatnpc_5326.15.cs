@@ -1,6 +1,5 @@
 using System;
 using Fl;
-using Fm;
 namespace Gacha
 {
     public partial class @G_chatnpc_5326 : Fl.MovieClip

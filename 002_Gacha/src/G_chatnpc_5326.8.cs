@@ -6,12 +6,8 @@ using Fl;
 /// Display clip for a non-player character in the chat screen. The npc field holds the clip whose
 /// "char" child is recoloured.
 /// </summary>
-public class G_chatnpc_5326 : MovieClip
+public partial class G_chatnpc_5326 : MovieClip
 {
-    public MovieClip @char;
-
-    public MovieClip npc;
-
     /// <summary>
     /// Copies each c1 and c3 outfit colour stored on the parent onto the matching clip of the NPC
     /// figure. Every path is looked up by child name at call time. Renaming a clip in the figure

@@ -1,5 +1,4 @@
 using Fl;
-using Fm;
 namespace Gacha
 {
     /// <summary>

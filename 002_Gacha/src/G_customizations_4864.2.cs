@@ -74,7 +74,7 @@ namespace Gacha
                 // Clicks and mouse coordinates then belong to the banner sprite, not to the slides
                 // or arrows.
                 this.releaseSocialBanner.mouseChildren = false;
-                this.releaseBannerSlides = new Sprite[] { this.ReleaseImageRegion(atlas, new Rectangle(59, 242, 1923, 531), BannerWidth, BannerHeight), this.ReleaseImageRegion(atlas, new Rectangle(70, 1302, 1922, 531), BannerWidth, BannerHeight) };
+                this.releaseBannerSlides = new Sprite[] { ReleaseImageRegion(atlas, new Rectangle(59, 242, 1923, 531), BannerWidth, BannerHeight), ReleaseImageRegion(atlas, new Rectangle(70, 1302, 1922, 531), BannerWidth, BannerHeight) };
                 foreach (Sprite slide in this.releaseBannerSlides)
                 {
                     this.releaseSocialBanner.addChild(slide);

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
-using AlbeRix.Fl;
-using M = AlbeRix.Fl.Math;
-using Rt = AlbeRix.Fl.Rt;
+using Fl;
+using M = Fl.Math;
+using Rt = Fl.Rt;
 
 namespace Gacha
 {

@@ -473,7 +473,7 @@ namespace Gacha
             }
             return true;
         }
-        public uint gchHexToUint(string value, uint fallback)
+        public uint gchHexToUint(string value, uint fallback = 0u)
         {
             double v = double.NaN;
             if ((((value == null) || (((value == "") || ((value == "undefined")))))))

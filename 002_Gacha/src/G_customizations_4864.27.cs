@@ -109,7 +109,7 @@ public partial class G_customizations_4864 : MovieClip {
                 bg = new Sprite();
                 gchNativeTile(bg.graphics, 66, 56);
                 button.addChild(bg);
-                label = gchCenterText("Export\n." + format, 15, 6973072);
+                label = gchCenterText("Export\n." + format, 15, 6973072, false, 66);
                 label.multiline = true;
                 label.height = 51;
                 label.y = 3;
@@ -130,7 +130,7 @@ public partial class G_customizations_4864 : MovieClip {
                 );
                 gchExportPanel.addChild(button);
             }
-            gchExportStatus = gchCenterText("", 9, 3749727);
+            gchExportStatus = gchCenterText("", 9, 3749727, false, 66);
             gchExportStatus.multiline = false;
             gchExportStatus.wordWrap = false;
             gchExportStatus.height = 18;

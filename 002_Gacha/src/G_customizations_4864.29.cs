@@ -157,7 +157,7 @@ namespace Gacha {
                 w = _SW_a33 as ByteArray;
                 blob.writeBytes(w, 0u, 0u);
             }
-            blob.position = (double)0;
+            blob.position = 0;
             // Result is "CC3-<checksum>-<base64url>". "+" becomes "-", "/" becomes "_" and
             // trailing "=" is dropped, so "ab+/cd==" becomes "ab-_cd".
             return Rt.Str(Rt.Str(Rt.Str("CC3-") + Rt.Str(this.gshChecksum(blob))) + Rt.Str("-")) + Rt.Str(global::Fl.AsString.replace(global::Fl.AsString.replace(global::Fl.AsString.replace(this.gchBase64(blob), new RegExp("\\+", "g"), "-"), new RegExp(

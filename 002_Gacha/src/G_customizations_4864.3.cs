@@ -198,7 +198,7 @@ namespace Gacha {
             string stem = numbered.Success && numbered.Groups[1].Value.Length > 0 ? numbered.Groups[1].Value : name;
             // Counting starts at the stored "next" value, but never below 2. If every candidate
             // below 100000 is taken, the name is returned unchanged.
-            for (int n = Math.Max(2, Rt.Int(Rt.Get(gpeData, "next"))); n < 100000; n++) {
+            for (int n = System.Math.Max(2, Rt.Int(Rt.Get(gpeData, "next"))); n < 100000; n++) {
                 string candidate = stem + " " + n;
                 if (!used.Contains(candidate)) return candidate;
             }
@@ -387,7 +387,7 @@ namespace Gacha {
                 root.y += 4;
                 root.height -= 8;
             }
-            int width = (int)Math.Ceiling(root.width), height = (int)Math.Ceiling(root.height);
+            int width = (int)System.Math.Ceiling(root.width), height = (int)System.Math.Ceiling(root.height);
             // Sizes are rounded up first. Anything outside 1..300 by 1..160 is skipped, which
             // keeps the bitmap small.
             if (width < 1 || height < 1 || width > 300 || height > 160) return;

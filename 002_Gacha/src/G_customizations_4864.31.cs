@@ -1,7 +1,6 @@
 using Fl;
 using System;
 using static Fl.Rt;
-using Math = Fl.Math;
 using String = Fl.AsString;
 
 namespace Gacha

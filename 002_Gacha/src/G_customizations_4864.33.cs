@@ -7,8 +7,6 @@ namespace Gacha
 
 public partial class G_customizations_4864 : Fl.MovieClip
 {
-public static Fl.AsArray G3P_M;
-public static Fl.AsArray G3P_O;
 
 //
 // === lib/g_customizations_4864/main/0.as ===

@@ -3,8 +3,6 @@ using Fl;
 namespace Gacha
 {
     public partial class G_customizations_4864 : MovieClip {
-        public static AsArray G3P_M;
-        public static AsArray G3P_O;
 
         /// <summary>
         /// Undoes all theming. Tracked nodes are restored, then the overlay and backdrop are
@@ -643,7 +641,7 @@ namespace Gacha
             field.y = (h - field.height) / 2;
         }
 
-        public void gchNativeTile(Graphics g, double w, double h, bool on)
+        public void gchNativeTile(Graphics g, double w, double h, bool on = false)
         {
             double radius = double.NaN;
 

@@ -60,7 +60,6 @@ namespace Gacha {
 		public static int GZS_PAGES;
 		public static int GZS_FIRST;
 		public static int GZS_LAST;
-		public static AsArray GCC_KEYS;
 		// === Saved page store, created on first use ===
 		public object gzsStore() {
 			object shared = Rt.Undef; object store = null;

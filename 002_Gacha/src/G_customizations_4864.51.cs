@@ -145,7 +145,7 @@ namespace Gacha
             second = 13;
             // Hashing always starts at byte 0 and position is reset to 0 afterwards, so any
             // earlier read position of the caller is lost.
-            bytes.position = Rt.UInt(0);
+            bytes.position = 0;
             while (bytes.bytesAvailable > 0)
             {
                 i = Rt.I(bytes.readUnsignedByte());
@@ -154,7 +154,7 @@ namespace Gacha
                 first = (first * 31 + i) % 2147483647;
                 second = (second * 131 + i + 7) % 4294967291;
             }
-            bytes.position = Rt.UInt(0);
+            bytes.position = 0;
             first = (first + Rt.Num(bytes.length) * 7919) % 2147483647;
             // Adding 2^32 and dropping the leading digit pads each half to 8 hex digits, which
             // works because both values are below 2^32. For example, 255 becomes "000000ff".
@@ -208,7 +208,7 @@ namespace Gacha
             var jsonBytes = new ByteArray();
             temp.readBytes(jsonBytes, Rt.UInt(0), Rt.UInt(jsonLength));
             jsonBytes.uncompress("zlib");
-            jsonBytes.position = Rt.UInt(0);
+            jsonBytes.position = 0;
             AsArray parts = (Rt.As(JSON.parse(jsonBytes.readUTFBytes(Rt.UInt(jsonBytes.length)), null), typeof(AsArray)) as AsArray)!;
             // Each entry's "n" is its picture's byte length, and reading in list order keeps bytes
             // paired with their metadata. "n" is then replaced by the bytes under "png".
@@ -264,7 +264,7 @@ namespace Gacha
                 var png = rawPng as ByteArray;
                 bytes.writeBytes(png, Rt.UInt(0), Rt.UInt(0));
             }
-            bytes.position = Rt.UInt(0);
+            bytes.position = 0;
             // The checksum covers the binary before base64. The text form uses '-' and '_' instead
             // of '+' and '/', and has no '=' padding.
             return "CC3-" + gshChecksum(bytes) + "-" + AsString.replace(AsString.replace(AsString.replace(gchBase64(bytes), new RegExp("\\+", "g"), "-"), new RegExp("\\/", "g"), "_"), new RegExp("=+$", ""), "");
@@ -365,7 +365,7 @@ namespace Gacha
             {
                 throw Rt.Throw(new Error("код слишком большой", null));
             }
-            bytes.position = Rt.UInt(0);
+            bytes.position = 0;
             try
             {
                 // Only version 1 is read, and any other first byte is reported as coming from a
@@ -500,7 +500,7 @@ namespace Gacha
                     {
                         ByteArray result = new ByteArray();
                         result.writeBytes(png2, Rt.UInt(0), Rt.UInt(0));
-                        result.position = Rt.UInt(0);
+                        result.position = 0;
                         return result;
                     }
                 }
@@ -590,7 +590,7 @@ namespace Gacha
             board.graphics.endFill();
             board.graphics.lineStyle(Rt.Box(2), Rt.UInt(9722497), 1, false, "normal", null, null, 3);
             ma = new Matrix(1, 0, 0, 1, 0, 0);
-            ma.createGradientBox(690, 400, Math.PI / 2, 80, 50);
+            ma.createGradientBox(690, 400, System.Math.PI / 2, 80, 50);
             board.graphics.beginGradientFill("linear", AsArray.Of(new object[] {
                 Rt.Box(16774394),
                 Rt.Box(16375789),

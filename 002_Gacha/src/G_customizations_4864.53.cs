@@ -7,11 +7,7 @@ namespace Gacha
     {
         // static
         public static Fl.AsArray GRN_NAMES;
-        public static uint GCP_INK;
         public static uint GCP_PINK;
-        public static double GPH_BAR_H;
-        public static double GPH_ROW_H;
-        public static double GPH_LEFT_W;
 
         public void gbgDragDown(Fl.MouseEvent e)
         {

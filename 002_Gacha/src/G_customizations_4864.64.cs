@@ -1,5 +1,5 @@
 using Fl;
-using F = global::Fl.Functions;
+using F = global::Fl;
 using MC = global::Fl.MovieClip;
 
 namespace Gacha

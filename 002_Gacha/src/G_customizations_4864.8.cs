@@ -7,22 +7,8 @@ namespace Gacha
     /// writes that slot's values on parent, then redraws the character through charupdate or
     /// parent's updatechar.
     /// </summary>
-    public class G_customizations_4864 : MovieClip
+    public partial class G_customizations_4864 : MovieClip
     {
-        public MovieClip blushx;
-        /// <summary>
-        /// Preview figure. Its frame follows the slot's gender, and its child parts c3, c5, eye1,
-        /// eye2, hair and head are tinted by charupdate.
-        /// </summary>
-        public MovieClip @char;
-        public MovieClip haircolor;
-        public MovieClip haircoloralt;
-        public MovieClip haircolorfade;
-        public MovieClip heightx;
-        public MovieClip opencustom;
-        public MovieClip posesgo;
-        public MovieClip setcolors;
-        public MovieClip skincolor;
         public void charupdate()
         {
             // Every per-character value lives on parent under a base name followed by the slot, so

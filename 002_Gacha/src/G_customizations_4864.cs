@@ -77,9 +77,6 @@ graphics.beginFill(3806784,0.4);graphics.drawRoundRect(0,10,30,56,10,double.NaN)
         public int ReleaseCodeChecks;
         private bool releaseCatalogPressBlocked;
         private Fl.DisplayObject releaseMutedTopbar;
-        public G_customizations_4864()
-        {
-        }
         public Fl.MovieClip accessorybt;
         public Fl.MovieClip accessorycolorbt1;
         public Fl.MovieClip accessorycolorbt2;
@@ -118,6 +115,10 @@ graphics.beginFill(3806784,0.4);graphics.drawRoundRect(0,10,30,56,10,double.NaN)
         public Fl.MovieClip capeshow;
         public Fl.TextField capetxt;
         public Fl.MovieClip capex;
+        /// <summary>
+        /// Preview figure. Its frame follows the slot's gender, and its child parts c3, c5, eye1,
+        /// eye2, hair and head are tinted by charupdate.
+        /// </summary>
         public Fl.MovieClip @char;
         public Fl.MovieClip closebt;
         public Fl.MovieClip colorpresetsbt;

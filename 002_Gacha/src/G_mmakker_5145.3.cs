@@ -5,6 +5,9 @@ namespace Gacha
 {
   public partial class G_mmakker_5145 : MovieClip
   {
+    // The panel counter is the field that __updateskit_p1 and __updateskit_p2 read for the same panel.
+    object l_updateskit_i { get { return __l_updateskit_i; } set { __l_updateskit_i = value; } }
+
     /// <summary>
     /// Refreshes panels skit1 to skit5 from the parent's per-panel fields. Each field name is a
     /// base name plus the panel number plus addnum, so with an addnum of 5, panel 2 reads
@@ -15,7 +18,7 @@ namespace Gacha
     {
       // Part0 runs once before any panel is refreshed. The counter starts at 1 because the panel
       // clips are numbered skit1 to skit5, with no skit0.
-      this.updateskitPart0(); l_updateskit_i = Box(1);
+      this.__updateskit_p0(); l_updateskit_i = Box(1);
       // The limit is inclusive, so exactly five panels are refreshed, numbered 1 to 5.
       while (Num(l_updateskit_i) <= 5)
       {
@@ -23,7 +26,7 @@ namespace Gacha
         // character is present. A char value of 0 hides the whole character 1 group: face, chat,
         // bubble and pose. When that group is hidden, none of its face fields are read and the
         // face clips keep whatever state they had before.
-        this.updateskitPart1(); this.updateskitPart2(); if (Eq(GetIndex(parent, Str("skitchar1m") + Str(Add(l_updateskit_i, addnum))), 0))
+        this.__updateskit_p1(); this.__updateskit_p2(); if (Eq(GetIndex(parent, Str("skitchar1m") + Str(Add(l_updateskit_i, addnum))), 0))
         {
           Set(Get(GetIndex(this, Str("skit") + Str(l_updateskit_i)), "facex1"), "visible", Box(false));
           Set(Get(GetIndex(this, Str("skit") + Str(l_updateskit_i)), "chat1"), "visible", Box(false));

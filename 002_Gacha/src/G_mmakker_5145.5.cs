@@ -1,7 +1,7 @@
 namespace Gacha
 {
     using Fl;
-    using static Fl.Native;
+    using static Fl.Rt;
     
     
     public partial class G_mmakker_5145 : MovieClip
@@ -262,38 +262,38 @@ namespace Gacha
                     // These blank-slot values are the same ones written to slot 100 in both
                     // branches. Changing one set without the other two makes an inserted empty
                     // slot differ from a cleared end slot.
-                    base.parent[("skitscenem" + (skitpick + 1))] = 0;
-                    base.parent[("skitbgm" + (skitpick + 1))] = 1;
-                    base.parent[("skitchar1m" + (skitpick + 1))] = 0;
-                    base.parent[("skitchar2m" + (skitpick + 1))] = 0;
-                    base.parent[("skitchat1m" + (skitpick + 1))] = "";
-                    base.parent[("skitchat2m" + (skitpick + 1))] = "";
-                    base.parent[("skittalk1m" + (skitpick + 1))] = 1;
-                    base.parent[("skittalk2m" + (skitpick + 1))] = 1;
-                    base.parent[("skitflip1m" + (skitpick + 1))] = 1;
-                    base.parent[("skitflip2m" + (skitpick + 1))] = 1;
-                    base.parent[("skitpose1m" + (skitpick + 1))] = 1;
-                    base.parent[("skitpose2m" + (skitpick + 1))] = 1;
-                    base.parent[("skiteyes1m" + (skitpick + 1))] = 0;
-                    base.parent[("skiteyes2m" + (skitpick + 1))] = 0;
-                    base.parent[("skiteyebrows1m" + (skitpick + 1))] = 0;
-                    base.parent[("skiteyebrows2m" + (skitpick + 1))] = 0;
-                    base.parent[("skitmouth1m" + (skitpick + 1))] = 0;
-                    base.parent[("skitmouth2m" + (skitpick + 1))] = 0;
-                    base.parent[("skitblush1m" + (skitpick + 1))] = 0;
-                    base.parent[("skitblush2m" + (skitpick + 1))] = 0;
-                    base.parent[("skitwink1m" + (skitpick + 1))] = 0;
-                    base.parent[("skitwink2m" + (skitpick + 1))] = 0;
-                    base.parent[("skitcam1m" + (skitpick + 1))] = 1;
-                    base.parent[("skitcam2m" + (skitpick + 1))] = 1;
-                    base.parent[("skithigh1m" + (skitpick + 1))] = 1;
-                    base.parent[("skithigh2m" + (skitpick + 1))] = 1;
-                    base.parent[("skittextcolor1m" + (skitpick + 1))] = 29;
-                    base.parent[("skittextcolor2m" + (skitpick + 1))] = 29;
-                    base.parent[("skitbubblecolor1m" + (skitpick + 1))] = 25;
-                    base.parent[("skitbubblecolor2m" + (skitpick + 1))] = 25;
-                    base.parent[("skitemote1m" + (skitpick + 1))] = 2;
-                    base.parent[("skitemote2m" + (skitpick + 1))] = 2;
+                    base.parent[("skitscenem" + Add(skitpick, 1))] = 0;
+                    base.parent[("skitbgm" + Add(skitpick, 1))] = 1;
+                    base.parent[("skitchar1m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skitchar2m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skitchat1m" + Add(skitpick, 1))] = "";
+                    base.parent[("skitchat2m" + Add(skitpick, 1))] = "";
+                    base.parent[("skittalk1m" + Add(skitpick, 1))] = 1;
+                    base.parent[("skittalk2m" + Add(skitpick, 1))] = 1;
+                    base.parent[("skitflip1m" + Add(skitpick, 1))] = 1;
+                    base.parent[("skitflip2m" + Add(skitpick, 1))] = 1;
+                    base.parent[("skitpose1m" + Add(skitpick, 1))] = 1;
+                    base.parent[("skitpose2m" + Add(skitpick, 1))] = 1;
+                    base.parent[("skiteyes1m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skiteyes2m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skiteyebrows1m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skiteyebrows2m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skitmouth1m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skitmouth2m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skitblush1m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skitblush2m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skitwink1m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skitwink2m" + Add(skitpick, 1))] = 0;
+                    base.parent[("skitcam1m" + Add(skitpick, 1))] = 1;
+                    base.parent[("skitcam2m" + Add(skitpick, 1))] = 1;
+                    base.parent[("skithigh1m" + Add(skitpick, 1))] = 1;
+                    base.parent[("skithigh2m" + Add(skitpick, 1))] = 1;
+                    base.parent[("skittextcolor1m" + Add(skitpick, 1))] = 29;
+                    base.parent[("skittextcolor2m" + Add(skitpick, 1))] = 29;
+                    base.parent[("skitbubblecolor1m" + Add(skitpick, 1))] = 25;
+                    base.parent[("skitbubblecolor2m" + Add(skitpick, 1))] = 25;
+                    base.parent[("skitemote1m" + Add(skitpick, 1))] = 2;
+                    base.parent[("skitemote2m" + Add(skitpick, 1))] = 2;
                     // After the insert shift, slot 100 holds what slot 99 held before. It is reset
                     // so that both branches leave slot 100 blank.
                     base.parent["skitscenem100"] = 0;

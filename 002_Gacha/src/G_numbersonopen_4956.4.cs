@@ -609,7 +609,7 @@ namespace Gacha
                 return true;
                 // Names not listed above are not stored on this class.
                 default:
-                return base.SetMember(__n, __v);
+                return base.SetMember(__n, (object)__v);
             }
         }
 

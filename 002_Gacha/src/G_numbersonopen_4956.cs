@@ -200,6 +200,16 @@ namespace Gacha
             return Rt.Undef;
         }
         /// <summary>
+        /// Second-frame script. The parts run in order: p2 reads the labels and name that p1 fills.
+        /// </summary>
+        public object frame2()
+        {
+            __frame2_p0();
+            __frame2_p1();
+            __frame2_p2();
+            return Rt.Undef;
+        }
+        /// <summary>
         /// This wires the sheet and close buttons and then sets every color field to a slot number.
         /// It runs each time the second frame is entered.
         /// </summary>

@@ -25,7 +25,7 @@ namespace Gacha
                 base.GetMember(__n);
         }
 
-        public override bool SetMember(string __n, dynamic __v)
+        public override bool SetMember(string __n, object __v)
         {
             return base.SetMember(__n, __v);
         }

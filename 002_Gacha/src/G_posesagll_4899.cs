@@ -257,7 +257,7 @@ public class G_posesagll_4899 : MovieClip
     // name suffix and as the frame offset. A truthy result from gpzRuntime's gpePicker skips the
     // whole redraw. frame2 sets anipick before calling it, because the first thing it does is set
     // anipickbt to that frame.
-    dynamic a;
+    object a;
 //# sourceLine = 24
     if (Rt.IsNull(this.root.GetIndex("gpzRuntime")) || !Rt.Truthy(this.root.GetIndex("gpzRuntime").Call("gpePicker", this, false))) {
 //# sourceLine = 25

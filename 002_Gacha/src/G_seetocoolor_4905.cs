@@ -95,6 +95,11 @@ namespace Gacha
 			gotoAndStop(1, null);
 		}
 
+		public void updatecolor()
+		{
+			__updatecolor_p0();
+		}
+
 		/// <summary>
 		/// Copies the staged *x colors into root keys named part plus slot number: with slot 3,
 		/// hair goes to "haircolor3". Every listed key for that slot is overwritten on each call.

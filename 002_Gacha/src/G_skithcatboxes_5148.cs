@@ -1,12 +1,5 @@
 using System;
-using AS3=global::Fl.TopLevel.AS3;
-using console=global::Fl.TopLevel.AS3.console;
-using Math=global::Fl.TopLevel.AS3.Math;
-using RegExp=global::Fl.TopLevel.AS3.RegExp;
 using Fl;
-using Flash.Display;
-using Flash.Events;
-using Flash.Text;
 namespace Gacha
 {
     /// <summary>
@@ -324,7 +317,7 @@ namespace Gacha
                     break;
                 
                 default:
-                    return base.SetMember(__n, __v);
+                    return base.SetMember(__n, (object)__v);
             }
             return true;
         }

@@ -1,4 +1,5 @@
 using Fl;
+using static Fl.Rt;
 
 namespace Gacha
 {
@@ -19,7 +20,7 @@ addFrameScript(0, new Fl.AsFunc(this,"frame1"), 1, new Fl.AsFunc(this,"frame2"))
         {
             // The click plays only when root mutesfx equals 1, and its channel is kept in root
             // myChannel2.
-            if (Eq((this.root as Fl.MovieClip)["mutesfx"], 1)) { ((this.root as Fl.MovieClip)["myChannel2"] = Call((this.root as Fl.MovieClip)["clicksfx3"],"play", 0, 1)); };
+            if (Eq((this.root as Fl.MovieClip)["mutesfx"], 1)) { (this.root as Fl.MovieClip)["myChannel2"] = Call((this.root as Fl.MovieClip)["clicksfx3"],"play", 0, 1); };
             gotoAndStop(1, null);
         }
 

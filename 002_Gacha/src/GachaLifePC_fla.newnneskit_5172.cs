@@ -1,4 +1,5 @@
 using Fl;
+using static Fl.Rt;
 
 namespace Gacha
 {
@@ -18,14 +19,14 @@ addFrameScript(0, new Fl.AsFunc(this,"frame1"), 1, new Fl.AsFunc(this,"frame2"))
         {
             // Confirm plays clicksfx and cancel plays clicksfx3, and both store the channel in
             // root myChannel4, so each click overwrites the previous reference.
-            if (Eq((this.root as Fl.MovieClip)["mutesfx"], 1)) { ((this.root as Fl.MovieClip)["myChannel4"] = Call((this.root as Fl.MovieClip)["clicksfx"],"play", 0, 1)); };
+            if (Eq((this.root as Fl.MovieClip)["mutesfx"], 1)) { (this.root as Fl.MovieClip)["myChannel4"] = Call((this.root as Fl.MovieClip)["clicksfx"],"play", 0, 1); };
             // The parent's newskit runs before the dialog returns to frame 1.
             Call(this.parent,"newskit");
             gotoAndStop(1, null);
         }
         public  void cancelbtx(Fl.MouseEvent evt)
         {
-            if (Eq((this.root as Fl.MovieClip)["mutesfx"], 1)) { ((this.root as Fl.MovieClip)["myChannel4"] = Call((this.root as Fl.MovieClip)["clicksfx3"],"play", 0, 1)); };
+            if (Eq((this.root as Fl.MovieClip)["mutesfx"], 1)) { (this.root as Fl.MovieClip)["myChannel4"] = Call((this.root as Fl.MovieClip)["clicksfx3"],"play", 0, 1); };
             gotoAndStop(1, null);
         }
 

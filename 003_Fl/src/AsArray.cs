@@ -8,7 +8,7 @@ namespace Fl {
   /// AS3 *indexed* Array.  Index ops are real; named expandos go to the Dyn
   /// bag.  `length` is settable.
   /// </summary>
-  public class AsArray : AsObject {
+  public class AsArray : AsObject, System.Collections.IEnumerable {
 
     public readonly List<object> L;
     /// <summary>
@@ -104,6 +104,11 @@ namespace Fl {
     /// </summary>
     public static AsArray Make(params object[] a) {if(a.Length==1&&(a[0] is int||a[0] is double||a[0] is uint)){return new AsArray{length=Rt.Int(a[0])};} return Of(a);}
     public int push(params object[] a) {L.AddRange(a); return L.Count;}
+    /// <summary>
+    /// Appends one element, so `new AsArray { 1, "a" }` builds the array in order.
+    /// </summary>
+    public void Add(object v) {L.Add(v);}
+    public System.Collections.IEnumerator GetEnumerator() {return L.GetEnumerator();}
     public object pop()             {if(L.Count==0)return Rt.Undef; object v=L[L.Count-1]; L.RemoveAt(L.Count-1); return v;}
     public object shift()           {if(L.Count==0)return Rt.Undef; object v=L[0]; L.RemoveAt(0); return v;}
     public int unshift(params object[] a) {L.InsertRange(0,a); return L.Count;}

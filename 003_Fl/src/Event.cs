@@ -159,7 +159,7 @@ namespace Fl
         /// </summary>
         public virtual bool willTrigger(string type) { return hasEventListener(type); }
 
-        internal void Fire(Event e, bool capture)
+        internal void Fire(Event e, bool capture = false)
         {
             System.Collections.Generic.List<Listener> list;
             if (listeners == null || !listeners.TryGetValue(e.type, out list)) return;

@@ -40,7 +40,7 @@ public sealed class SplashPlayer : IDisposable
     /// <summary>Null when the file is missing.</summary>
     public static SplashPlayer Open(string path)
     {
-        if (path == null || !File.Exists(path)) return null;
+        if (path == null || !System.IO.File.Exists(path)) return null;
         return new SplashPlayer(path);
     }
 
@@ -110,7 +110,7 @@ public sealed class SplashPlayer : IDisposable
     {
         try
         {
-            var raw = File.ReadAllBytes(path);
+            var raw = System.IO.File.ReadAllBytes(path);
             var br = new BinaryReader(new MemoryStream(raw));
             // Anything other than "CCSP" version 2 marks the player failed.
             if (new string(br.ReadChars(4)) != "CCSP" || br.ReadInt32() != 2) { failed = true; return; }

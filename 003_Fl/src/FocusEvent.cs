@@ -21,10 +21,10 @@ namespace Fl
 		/// Bubbles by default, unlike the other events raised in these files.
 		/// </summary>
 		public FocusEvent(string type = "", bool bubbles = true, bool cancelable = false,
-			object relatedObject = null, bool shiftKey = false, uint keyCode = 0)
+			object other = null, bool shiftKey = false, uint keyCode = 0)
 			: base(type, bubbles, cancelable)
 		{
-			this.relatedObject = relatedObject;
+			this.relatedObject = other;
 			this.shiftKey = shiftKey;
 			this.keyCode = keyCode;
 		}

@@ -30,7 +30,7 @@ public class SharedObject : EventDispatcher
         {
             // Reports the file on disk, not unflushed data; 0 when the file is absent or cannot be
             // inspected.
-            try { return File.Exists(path) ? new FileInfo(path).Length : 0L; }
+            try { return System.IO.File.Exists(path) ? new FileInfo(path).Length : 0L; }
             catch (Exception) { return 0.0; }
         }
     }
@@ -66,28 +66,28 @@ public class SharedObject : EventDispatcher
         this.path = path; soName = name;
         // Starts empty, so a save with no file and no backups gives empty data rather than null.
         store = new AsPlain();
-        if (File.Exists(path))
+        if (System.IO.File.Exists(path))
         {
             try { store = Amf3.ReadSol(path); }
             catch (Exception e) { Platform.Log($"Save {name} could not be read: {e.Message}"); unreadable = true; }
         }
         // Recover from a backup when the main file is missing or could not be read.
-        if (unreadable || !File.Exists(path))
+        if (unreadable || !System.IO.File.Exists(path))
         {
             // .bak is tried before .bak2; the first one that parses wins and the rest are ignored.
             foreach (string bak in new[] { path + ".bak", path + ".bak2" })
             {
-                if (!File.Exists(bak)) continue;
+                if (!System.IO.File.Exists(bak)) continue;
                 try
                 {
                     var s = Amf3.ReadSol(bak);
                     // The damaged file is kept under a UTC timestamp plus a GUID, so repeated
                     // recoveries never overwrite an earlier copy.
-                    if (File.Exists(path))
-                        File.Copy(path, path + ".corrupt-" + System.DateTime.UtcNow.ToString("yyyyMMddHHmmssfff") + "-" + Guid.NewGuid().ToString("N"));
+                    if (System.IO.File.Exists(path))
+                        System.IO.File.Copy(path, path + ".corrupt-" + System.DateTime.UtcNow.ToString("yyyyMMddHHmmssfff") + "-" + Guid.NewGuid().ToString("N"));
                     // Runs only after the backup parsed, so a bad backup leaves the main file
                     // untouched.
-                    File.Copy(bak, path, true);
+                    System.IO.File.Copy(bak, path, true);
                     store = s; unreadable = false;
                     RuntimeNotice.Show($"Сохранение «{name}» восстановлено из резервной копии. Повреждённый файл сохранён рядом.", false);
                     break;
@@ -149,10 +149,10 @@ public class SharedObject : EventDispatcher
         flush();
         // Replace the save together with its recovery copies, otherwise a user
         // who resets progress would be brought back by the next backup.
-        if (File.Exists(path))
+        if (System.IO.File.Exists(path))
         {
-            File.Copy(path, path + ".bak", true);
-            File.Copy(path, path + ".bak2", true);
+            System.IO.File.Copy(path, path + ".bak", true);
+            System.IO.File.Copy(path, path + ".bak2", true);
         }
     }
     public void close() { }

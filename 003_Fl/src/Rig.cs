@@ -36,7 +36,7 @@ public sealed class Rig
 	/// </summary>
 	public static Rig Load(string path)
 	{
-		using (var r = new BinaryReader(new MemoryStream(File.ReadAllBytes(path)), Encoding.UTF8))
+		using (var r = new BinaryReader(new MemoryStream(System.IO.File.ReadAllBytes(path)), Encoding.UTF8))
 		{
 			// The header is a four-character tag followed by a format version. Any other tag or
 			// version is rejected before anything else is read.

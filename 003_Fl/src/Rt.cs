@@ -54,6 +54,7 @@ public static class Rt
 	/// </summary>
 	public static object Box(int v) { return v >= -256 && v < 1024 ? BoxedInts[v + 256] : (object)v; }
 	public static object Box(bool v) { return v ? True : False; }
+	public static object Box(double v) { return v; }
 	#endregion
 
 	#region conversions
@@ -167,6 +168,8 @@ public static class Rt
 		return true;
 	}
 
+	public static bool Falsy(object o) { return !Truthy(o); }
+
 	public static bool Truthy(double d) { return d != 0 && !double.IsNaN(d); }
 	public static bool Truthy(string s) { return !string.IsNullOrEmpty(s); }
 
@@ -199,10 +202,13 @@ public static class Rt
 		if (double.IsPositiveInfinity(d)) return "Infinity";
 		if (double.IsNegativeInfinity(d)) return "-Infinity";
 		var x = d.ToString("R", CultureInfo.InvariantCulture);
-		// AS3 prints 1E+16 as 1e+16
+		// AS3 prints 1E+16 as 1e+16 and 1.5E-07 as 1.5e-7
 		int e = x.IndexOf('E');
-		return e < 0 ? x : x.Substring(0, e) + "e" + x.Substring(e + 1);
+		return e < 0 ? x : x.Substring(0, e) + "e" + x[e + 1] + x.Substring(e + 2).TrimStart('0');
 	}
+
+	/// <summary>ToNumber as a Number value.</summary>
+	public static double To_num(object o) { return Num(o); }
 
 	/// <summary>ToString for a String slot: null and undefined stay null.</summary>
 	public static string AsStr(object o) { return o == null || o is Undefined ? null : Str(o); }
@@ -264,6 +270,12 @@ public static class Rt
 
 	public static bool IsNull(object a) { return a == null || a is Undefined; }
 
+	/// <summary>Loose equality (==) as a named call.</summary>
+	public static bool IsEq(object a, object b) { return Eq(a, b); }
+
+	/// <summary>a - b: the left side is converted with ToNumber.</summary>
+	public static object Sub(object a, double b) { return Num(a) - b; }
+
 	/// <summary>AS3 strict equality.</summary>
 	public static bool Same(object a, object b)
 	{
@@ -296,6 +308,7 @@ public static class Rt
 
 	/// <summary>Numeric increment: the result is always a Number, never a wrapped int.</summary>
 	public static object Inc(object v, int by) { return Num(v) + by; }
+	public static object Inc(object v, object by) { return Num(v) + Num(by); }
 
 	/// <summary>
 	/// The old numeric value is returned and the slot receives a double.
@@ -383,6 +396,9 @@ public static class Rt
 		if (IsNumeric(o) || o is bool) return new AsFunc(args => AsNumber.Dispatch(o, n, args));
 		return Undef;
 	}
+
+	/// <summary>o[n] with a name that arrives untyped: the bracket path.</summary>
+	public static object Get(object o, object n) { return GetIndex(o, n); }
 
 	/// <summary>
 	/// Assignment yields the assigned value, so chained `a = b = c` works.
@@ -602,6 +618,12 @@ public static class Rt
 
 	public static bool IsNum(object o) { return IsNumeric(o); }
 
+	/// <summary>`o as Cls`: o itself when it is an instance of t, otherwise null.</summary>
+	public static object As(object o, Type t) { return o != null && t.IsInstanceOfType(o) ? o : null; }
+
+	/// <summary>A display object reference taken as it is, for a cast to its clip class.</summary>
+	public static object R(object o) { return o; }
+
 	/// <summary>`x is Cls` with a user class: compare against the declared type if one exists.</summary>
 	public static bool IsInstance(object o, object cls)
 	{
@@ -618,5 +640,18 @@ public static class Rt
 	/// Holds every name already logged, so each missing feature is reported once per process.
 	/// </summary>
 	private static readonly HashSet<string> Reported = new HashSet<string>();
+}
+
+/// <summary>
+/// The member access helpers of Rt in extension form: o.Get("n"), o.Set("n", v), o.Call("n", …),
+/// o.GetIndex(k), o.SetIndex(k, v).
+/// </summary>
+public static class RtAccess
+{
+	public static object Get(this object o, string n) { return Rt.Get(o, n); }
+	public static object Set(this object o, string n, object v) { return Rt.Set(o, n, v); }
+	public static object Call(this object o, string n, params object[] args) { return Rt.Call(o, n, args); }
+	public static object GetIndex(this object o, object k) { return Rt.GetIndex(o, k); }
+	public static object SetIndex(this object o, object k, object v) { return Rt.SetIndex(o, k, v); }
 }
 }

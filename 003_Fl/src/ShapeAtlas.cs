@@ -19,7 +19,7 @@ namespace Fl
         const int PageSize = 4096, Padding = 4, MaxPages = 8;
         public const float Zoom = 3f;
         const int InkAlpha = 16;
-        readonly FileStream pak;
+        readonly System.IO.FileStream pak;
         readonly PkgIndex index = new PkgIndex();
         readonly Dictionary<int, AtlasRegion> regions = new Dictionary<int, AtlasRegion>();
         readonly Dictionary<long, AtlasRegion> rawRegions = new Dictionary<long, AtlasRegion>();
@@ -49,7 +49,7 @@ namespace Fl
             shader = Resources.Load<Shader>("AlbeRix/FlashTint");
             if (shader == null) throw new InvalidOperationException("FlashTint shader is missing.");
             loader = new Texture2D(2, 2, TextureFormat.RGBA32, false, true);
-            pak = new FileStream(pakPath, FileMode.Open, FileAccess.Read, FileShare.Read);
+            pak = new System.IO.FileStream(pakPath, FileMode.Open, FileAccess.Read, FileShare.Read);
             var reader = new BinaryReader(pak, Encoding.ASCII, true);
             if (new string(reader.ReadChars(4)) != "CCPK" || reader.ReadInt32() != 1)
                 throw new InvalidDataException("Unknown pack file");
@@ -83,7 +83,7 @@ namespace Fl
                 {
                     var w = Stopwatch.StartNew();
                     var buf = new byte[1 << 20];
-                    using (var fs = new FileStream(path, FileMode.Open,
+                    using (var fs = new System.IO.FileStream(path, FileMode.Open,
                            FileAccess.Read, FileShare.Read, 1, FileOptions.None))
                         while (!closing && fs.Read(buf, 0, buf.Length) > 0)
                             while (readingPictures && !closing) Thread.Sleep(4);
@@ -135,7 +135,7 @@ namespace Fl
 
         byte[] ReadEntry(int shapeId) { return ReadEntry(pak, shapeId); }
 
-        byte[] ReadEntry(FileStream source, int shapeId)
+        byte[] ReadEntry(System.IO.FileStream source, int shapeId)
         {
             KeyValuePair<long, int> entry;
             if (!index.TryGetValue(shapeId, out entry)) return null;
@@ -223,7 +223,7 @@ namespace Fl
         }
         void CatalogWorker()
         {
-            using (var source = new FileStream(pakFile, FileMode.Open,
+            using (var source = new System.IO.FileStream(pakFile, FileMode.Open,
                 FileAccess.Read, FileShare.Read))
             {
                 while (!closing)
@@ -366,8 +366,8 @@ namespace Fl
         }
         void ArtWorker()
         {
-            FileStream src = null;
-            try { src = new FileStream(pakFile, FileMode.Open, FileAccess.Read, FileShare.Read, 65536); }
+            System.IO.FileStream src = null;
+            try { src = new System.IO.FileStream(pakFile, FileMode.Open, FileAccess.Read, FileShare.Read, 65536); }
             catch (Exception) { }
             while (!closing)
             {
@@ -782,7 +782,7 @@ namespace Fl
             Page p = pages[page];
             // The temporary texture is copied into the page on the GPU, so page textures never
             // need CPU-side pixels.
-            Graphics.CopyTexture(t, 0, 0, 0, 0, w, h, p.Texture, 0, 0, x, y);
+            UnityEngine.Graphics.CopyTexture(t, 0, 0, 0, 0, w, h, p.Texture, 0, 0, x, y);
             // Dirty pages get their mips rebuilt in Commit, because autoGenerateMips is off.
             p.Dirty = true;
             Touch(p);
@@ -896,7 +896,7 @@ namespace Fl
             // unaffected.
             RenderTexture was = RenderTexture.active;
             RenderTexture.active = rt;
-            GL.Clear(false, true, new Color(0f, 0f, 0f, 0f));
+            GL.Clear(false, true, new UnityEngine.Color(0f, 0f, 0f, 0f));
             RenderTexture.active = was;
         }
 

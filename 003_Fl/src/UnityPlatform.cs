@@ -102,7 +102,7 @@ namespace Fl {
             foreach (string ext in new[] { ".png", ".jpg" }) {
                 string path = Path.Combine (imageDir, className + ext);
                 uint[] argb;
-                if (File.Exists (path) && DecodeImage (File.ReadAllBytes (path), out w, out h, out argb)) return argb;
+                if (System.IO.File.Exists (path) && DecodeImage (System.IO.File.ReadAllBytes (path), out w, out h, out argb)) return argb;
             }
             return null;
         }
@@ -225,14 +225,14 @@ namespace Fl {
             CommandBuffer cb = new CommandBuffer { name = "draw" };
             cb.SetRenderTarget (target);
             // Cleared to transparent black. Only color is cleared, since there is no depth buffer.
-            cb.ClearRenderTarget (false, true, new Color (0, 0, 0, 0));
+            cb.ClearRenderTarget (false, true, new UnityEngine.Color (0, 0, 0, 0));
             // Passing true adjusts the projection for platforms that flip y when rendering into a
             // texture.
             Matrix4x4 proj = GL.GetGPUProjectionMatrix (view, true);
             cb.SetViewProjectionMatrices (Matrix4x4.identity, proj);
             r.AddDraws (cb, Matrix4x4.identity);
             // Executed immediately, so the target already holds the drawing when it is returned.
-            Graphics.ExecuteCommandBuffer (cb);
+            UnityEngine.Graphics.ExecuteCommandBuffer (cb);
             cb.Release ();
             return target;
         }

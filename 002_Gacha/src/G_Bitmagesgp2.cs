@@ -1,0 +1,13 @@
+using Fl;
+
+namespace Gacha {
+    public class G_Bitmagesgp2 : BitmapData {
+        /// <summary>
+        /// Defaults give a 593 by 592 bitmap with alpha, initially filled with opaque white.
+        /// </summary>
+        public G_Bitmagesgp2(int w = 593, int h = 592) : base(w, h, true, 0xFFFFFFFF) { }
+        public override object GetMember(string __n) { return base.GetMember(__n); }
+        public override bool SetMember(string __n, object __v) { return base.SetMember(__n, __v); }
+        public override object CallMember(string __n, object[] __a) { return base.CallMember(__n, __a); }
+    }
+}

@@ -1,0 +1,13 @@
+using Fl;
+
+namespace Gacha {
+    public class G_Bitmap4 : BitmapData {
+        /// <summary>
+        /// Defaults give a 630 by 248 bitmap with alpha, initially filled with opaque white.
+        /// </summary>
+        public G_Bitmap4(int w = 630, int h = 248) : base(w, h, true, 0xFFFFFFFF) { }
+        public override object GetMember(string __n) { return base.GetMember(__n); }
+        public override bool SetMember(string __n, object __v) { return base.SetMember(__n, __v); }
+        public override object CallMember(string __n, object[] __a) { return base.CallMember(__n, __a); }
+    }
+}

@@ -1,0 +1,13 @@
+using Fl;
+
+namespace Gacha {
+    public class G_Decorationsx : BitmapData {
+        /// <summary>
+        /// Defaults give a 3000 by 2200 bitmap with alpha, initially filled with opaque white.
+        /// </summary>
+        public G_Decorationsx(int w = 3000, int h = 2200) : base(w, h, true, 0xFFFFFFFF) { }
+        public override object GetMember(string __n) { return base.GetMember(__n); }
+        public override bool SetMember(string __n, object __v) { return base.SetMember(__n, __v); }
+        public override object CallMember(string __n, object[] __a) { return base.CallMember(__n, __a); }
+    }
+}

@@ -1,0 +1,24 @@
+using System.IO;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("Host")]
+    public class SplashTests
+    {
+        [Fact]
+        public void TheSplashPlaysAndEndsInTheFade()
+        {
+            string dir = TestData.NewFolder();
+            string data = TestData.DataWithChildren();
+            TestData.Splash(Path.Combine(data, "splash.bin"), 12, 16, 8, 24);
+
+            string log = Host.Commands(dir, 400, new string[0], data: data);
+
+            Match splash = Regex.Match(log, @"\[splash\] lead (\S+) play (\S+) total (\S+)");
+            Assert.True(splash.Success, log);
+            Assert.True(double.Parse(splash.Groups[2].Value, System.Globalization.CultureInfo.InvariantCulture) > 3);
+        }
+    }
+}
