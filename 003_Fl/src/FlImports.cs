@@ -90,7 +90,7 @@ public sealed class SplashPlayer : IDisposable
     public void Draw(float screenW, float screenH, float alpha)
     {
         var prev = GUI.color;
-        GUI.color = new Color(1, 1, 1, alpha);
+        GUI.color = new UnityEngine.Color(1, 1, 1, alpha);
         GUI.DrawTexture(new Rect(0, 0, screenW, screenH), Texture2D.whiteTexture);
         if (texture != null && shown >= 0 && LogoH > 0)
         {

@@ -509,7 +509,7 @@ namespace Fl
                             }
                             // Removed only after the bytes are stored, so the check above never
                             // finds the key in neither collection and queues a second read.
-                            thumbLoading.TryRemove(key, out _);
+                            thumbLoading.TryRemove(key, out byte _);
                         });
                     }
                     ThumbWaiting++;

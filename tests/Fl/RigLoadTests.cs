@@ -1,6 +1,7 @@
 using System.IO;
 using System.Text;
 using Fl;
+using File = System.IO.File;
 using Xunit;
 
 namespace Tests

@@ -1,5 +1,6 @@
 using System.IO;
 using Fl;
+using File = System.IO.File;
 using Xunit;
 
 namespace Tests

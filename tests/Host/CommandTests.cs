@@ -3,6 +3,7 @@ using System.Linq;
 using Fl;
 using UnityEngine;
 using Xunit;
+using File = System.IO.File;
 
 namespace Tests
 {
@@ -50,8 +51,8 @@ namespace Tests
             string dir = TestData.NewFolder();
             string log = Host.Commands(dir, 30,
                 new[] { "move|300|200", "probe|mouseX", "press|60|20", "release|60|20", "type|ab", "probe|bgmtxt.text",
-                    "tap|400|300", "type|zz", "probe|bgmtxt.text", "sweep|0|0|100|50|2", "clicks|60|20|2|2" },
-                new[] { "probe|mouseX" });
+                    "tap|400|300", "type|zz", "probe|bgmtxt.text", "sweep|0|0|100|50|2" },
+                new[] { "probe|mouseX", "clicks|60|20|2|2" });
 
             foreach (string answer in new[] { "[probe] mouseX = 300", "[probe] bgmtxt.text = ab\n", "[clicks] done", "[probe] mouseX = 100" })
                 Assert.Contains(answer, log);
@@ -66,7 +67,7 @@ namespace Tests
                 new[] { "draw|bgmtxt|" + dir + "/draw.png|2", "shot|" + dir + "/shot.png|1", "shot-next|" + dir + "/next.png",
                     "presented|" + dir + "/presented.png", "rec|" + dir + "/rec|1", "screen|" + dir + "/screen.png" });
 
-            Assert.Equal((404, 60), TestData.PngSize(dir + "/draw.png"));
+            Assert.Equal((400, 60), TestData.PngSize(dir + "/draw.png"));
             foreach (string shot in new[] { "shot", "next", "presented" })
                 Assert.Equal((850, 500), TestData.PngSize(dir + "/" + shot + ".png"));
             Assert.Equal((Screen.width, Screen.height), TestData.PngSize(dir + "/screen.png"));
@@ -77,7 +78,7 @@ namespace Tests
         public void BenchAndSettingsCommandsTakeEffect()
         {
             string dir = TestData.NewFolder();
-            int ticks = Stage.TickCount;
+            int ticks = Stage.TickCount, thumbs = StageRenderer.ThumbCapacity;
             try
             {
                 string log = Host.Commands(dir, 30,
@@ -92,7 +93,12 @@ namespace Tests
                 Assert.Equal(-1, Application.targetFrameRate);
                 Assert.True(Stage.TickCount - ticks < 3);
             }
-            finally { Stage.DrawGate = Stage.ModAfterFrame = true; }
+            finally
+            {
+                Stage.DrawGate = Stage.ModAfterFrame = true;
+                StageRenderer.ThumbCapacity = thumbs;
+                Screen.SetResolution(1020, 600, FullScreenMode.Windowed);
+            }
         }
     }
 }

@@ -26,12 +26,13 @@ namespace Tests
             Application.streamingAssetsPath = Path.Combine(root, "StreamingAssets");
             Application.persistentDataPath = Path.Combine(root, "persistent");
             copied = Path.Combine(root, "persistent", "GameAssets", "r1");
+            RuntimePlatform platform = Application.platform;
             try
             {
                 Application.platform = RuntimePlatform.Android;
-                return Host.Run(2, "--store", Path.Combine(root, "store")).Failure;
+                return Host.Run(30, "--store", Path.Combine(root, "store"));
             }
-            finally { Application.platform = RuntimePlatform.LinuxPlayer; }
+            finally { Application.platform = platform; }
         }
 
         [Fact]

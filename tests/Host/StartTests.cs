@@ -4,6 +4,7 @@ using Fl;
 using Gacha;
 using UnityEngine;
 using Xunit;
+using File = System.IO.File;
 
 namespace Tests
 {
@@ -38,7 +39,7 @@ namespace Tests
             using var first = new ProfileLease(store);
             string message = Assert.Throws<IOException>(() => new ProfileLease(store)).Message;
 
-            Assert.Equal(message, Host.Run(2, "--data", TestData.Shipped(), "--store", store).Failure);
+            Assert.Equal(message, Host.Run(2, "--data", TestData.Shipped(), "--store", store));
         }
 
         [Fact]
@@ -46,7 +47,7 @@ namespace Tests
         {
             string data = TestData.NewFolder();
 
-            Assert.Contains("game.rig", Host.Run(2, "--data", data, "--store", TestData.NewFolder()).Failure);
+            Assert.Contains("game.rig", Host.Run(2, "--data", data, "--store", TestData.NewFolder()));
         }
     }
 }

@@ -2,11 +2,79 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
+using AlbeRix.Game;
+using UnityEngine;
+using UnityPlayer;
+using Xunit;
 
 namespace Tests
 {
+    [CollectionDefinition("Host", DisableParallelization = true)]
+    public class HostCollection { }
+
+    // Runs the game in the player as Unity would, with a behaviour placed before the host that
+    // feeds the command file a batch at a time and hands key events to the OnGUI pass.
+    internal static class Host
+    {
+        // The text of the failure dialog, or null when the game started.
+        public static string Run(int frames, params string[] args) => Run(frames, args, null, null, null);
+
+        public static string Commands(string dir, int frames, string[] first, string[] later = null,
+            (KeyCode, char)[] keys = null, string data = null)
+        {
+            string log = Path.Combine(dir, "run.log"), commands = Path.Combine(dir, "run.cmd");
+            Run(frames, new[] { "--data", data ?? TestData.DataWithChildren(), "--store", Path.Combine(dir, "store"),
+                "--commands", commands, "--log", log }, commands, later == null ? new[] { first } : new[] { first, later }, keys);
+            return File.ReadAllText(log);
+        }
+
+        private static string Run(int frames, string[] args, string commands, string[][] batches, (KeyCode, char)[] keys)
+        {
+            Driver driver = new GameObject("Driver").AddComponent<Driver>();
+            driver.CommandFile = commands;
+            foreach (string[] batch in batches ?? new string[0][]) driver.Batches.Enqueue(batch);
+            foreach (var key in keys ?? new (KeyCode, char)[0]) driver.Keys.Enqueue(key);
+            Player.Run(args, frames);
+            return (string)typeof(GameHost).GetField("failure", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(driver.Game);
+        }
+    }
+
+    internal sealed class Driver : MonoBehaviour
+    {
+        public string CommandFile;
+        public GameHost Game;
+        public readonly Queue<string[]> Batches = new Queue<string[]>();
+        public readonly Queue<(KeyCode, char)> Keys = new Queue<(KeyCode, char)>();
+        private int nextBatch;
+
+        private void Update()
+        {
+            Game ??= FindAnyObjectByType<GameHost>();
+            // The next batch waits until the host has taken the last one, the keys are sent and a
+            // few frames have passed.
+            if (Batches.Count > 0 && !File.Exists(CommandFile) && Time.frameCount >= nextBatch && (nextBatch == 0 || Keys.Count == 0))
+            {
+                File.WriteAllLines(CommandFile, Batches.Dequeue());
+                nextBatch = Time.frameCount + 6;
+            }
+        }
+
+        // Runs before the host's OnGUI, so the host sees this frame's key press in place of the
+        // repaint. Keys start once the first batch has been taken.
+        private void OnGUI()
+        {
+            if (Keys.Count == 0 || nextBatch == 0 || File.Exists(CommandFile)) return;
+            (KeyCode code, char character) = Keys.Dequeue();
+            Event key = new Event();
+            foreach (var (name, value) in new (string, object)[] { ("type", EventType.KeyDown), ("keyCode", code), ("character", character) })
+                typeof(Event).GetProperty(name).SetValue(key, value);
+            typeof(Event).GetProperty("current").SetValue(null, key);
+        }
+    }
+
     // Data folders for the host tests: the shipped placeholder set, or a copy of it whose rig
     // gives the main timeline an "opening" clip and an input field "bgmtxt" on every frame.
     internal static class TestData
@@ -71,6 +139,13 @@ namespace Tests
             w.Write((byte)0); w.Write(1); w.Write(0);
             w.Write(1f); w.Write(0f); w.Write(0f); w.Write(1f); w.Write(10f); w.Write(10f);
             w.Write(-1);
+        }
+
+        // Width and height from a PNG's header.
+        public static (int, int) PngSize(string path)
+        {
+            byte[] png = File.ReadAllBytes(path);
+            return (png[16] << 24 | png[17] << 16 | png[18] << 8 | png[19], png[20] << 24 | png[21] << 16 | png[22] << 8 | png[23]);
         }
 
         // CCSP v2: frames of BGRA pixels, each deflated as the change from the one before.
