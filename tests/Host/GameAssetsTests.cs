@@ -32,7 +32,11 @@ namespace Tests
                 Application.platform = RuntimePlatform.Android;
                 return Host.Run(30, "--store", Path.Combine(root, "store"));
             }
-            finally { Application.platform = platform; }
+            finally
+            {
+                Application.platform = platform;
+                Application.streamingAssetsPath = Application.persistentDataPath = null;
+            }
         }
 
         [Fact]

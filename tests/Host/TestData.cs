@@ -8,13 +8,9 @@ using System.Text;
 using AlbeRix.Game;
 using UnityEngine;
 using UnityPlayer;
-using Xunit;
 
 namespace Tests
 {
-    [CollectionDefinition("Host", DisableParallelization = true)]
-    public class HostCollection { }
-
     // Runs the game in the player as Unity would, with a behaviour placed before the host that
     // feeds the command file a batch at a time and hands key events to the OnGUI pass.
     internal static class Host

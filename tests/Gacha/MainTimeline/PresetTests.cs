@@ -1,4 +1,3 @@
-using System.Reflection;
 using Fl;
 using Gacha;
 using Xunit;
@@ -11,7 +10,7 @@ namespace Tests
         public void PresetgoLoadsThePickedPresetOntoTheSlot()
         {
             // The main timeline rig of MainTimelineTests.
-            Rig.Current = (Rig)typeof(MainTimelineTests).GetMethod("MainRig", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Rig.Current = MainTimelineTests.MainRig();
             G_MainTimeline root = null;
             new Stage().Boot(() => root = new G_MainTimeline());
 

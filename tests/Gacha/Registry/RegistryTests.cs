@@ -24,8 +24,8 @@ namespace Tests
             for (int f = 0; f < 3; f++) w.Write((ushort)0);
             w.Write(0);                                               // no extra classes
             string path = Path.Combine(Path.GetTempPath(), "registry-" + System.Guid.NewGuid().ToString("N") + ".rig");
-            File.WriteAllBytes(path, m.ToArray());
-            try { return Rig.Load(path); } finally { File.Delete(path); }
+            System.IO.File.WriteAllBytes(path, m.ToArray());
+            try { return Rig.Load(path); } finally { System.IO.File.Delete(path); }
         }
 
         [Fact]

@@ -85,6 +85,7 @@ namespace Tests
             var parent = new MovieClip();
             var maker = new Maker();
             parent.addChild(maker);
+            maker.skittitle = new Part();
             maker.myFormat = new TextFormat();
             maker.myFormat2 = new TextFormat();
             maker.musicx = new TextField();
@@ -134,6 +135,12 @@ namespace Tests
             }
             parent.SetMember("slot", Rt.Box(3));
             parent.SetMember("namex3", "Mia");
+            // The part numbers of the slot, which the main timeline holds for every slot.
+            foreach (string n in new[] { "gender", "fronthair", "rearhair", "backhair", "ponytail", "ahoge", "eyes", "pupil",
+                "eyebrows", "mouth", "blush", "glasses", "accessory", "hat", "other", "heightx", "stance", "shirt", "pants",
+                "belt", "gloves", "shoes", "sleeves", "cape", "scarf", "wings", "tail", "weapon", "backweapon", "shield",
+                "trait", "job", "relationship" })
+                parent.SetMember(n + "3", Rt.Box(1));
             parent.SetMember("skincolor3", "0xFFF0E2");
 
             // The same call by name that the registered frame script makes.
