@@ -85,56 +85,19 @@ namespace Tests
             return dir;
         }
 
-        // The shipped pak and fonts beside a rig written here.
+        // The shipped pak and fonts beside a rig written here: symbol 0 is the main timeline, 56
+        // frames, the root labels; symbol 1 is the opening clip (2 frames, label "end"); text 2 is
+        // the input field.
         public static string DataWithChildren()
         {
             string dir = NewFolder();
             foreach (string name in new[] { "shapes.pak", "fonts.bin" })
                 File.Copy(Path.Combine(Shipped(), name), Path.Combine(dir, name));
-            File.WriteAllBytes(Path.Combine(dir, "game.rig"), Rig());
+            File.WriteAllBytes(Path.Combine(dir, "game.rig"), new TestRig().Text(2, 200, 30)
+                .Sym(0, "GachaLifePC_fla.MainTimeline", ("loaddata", 5), ("main", 6), ("home", 10), ("studio", 30))
+                .Place(1, 1, "opening", 10, 10).Place(2, 2, "bgmtxt", 10, 10).Frames(56, 0, 1)
+                .Sym(1, "", ("end", 2)).Frames(2).Bytes());
             return dir;
-        }
-
-        // CCRG v2: symbol 0 is the main timeline, 56 frames, the root labels; symbol 1 is the
-        // opening clip (2 frames, label "end"); text 2 is the input field.
-        public static byte[] Rig()
-        {
-            var strings = new List<string> { "", "GachaLifePC_fla.MainTimeline", "opening", "bgmtxt", "_sans", "end" };
-            var labels = new List<(string, int)> { ("loaddata", 5), ("main", 6), ("home", 10), ("studio", 30) };
-            foreach (var (name, _) in labels) strings.Add(name);
-            var m = new MemoryStream();
-            var w = new BinaryWriter(m, Encoding.UTF8);
-            w.Write(Encoding.ASCII.GetBytes("CCRG")); w.Write(2); w.Write(24f); w.Write(850f); w.Write(500f);
-            w.Write(strings.Count);
-            foreach (string s in strings) w.Write(s);
-            w.Write(0); w.Write(0);                                   // no colours, no art
-            w.Write(1);                                               // one text
-            w.Write(2); w.Write(0f); w.Write(0f); w.Write(200f); w.Write(30f);
-            w.Write(strings.IndexOf("_sans")); w.Write(false); w.Write(false);
-            w.Write(12f); w.Write(0); w.Write(0); w.Write(0);
-            w.Write(0f); w.Write(0f); w.Write(0f); w.Write(0f);
-            for (int i = 0; i < 9; i++) w.Write(false);               // an editable, plain field
-            w.Write(0); w.Write(0);
-            w.Write(2);                                               // two symbols
-            w.Write(0); w.Write(1); w.Write(56); w.Write(labels.Count);
-            foreach (var (name, frame) in labels) { w.Write(strings.IndexOf(name)); w.Write(frame); }
-            w.Write(2);
-            Place(w, 1, 1, strings.IndexOf("opening"));
-            Place(w, 2, 2, strings.IndexOf("bgmtxt"));
-            for (int f = 0; f < 56; f++) { w.Write((ushort)2); w.Write(0); w.Write(1); }
-            w.Write(1); w.Write(0); w.Write(2); w.Write(1); w.Write(strings.IndexOf("end")); w.Write(2);
-            w.Write(0);
-            for (int f = 0; f < 2; f++) w.Write((ushort)0);
-            w.Write(0);                                               // no extra classes
-            return m.ToArray();
-        }
-
-        private static void Place(BinaryWriter w, int depth, int character, int name)
-        {
-            w.Write((ushort)depth); w.Write(character); w.Write(name); w.Write(false); w.Write((ushort)0);
-            w.Write((byte)0); w.Write(1); w.Write(0);
-            w.Write(1f); w.Write(0f); w.Write(0f); w.Write(1f); w.Write(10f); w.Write(10f);
-            w.Write(-1);
         }
 
         // Width and height from a PNG's header.

@@ -1,5 +1,3 @@
-using System.IO;
-using System.Text;
 using Fl;
 using Gacha;
 using Xunit;
@@ -11,22 +9,8 @@ namespace Tests
     {
         const string Clip = "GachaLifePC_fla.ochah83f_5122";
 
-        // CCRG v2 with one symbol: id 7, the clip class, three empty frames.
-        static Rig SmallRig()
-        {
-            var m = new MemoryStream();
-            var w = new BinaryWriter(m, Encoding.UTF8);
-            w.Write(Encoding.ASCII.GetBytes("CCRG")); w.Write(2); w.Write(24f); w.Write(850f); w.Write(500f);
-            w.Write(2); w.Write(""); w.Write(Clip);
-            w.Write(0); w.Write(0); w.Write(0);                      // no colours, art or texts
-            w.Write(1);
-            w.Write(7); w.Write(1); w.Write(3); w.Write(0); w.Write(0);
-            for (int f = 0; f < 3; f++) w.Write((ushort)0);
-            w.Write(0);                                               // no extra classes
-            string path = Path.Combine(Path.GetTempPath(), "registry-" + System.Guid.NewGuid().ToString("N") + ".rig");
-            System.IO.File.WriteAllBytes(path, m.ToArray());
-            try { return Rig.Load(path); } finally { System.IO.File.Delete(path); }
-        }
+        // One symbol: id 7, the clip class, three empty frames.
+        static Rig SmallRig() => new TestRig().Sym(7, Clip).Frames(3).Load();
 
         [Fact]
         public void ClipBuiltByClassNameIsBoundToItsSymbol()
