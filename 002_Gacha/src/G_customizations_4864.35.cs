@@ -466,6 +466,11 @@ public partial class G_customizations_4864 : Fl.MovieClip {
             }
             if (Fl.Rt.Truthy(Fl.Rt.And(Fl.Rt.Call(n,"hasOwnProperty",new object[]{"g3dBtn"}),() => Fl.Rt.Box(Fl.Rt.Eq(Fl.Rt.Get(n,"g3dBtn"),true))))) {
                 c = n.getBounds(n);
+                // The pivot is the button's centre in its parent's space; the pressed pose holds
+                // until release.
+                Fl.Point m = n.transform.matrix.transformPoint(new Fl.Point(c.x + c.width/2, c.y + c.height/2));
+                guiPress = new Fl.AsPlain().With("node",n).With("sx",n.scaleX).With("sy",n.scaleY).With("x",n.x).With("y",n.y).With("cx",m.x).With("cy",m.y).With("when",Fl.Global.getTimer()).With("released",false);
+                guiPressAt(0.95,1.5);
                 return;
             }
         }

@@ -3,7 +3,7 @@ using Fl;
 
 namespace Gacha {
     public partial class G_customizations_4864 : MovieClip {
-        public static string GCP_ACC_KEY;
+        public static string GCP_ACC_KEY = "gachaHairAccOffV1_";
         public static uint GCP_INK;
         public static double GPH_CELL_W;
         public static double GPH_CELL_H;

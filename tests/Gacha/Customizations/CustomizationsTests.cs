@@ -46,6 +46,31 @@ namespace Tests
             Assert.Equal("#" + c.gchHex(c.gchCurrent), c.gchHexInput.text);
         }
 
+        [Fact]
+        public void APressedButtonSinksAboutItsCentreUntilThePoseIsRestored()
+        {
+            // The press is stamped with the player's clock.
+            Platform.Current ??= new UnityPlatform(Path.GetTempPath(), Path.GetTempPath(), null, null, null);
+            var c = Runtime();
+            var button = new MovieClip { x = 100, y = 50 };
+            button.graphics.beginFill(0, 1);
+            button.graphics.drawRect(0, 0, 40, 20);
+            Rt.Set(button, "g3dBtn", true);
+            c.gchRoot.addChild(button);
+
+            c.guiDown(new MouseEvent("mouseDown") { target = button });
+
+            Assert.Equal(0.95, button.scaleX, 6);
+            Assert.Equal(101, button.x, 6);
+            Assert.Equal(52, button.y, 6);
+
+            c.guiLeave(null);
+
+            Assert.Equal(1, button.scaleX, 6);
+            Assert.Equal(100, button.x, 6);
+            Assert.Equal(50, button.y, 6);
+        }
+
         static object Layer(string name, int left, int top, params uint[] pixels)
         {
             var bmp = new BitmapData(pixels.Length, 1, true, 0);
