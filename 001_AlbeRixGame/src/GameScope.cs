@@ -84,10 +84,10 @@ namespace AlbeRix.Game
             DisplayObjectContainer clip = (DisplayObjectContainer)s.Root;
             List<DisplayObject> hidden = new List<DisplayObject>();
             object run = Rt.Get(clip, "gpzRuntime");
-            Hide(run != null ? Rt.Get(run, "g3pGlow") as DisplayObject : null, hidden);
+            Hide(!Rt.IsNull(run) ? Rt.Get(run, "g3pGlow") as DisplayObject : null, hidden);
             if (full)
             {
-                Hide(run != null ? Rt.Get(run, "gshEntry") as DisplayObject : null, hidden);
+                Hide(!Rt.IsNull(run) ? Rt.Get(run, "gshEntry") as DisplayObject : null, hidden);
                 for (int i = 0; i < clip.numChildren; i++)
                 {
                     DisplayObject child = clip.getChildAt(i);

@@ -64,10 +64,11 @@ namespace Tests
         {
             string dir = TestData.NewFolder();
             string log = Host.Commands(dir, 4,
-                new[] { "draw|bgmtxt|" + dir + "/draw.png|2", "shot|" + dir + "/shot.png|1", "shot-next|" + dir + "/next.png",
+                new[] { "draw|bgmtxt|" + dir + "/draw.png|2", "draw||" + dir + "/root.png", "shot|" + dir + "/shot.png|1", "shot-next|" + dir + "/next.png",
                     "presented|" + dir + "/presented.png", "rec|" + dir + "/rec|1", "screen|" + dir + "/screen.png" });
 
             Assert.Equal((400, 60), TestData.PngSize(dir + "/draw.png"));
+            Assert.DoesNotContain("[command failed]", log);
             foreach (string shot in new[] { "shot", "next", "presented" })
                 Assert.Equal((850, 500), TestData.PngSize(dir + "/" + shot + ".png"));
             Assert.Equal((Screen.width, Screen.height), TestData.PngSize(dir + "/screen.png"));
