@@ -284,9 +284,35 @@ namespace Fl
     }
 
     /// <summary>ActionScript 3 `undefined`. A single shared instance whose string form is "undefined".</summary>
-    public sealed class Undefined
+    public sealed class Undefined : System.Dynamic.DynamicObject
     {
         public static readonly Undefined Value = new Undefined();
         public override string ToString() => "undefined";
+
+        // Through C# dynamic, undefined tests false and compares by script rules, as AsObject does.
+        public override bool TryUnaryOperation(System.Dynamic.UnaryOperationBinder b, out object r)
+        {
+            switch (b.Operation)
+            {
+                case System.Linq.Expressions.ExpressionType.IsTrue: r = false; return true;
+                case System.Linq.Expressions.ExpressionType.IsFalse:
+                case System.Linq.Expressions.ExpressionType.Not: r = true; return true;
+            }
+            r = null; return false;
+        }
+        public override bool TryBinaryOperation(System.Dynamic.BinaryOperationBinder b, object v, out object r)
+        {
+            switch (b.Operation)
+            {
+                case System.Linq.Expressions.ExpressionType.Equal: r = Rt.Eq(this, v); return true;
+                case System.Linq.Expressions.ExpressionType.NotEqual: r = !Rt.Eq(this, v); return true;
+            }
+            r = null; return false;
+        }
+        public override bool TryConvert(System.Dynamic.ConvertBinder b, out object r)
+        {
+            r = b.Type == typeof(bool) ? false : b.Type == typeof(string) ? ToString() : b.Type == typeof(double) ? double.NaN : null;
+            return r != null;
+        }
     }
 }

@@ -31,6 +31,17 @@ namespace Tests
         }
 
         [Fact]
+        public void AMissingMemberReadThroughDynamicIsUndefinedByScriptRules()
+        {
+            dynamic d = new MovieClip();
+            Assert.False(d.nothing == 1);
+            Assert.True(d.nothing != 1);
+            Assert.False(d.nothing ? true : false);
+            Assert.True(!d.nothing);
+            Assert.Equal("undefined", (string)d.nothing);
+        }
+
+        [Fact]
         public void NamesReachFieldsDeclaredByAGameClass()
         {
             var doll = new Doll();
