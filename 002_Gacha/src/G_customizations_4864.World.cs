@@ -271,7 +271,8 @@ namespace Gacha {
                 if (!gflAssetsReady(slot)) {
                     return false;
                 }
-                range = gflPoseRange(avatar, Rt.Int(Rt.GetIndex(gchRoot, Rt.Str("stance") + Rt.Str(slot))));
+                // A stance above 300 plays from the label "pose" plus the excess, as updatescenechars does.
+                range = gflPoseRange(avatar, Rt.Int(Rt.GetIndex(gchRoot, Rt.Str("stance") + Rt.Str(slot))) - 300);
                 if (Rt.Int(Rt.Get(range, "start")) < 0) {
                     return false;
                 }
