@@ -30,8 +30,6 @@ namespace Fl
         {
             Add(6, controlX1, controlY1, controlX2, controlY2, anchorX, anchorY);
         }
-        public void wideMoveTo(double x, double y) { Add(4, 0, 0, x, y); }
-        public void wideLineTo(double x, double y) { Add(5, 0, 0, x, y); }
 
         public override object GetMember(string n)
         {
@@ -40,7 +38,7 @@ namespace Fl
                 case "commands": return commands;
                 case "data": return data;
                 case "winding": return winding;
-                case "moveTo": case "lineTo": case "curveTo": case "cubicCurveTo": case "wideMoveTo": case "wideLineTo":
+                case "moveTo": case "lineTo": case "curveTo": case "cubicCurveTo":
                     return new AsFunc(this, n);
             }
             return base.GetMember(n);
@@ -66,8 +64,6 @@ namespace Fl
                 case "lineTo": lineTo(N(0), N(1)); return Rt.Undef;
                 case "curveTo": curveTo(N(0), N(1), N(2), N(3)); return Rt.Undef;
                 case "cubicCurveTo": cubicCurveTo(N(0), N(1), N(2), N(3), N(4), N(5)); return Rt.Undef;
-                case "wideMoveTo": wideMoveTo(N(0), N(1)); return Rt.Undef;
-                case "wideLineTo": wideLineTo(N(0), N(1)); return Rt.Undef;
             }
             return base.CallMember(n, a);
         }

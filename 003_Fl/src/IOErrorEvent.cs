@@ -4,8 +4,6 @@ namespace Fl
     /// in the inherited text.</summary>
     public class IOErrorEvent : ErrorEvent
     {
-        public const string IO_ERROR = "ioError";
-
         public IOErrorEvent(string type = "", bool bubbles = false, bool cancelable = false, string text = "")
             : base(type, bubbles, cancelable, text) { }
 

@@ -11,16 +11,12 @@ namespace Fl
         /// DisplayObjectContainer.Pick).
         /// </summary>
         public bool mouseEnabled = true;
-        public bool doubleClickEnabled;
         public bool tabEnabled;
-        public int tabIndex = -1;
         /// <summary>
         /// Null means the stage's stageFocusRect decides; script may store a bool here.
         /// </summary>
         public object focusRect;
         public bool needsSoftKeyboard;
-        public string softKeyboardType = "default";
-        public object contextMenu;
 
         /// <summary>
         /// Takes focus and raises the on-screen keyboard. Only an input text field can take text,
@@ -41,13 +37,9 @@ namespace Fl
             switch (n)
             {
                 case "mouseEnabled": return Rt.Box(mouseEnabled);
-                case "doubleClickEnabled": return Rt.Box(doubleClickEnabled);
                 case "tabEnabled": return Rt.Box(tabEnabled);
-                case "tabIndex": return Rt.Box(tabIndex);
                 case "focusRect": return focusRect;
                 case "needsSoftKeyboard": return Rt.Box(needsSoftKeyboard);
-                case "softKeyboardType": return softKeyboardType;
-                case "contextMenu": return contextMenu;
                 case "requestSoftKeyboard": return new AsFunc(this, "requestSoftKeyboard");
             }
             return base.GetMember(n);
@@ -58,13 +50,9 @@ namespace Fl
             switch (n)
             {
                 case "mouseEnabled": mouseEnabled = Rt.Truthy(v); return true;
-                case "doubleClickEnabled": doubleClickEnabled = Rt.Truthy(v); return true;
                 case "tabEnabled": tabEnabled = Rt.Truthy(v); return true;
-                case "tabIndex": tabIndex = Rt.Int(v); return true;
                 case "focusRect": focusRect = v; return true;
                 case "needsSoftKeyboard": needsSoftKeyboard = Rt.Truthy(v); return true;
-                case "softKeyboardType": softKeyboardType = Rt.AsStr(v); return true;
-                case "contextMenu": contextMenu = v; return true;
             }
             return base.SetMember(n, v);
         }

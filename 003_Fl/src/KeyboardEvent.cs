@@ -6,9 +6,6 @@ namespace Fl
     /// </summary>
     public class KeyboardEvent : Event
     {
-        public const string KEY_DOWN = "keyDown";
-        public const string KEY_UP = "keyUp";
-
         public uint charCode;
         public uint keyCode;
         public uint keyLocation;

@@ -13,7 +13,6 @@ namespace Fl
         public string contentType;
         public int width, height;
         public uint bytesLoaded, bytesTotal;
-        public object parameters = new AsPlain();
         /// <summary>The Loader this info belongs to; null for the main timeline.</summary>
         internal Loader Owner;
 
@@ -30,7 +29,6 @@ namespace Fl
                 case "height": return Rt.Box(height);
                 case "bytesLoaded": return bytesLoaded;
                 case "bytesTotal": return bytesTotal;
-                case "parameters": return parameters;
                 case "loader": return loader;
                 case "content": return content;
             }

@@ -31,7 +31,6 @@ namespace Fl
         public static double sin(double v) { return System.Math.Sin(v); }
         public static double cos(double v) { return System.Math.Cos(v); }
         public static double tan(double v) { return System.Math.Tan(v); }
-        public static double atan(double v) { return System.Math.Atan(v); }
         public static double atan2(double y, double x) { return System.Math.Atan2(y, x); }
 
         /// <summary>
@@ -63,25 +62,14 @@ namespace Fl
 
         // System.Math, as the runtime's own code calls it.
         public static int Max(int a, int b) { return System.Math.Max(a, b); }
-        public static uint Max(uint a, uint b) { return System.Math.Max(a, b); }
-        public static long Max(long a, long b) { return System.Math.Max(a, b); }
         public static float Max(float a, float b) { return System.Math.Max(a, b); }
         public static double Max(double a, double b) { return System.Math.Max(a, b); }
         public static int Min(int a, int b) { return System.Math.Min(a, b); }
         public static uint Min(uint a, uint b) { return System.Math.Min(a, b); }
-        public static long Min(long a, long b) { return System.Math.Min(a, b); }
         public static float Min(float a, float b) { return System.Math.Min(a, b); }
         public static double Min(double a, double b) { return System.Math.Min(a, b); }
-        public static int Abs(int v) { return System.Math.Abs(v); }
-        public static long Abs(long v) { return System.Math.Abs(v); }
         public static float Abs(float v) { return System.Math.Abs(v); }
         public static double Abs(double v) { return System.Math.Abs(v); }
-        public static int Clamp(int v, int lo, int hi) { return System.Math.Clamp(v, lo, hi); }
-        public static float Clamp(float v, float lo, float hi) { return System.Math.Clamp(v, lo, hi); }
-        public static double Clamp(double v, double lo, double hi) { return System.Math.Clamp(v, lo, hi); }
-        public static int Sign(int v) { return System.Math.Sign(v); }
-        public static int Sign(float v) { return System.Math.Sign(v); }
-        public static int Sign(double v) { return System.Math.Sign(v); }
         public static double Floor(double v) { return System.Math.Floor(v); }
         public static double Ceiling(double v) { return System.Math.Ceiling(v); }
         public static double Truncate(double v) { return System.Math.Truncate(v); }
@@ -91,7 +79,6 @@ namespace Fl
         public static double Pow(double b, double e) { return System.Math.Pow(b, e); }
         public static double Sin(double v) { return System.Math.Sin(v); }
         public static double Cos(double v) { return System.Math.Cos(v); }
-        public static double Atan(double v) { return System.Math.Atan(v); }
         public static double Atan2(double y, double x) { return System.Math.Atan2(y, x); }
     }
 

@@ -19,10 +19,7 @@ namespace Fl
             return Math.Sqrt(dx * dx + dy * dy);
         }
 
-        public Point add(Point v) { return new Point(x + v.x, y + v.y); }
-        public Point subtract(Point v) { return new Point(x - v.x, y - v.y); }
         public Point clone() { return new Point(x, y); }
-        public bool equals(Point toCompare) { return toCompare != null && toCompare.x == x && toCompare.y == y; }
         public void offset(double dx, double dy) { x += dx; y += dy; }
 
         public override string toString() { return "(x=" + Rt.Str(x) + ", y=" + Rt.Str(y) + ")"; }
@@ -34,7 +31,7 @@ namespace Fl
                 case "x": return x;
                 case "y": return y;
                 case "length": return length;
-                case "add": case "subtract": case "clone": case "equals": case "offset": return new AsFunc(this, n);
+                case "clone": case "offset": return new AsFunc(this, n);
             }
             return base.GetMember(n);
         }
@@ -51,13 +48,9 @@ namespace Fl
 
         public override object CallMember(string n, object[] a)
         {
-            Point p = a.Length > 0 ? a[0] as Point : null;
             switch (n)
             {
-                case "add": return add(p);
-                case "subtract": return subtract(p);
                 case "clone": return clone();
-                case "equals": return Rt.Box(equals(p));
                 case "offset": offset(a.Length > 0 ? Rt.Num(a[0]) : 0, a.Length > 1 ? Rt.Num(a[1]) : 0); return Rt.Undef;
             }
             return base.CallMember(n, a);

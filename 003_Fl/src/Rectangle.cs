@@ -28,17 +28,11 @@ namespace Fl
 
         public Rectangle clone() { return new Rectangle(x, y, width, height); }
         public bool isEmpty() { return !(width > 0) || !(height > 0); }
-        public void setEmpty() { x = y = width = height = 0; }
         public void setTo(double xa, double ya, double widtha, double heighta) { x = xa; y = ya; width = widtha; height = heighta; }
 
         /// <summary>The left and top edges are inside; the right and bottom edges are not.</summary>
         public bool contains(double px, double py) { return px >= x && px < x + width && py >= y && py < y + height; }
         public bool containsPoint(Point point) { return contains(point.x, point.y); }
-        public bool containsRect(Rectangle rect)
-        {
-            if (rect.isEmpty()) return false;
-            return rect.x >= x && rect.y >= y && rect.right <= right && rect.bottom <= bottom;
-        }
 
         public void inflate(double dx, double dy) { x -= dx; width += 2 * dx; y -= dy; height += 2 * dy; }
         public void offset(double dx, double dy) { x += dx; y += dy; }
@@ -65,11 +59,6 @@ namespace Fl
             return new Rectangle(x0, y0, x1 - x0, y1 - y0);
         }
 
-        public bool equals(Rectangle toCompare)
-        {
-            return toCompare != null && toCompare.x == x && toCompare.y == y && toCompare.width == width && toCompare.height == height;
-        }
-
         public override string toString()
         {
             return "(x=" + Rt.Str(x) + ", y=" + Rt.Str(y) + ", w=" + Rt.Str(width) + ", h=" + Rt.Str(height) + ")";
@@ -90,9 +79,9 @@ namespace Fl
                 case "topLeft": return topLeft;
                 case "bottomRight": return bottomRight;
                 case "size": return size;
-                case "clone": case "isEmpty": case "setEmpty": case "setTo": case "contains": case "containsPoint":
-                case "containsRect": case "inflate": case "offset": case "intersection": case "intersects":
-                case "union": case "equals":
+                case "clone": case "isEmpty": case "setTo": case "contains": case "containsPoint":
+                case "inflate": case "offset": case "intersection": case "intersects":
+                case "union":
                     return new AsFunc(this, n);
             }
             return base.GetMember(n);
@@ -118,17 +107,14 @@ namespace Fl
             {
                 case "clone": return clone();
                 case "isEmpty": return Rt.Box(isEmpty());
-                case "setEmpty": setEmpty(); return Rt.Undef;
                 case "setTo": setTo(a0, a1, a.Length > 2 ? Rt.Num(a[2]) : 0, a.Length > 3 ? Rt.Num(a[3]) : 0); return Rt.Undef;
                 case "contains": return Rt.Box(contains(a0, a1));
                 case "containsPoint": return Rt.Box(a.Length > 0 && a[0] is Point p && containsPoint(p));
-                case "containsRect": return Rt.Box(r != null && containsRect(r));
                 case "inflate": inflate(a0, a1); return Rt.Undef;
                 case "offset": offset(a0, a1); return Rt.Undef;
                 case "intersection": return r != null ? intersection(r) : new Rectangle();
                 case "intersects": return Rt.Box(r != null && intersects(r));
                 case "union": return r != null ? union(r) : clone();
-                case "equals": return Rt.Box(equals(r));
             }
             return base.CallMember(n, a);
         }

@@ -147,11 +147,7 @@ namespace Fl
             switch (n)
             {
                 case "source": return source;
-                case "global": return Rt.Box(@global);
-                case "ignoreCase": return Rt.Box(ignoreCase);
                 case "multiline": return Rt.Box(multiline);
-                case "dotall": return Rt.Box(dotall);
-                case "extended": return Rt.Box(extended);
                 case "lastIndex": return Rt.Box(lastIndex);
                 case "exec": case "test": return new AsFunc(this, n);
             }

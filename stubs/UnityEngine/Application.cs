@@ -17,7 +17,7 @@ namespace UnityEngine
         LinuxPlayer = 13,
     }
 
-    public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
+    public enum LogType { Warning = 2, Log = 3, Exception = 4 }
 
     public sealed class Application
     {
@@ -127,7 +127,7 @@ namespace UnityEngine
         public static int frameCount { get; internal set; }
     }
 
-    public enum FullScreenMode { ExclusiveFullScreen = 0, FullScreenWindow = 1, MaximizedWindow = 2, Windowed = 3 }
+    public enum FullScreenMode { FullScreenWindow = 1, Windowed = 3 }
 
     public struct Resolution
     {

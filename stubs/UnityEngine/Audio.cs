@@ -4,7 +4,7 @@ using System;
 
 namespace UnityEngine
 {
-    public enum AudioDataLoadState { Unloaded = 0, Loading = 1, Loaded = 2, Failed = 3 }
+    public enum AudioDataLoadState { Unloaded = 0, Loaded = 2, Failed = 3 }
 
     public sealed class AudioClip : Object
     {

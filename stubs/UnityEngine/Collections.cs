@@ -19,8 +19,6 @@ namespace Unity.Collections
             this.owner = owner;
         }
 
-        public int Length => length;
-
         public T[] ToArray()
         {
             T[] a = new T[length];

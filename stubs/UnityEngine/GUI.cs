@@ -2,9 +2,9 @@
 // clicked; Event.current is the event the player is sending to OnGUI.
 namespace UnityEngine
 {
-    public enum EventType { MouseDown = 0, MouseUp = 1, KeyDown = 4, KeyUp = 5, Repaint = 7, Layout = 8 }
+    public enum EventType { KeyDown = 4, KeyUp = 5, Repaint = 7 }
 
-    public enum TextAnchor { UpperLeft = 0, MiddleRight = 5 }
+    public enum TextAnchor { MiddleRight = 5 }
 
     public enum KeyCode
     {

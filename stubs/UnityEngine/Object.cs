@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 
 namespace UnityEngine
 {
-    public enum FindObjectsSortMode { None = 0, InstanceID = 1 }
+    public enum FindObjectsSortMode { None = 0 }
 
     public class Object
     {
@@ -131,12 +131,6 @@ namespace UnityEngine
 
     public class YieldInstruction { }
 
-    public class WaitForSeconds : YieldInstruction
-    {
-        internal readonly float seconds;
-        public WaitForSeconds(float seconds) { this.seconds = seconds; }
-    }
-
     public class AsyncOperation : YieldInstruction
     {
         public bool isDone { get; internal set; }
@@ -150,7 +144,6 @@ namespace UnityEngine
     {
         readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         object waitingOn;
-        float waitUntil;
         /// <summary>The frame of the last yield: a coroutine goes on at the next frame at the earliest.</summary>
         int yieldedAt = -1;
         internal bool done;
@@ -170,7 +163,6 @@ namespace UnityEngine
                     object current = top.Current;
                     if (current is IEnumerator nested) { stack.Push(nested); continue; }
                     // null and anything unknown resume on the next frame.
-                    if (current is WaitForSeconds w) waitUntil = Time.realtimeSinceStartup + w.seconds;
                     waitingOn = current;
                     yieldedAt = Time.frameCount;
                     return;
@@ -188,7 +180,6 @@ namespace UnityEngine
         {
             switch (waitingOn)
             {
-                case WaitForSeconds _: return Time.realtimeSinceStartup >= waitUntil;
                 case AsyncOperation op: return op.isDone;
                 case Coroutine c: return c.done;
                 default: return true;

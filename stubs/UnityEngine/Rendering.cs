@@ -8,7 +8,7 @@ using UnityEngine.Rendering;
 
 namespace UnityEngine
 {
-    public enum CameraClearFlags { Skybox = 1, SolidColor = 2, Depth = 3, Nothing = 4 }
+    public enum CameraClearFlags { Skybox = 1, SolidColor = 2 }
 
     public sealed class Camera : Behaviour
     {
@@ -172,7 +172,7 @@ namespace UnityEngine
 namespace UnityEngine.Rendering
 {
     public enum CameraEvent { AfterForwardAlpha = 17 }
-    public enum IndexFormat { UInt16 = 0, UInt32 = 1 }
+    public enum IndexFormat { UInt32 = 1 }
 
     public struct RenderTargetIdentifier
     {
