@@ -1,4 +1,5 @@
 using Fl;
+using RigWriter;
 using Xunit;
 
 namespace Tests
@@ -10,7 +11,7 @@ namespace Tests
         {
             // Symbol 0, class "Main", 3 frames, label "home" on frame 2, one placement of character 7
             // named "kid" shown on frames 1 and 3.
-            Rig rig = new TestRig().Sym(0, "Main", ("home", 2)).Place(1, 7, "kid", 10, 20, 2, 3)
+            Rig rig = new RigFile().Sym(0, "Main", ("home", 2)).Place(1, 7, "kid", 10, 20, 2, 3)
                 .Frames(1, 0).Frames(1).Frames(1, 0).Load();
             Assert.Equal(24f, rig.Fps);
             Assert.Equal(0, rig.SymbolOfClass["Main"]);

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
 using AlbeRix.Game;
+using RigWriter;
 using UnityEngine;
 using UnityPlayer;
 
@@ -93,7 +94,7 @@ namespace Tests
             string dir = NewFolder();
             foreach (string name in new[] { "shapes.pak", "fonts.bin" })
                 File.Copy(Path.Combine(Shipped(), name), Path.Combine(dir, name));
-            File.WriteAllBytes(Path.Combine(dir, "game.rig"), new TestRig().Text(2, 200, 30)
+            File.WriteAllBytes(Path.Combine(dir, "game.rig"), new RigFile().Text(2, 200, 30)
                 .Sym(0, "GachaLifePC_fla.MainTimeline", ("loaddata", 5), ("main", 6), ("home", 10), ("studio", 30))
                 .Place(1, 1, "opening", 10, 10).Place(2, 2, "bgmtxt", 10, 10).Frames(56, 0, 1)
                 .Sym(1, "", ("end", 2)).Frames(2).Bytes());

@@ -1,5 +1,6 @@
 using Fl;
 using Gacha;
+using RigWriter;
 using Xunit;
 
 namespace Tests
@@ -9,7 +10,7 @@ namespace Tests
         // Symbol 0 is the main timeline (one frame, holding symbol 1 at depth 1 under the name
         // "bgmbt" and at depth 2 under "opening", the title screen frame 1 listens on); symbol 1 is
         // a plain one-frame clip with no class of its own.
-        internal static Rig MainRig() => new TestRig().Sym(0, "GachaLifePC_fla.MainTimeline")
+        internal static Rig MainRig() => new RigFile().Sym(0, "GachaLifePC_fla.MainTimeline")
             .Place(1, 1, "bgmbt", 10, 20).Place(2, 1, "opening", 10, 20).Frames(1, 0, 1)
             .Sym(1).Frames(1).Load();
 

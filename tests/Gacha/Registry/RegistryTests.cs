@@ -1,5 +1,6 @@
 using Fl;
 using Gacha;
+using RigWriter;
 using Xunit;
 
 namespace Tests
@@ -10,7 +11,7 @@ namespace Tests
         const string Clip = "GachaLifePC_fla.ochah83f_5122";
 
         // One symbol: id 7, the clip class, three empty frames.
-        static Rig SmallRig() => new TestRig().Sym(7, Clip).Frames(3).Load();
+        static Rig SmallRig() => new RigFile().Sym(7, Clip).Frames(3).Load();
 
         [Fact]
         public void ClipBuiltByClassNameIsBoundToItsSymbol()

@@ -1,0 +1,29 @@
+using System;
+using System.IO;
+
+namespace RigWriter
+{
+    // RigWriter SOURCE DATA: writes DATA/game.rig from the *.txt files of SOURCE, then the
+    // manifest of everything in DATA.
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            if (args.Length != 2)
+            {
+                Console.Error.WriteLine("usage: RigWriter SOURCE-FOLDER DATA-FOLDER");
+                return 2;
+            }
+            try
+            {
+                File.WriteAllBytes(Path.Combine(args[1], "game.rig"), Source.Write(args[0]));
+            }
+            catch (FormatException x)
+            {
+                Console.Error.WriteLine(x.Message);
+                return 1;
+            }
+            return 0;
+        }
+    }
+}
