@@ -4,7 +4,11 @@ using Fl;
 
 public partial class G_customizations_4864 : MovieClip
 {
-    private static readonly string[] ReleasePoseNames;
+    // The pose picker's twelve thumbnail tiles.
+    private static readonly string[] ReleasePoseNames = {
+        "posex1", "posex2", "posex3", "posex4", "posex5", "posex6",
+        "posex7", "posex8", "posex9", "posex10", "posex11", "posex12"
+    };
 
     public void gpeMove(MouseEvent e)
     {
