@@ -18,8 +18,6 @@ namespace Fl
             this.strength = strength; this.quality = quality; this.inner = inner; this.knockout = knockout;
         }
 
-        public GlowFilter clone() { return new GlowFilter(color, alpha, blurX, blurY, strength, quality, inner, knockout); }
-
         public override object GetMember(string n)
         {
             switch (n)
@@ -27,7 +25,6 @@ namespace Fl
                 case "color": return color; case "alpha": return alpha; case "blurX": return blurX; case "blurY": return blurY;
                 case "strength": return strength; case "quality": return Rt.Box(quality);
                 case "inner": return Rt.Box(inner); case "knockout": return Rt.Box(knockout);
-                case "clone": return new AsFunc(this, "clone");
             }
             return base.GetMember(n);
         }
@@ -43,7 +40,5 @@ namespace Fl
             }
             return base.SetMember(n, v);
         }
-
-        public override object CallMember(string n, object[] a) { return n == "clone" ? clone() : base.CallMember(n, a); }
     }
 }

@@ -8,13 +8,11 @@ namespace Fl
     {
         public Vector<int> commands;
         public Vector<double> data;
-        public string winding;
 
-        public GraphicsPath(Vector<int> commands = null, Vector<double> data = null, string winding = "evenOdd")
+        public GraphicsPath(Vector<int> commands = null, Vector<double> data = null)
         {
             this.commands = commands ?? new Vector<int>();
             this.data = data ?? new Vector<double>();
-            this.winding = winding;
         }
 
         private void Add(int command, params double[] values)
@@ -37,7 +35,6 @@ namespace Fl
             {
                 case "commands": return commands;
                 case "data": return data;
-                case "winding": return winding;
                 case "moveTo": case "lineTo": case "curveTo": case "cubicCurveTo":
                     return new AsFunc(this, n);
             }
@@ -50,7 +47,6 @@ namespace Fl
             {
                 case "commands": commands = v as Vector<int> ?? new Vector<int>(); return true;
                 case "data": data = v as Vector<double> ?? new Vector<double>(); return true;
-                case "winding": winding = Rt.AsStr(v); return true;
             }
             return base.SetMember(n, v);
         }

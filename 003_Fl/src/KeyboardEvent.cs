@@ -8,29 +8,25 @@ namespace Fl
     {
         public uint charCode;
         public uint keyCode;
-        public uint keyLocation;
         public bool ctrlKey;
-        public bool altKey;
         public bool shiftKey;
 
         /// <summary>
         /// Bubbles by default. The Stage names the key arguments it passes.
         /// </summary>
         public KeyboardEvent(string type = "", bool bubbles = true, bool cancelable = false, uint charCode = 0, uint keyCode = 0,
-            uint keyLocation = 0, bool ctrlKey = false, bool altKey = false, bool shiftKey = false)
+            bool ctrlKey = false, bool shiftKey = false)
             : base(type, bubbles, cancelable)
         {
             this.charCode = charCode;
             this.keyCode = keyCode;
-            this.keyLocation = keyLocation;
             this.ctrlKey = ctrlKey;
-            this.altKey = altKey;
             this.shiftKey = shiftKey;
         }
 
         public override Event clone()
         {
-            return new KeyboardEvent(type, bubbles, cancelable, charCode, keyCode, keyLocation, ctrlKey, altKey, shiftKey);
+            return new KeyboardEvent(type, bubbles, cancelable, charCode, keyCode, ctrlKey, shiftKey);
         }
 
         public override string toString()
@@ -44,9 +40,7 @@ namespace Fl
             {
                 case "charCode": return charCode;
                 case "keyCode": return keyCode;
-                case "keyLocation": return keyLocation;
                 case "ctrlKey": return Rt.Box(ctrlKey);
-                case "altKey": return Rt.Box(altKey);
                 case "shiftKey": return Rt.Box(shiftKey);
             }
             return base.GetMember(n);
@@ -58,9 +52,7 @@ namespace Fl
             {
                 case "charCode": charCode = Rt.UInt(v); return true;
                 case "keyCode": keyCode = Rt.UInt(v); return true;
-                case "keyLocation": keyLocation = Rt.UInt(v); return true;
                 case "ctrlKey": ctrlKey = Rt.Truthy(v); return true;
-                case "altKey": altKey = Rt.Truthy(v); return true;
                 case "shiftKey": shiftKey = Rt.Truthy(v); return true;
             }
             return base.SetMember(n, v);

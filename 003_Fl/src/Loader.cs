@@ -12,7 +12,7 @@ namespace Fl
         /// <summary>Bumped by every load and unload, so a stale completion does nothing.</summary>
         private int attempt;
 
-        public Loader() { info = new LoaderInfo { Owner = this }; }
+        public Loader() { info = new LoaderInfo(); }
 
         public LoaderInfo contentLoaderInfo { get { return info; } }
         public DisplayObject content { get { return loaded; } }
@@ -30,8 +30,6 @@ namespace Fl
             int w = 0, h = 0;
             uint[] argb = null;
             bool ok = Platform.Current != null && Platform.Current.DecodeImage(data, out w, out h, out argb);
-            info.bytesLoaded = info.bytesTotal = (uint)data.Length;
-            info.url = "app:/";
             Stage.Later(() =>
             {
                 // An unload or a newer load since this call drops the result.
@@ -45,8 +43,6 @@ namespace Fl
                 System.Array.Copy(argb, pixels.Px, System.Math.Min(argb.Length, pixels.Px.Length));
                 pixels.Version++;
                 loaded = new Bitmap(pixels);
-                info.width = w; info.height = h;
-                info.contentType = data.Length > 1 && data[0] == 0xFF && data[1] == 0xD8 ? "image/jpeg" : "image/png";
                 addChildAt(loaded, 0);
                 info.dispatchEvent(new Event("init"));
                 info.dispatchEvent(new Event("complete"));
@@ -60,10 +56,7 @@ namespace Fl
             if (loaded == null) return;
             if (loaded.Parent == this) removeChild(loaded);
             loaded = null;
-            info.width = info.height = 0;
         }
-
-        public void close() { attempt++; }
 
         public override object GetMember(string n)
         {
@@ -71,7 +64,7 @@ namespace Fl
             {
                 case "content": return content;
                 case "contentLoaderInfo": return contentLoaderInfo;
-                case "loadBytes": case "unload": case "close": return new AsFunc(this, n);
+                case "loadBytes": case "unload": return new AsFunc(this, n);
             }
             return base.GetMember(n);
         }
@@ -82,7 +75,6 @@ namespace Fl
             {
                 case "loadBytes": loadBytes(a.Length > 0 ? a[0] as ByteArray : null, a.Length > 1 ? a[1] : null); return Rt.Undef;
                 case "unload": unload(); return Rt.Undef;
-                case "close": close(); return Rt.Undef;
             }
             return base.CallMember(n, a);
         }

@@ -86,11 +86,7 @@ namespace Fl
     /// <summary>flash.display.PNGEncoderOptions.</summary>
     public class PNGEncoderOptions : AsObject
     {
-        public bool fastCompression;
-
-        public PNGEncoderOptions(bool fastCompression = false) { this.fastCompression = fastCompression; }
-
-        public override object GetMember(string n) { return n == "fastCompression" ? Rt.Box(fastCompression) : base.GetMember(n); }
-        public override bool SetMember(string n, object v) { if (n == "fastCompression") { fastCompression = Rt.Truthy(v); return true; } return base.SetMember(n, v); }
+        /// <summary>The encoder has one speed, so the flag is not kept.</summary>
+        public PNGEncoderOptions(bool fastCompression = false) { }
     }
 }

@@ -24,18 +24,15 @@ namespace Fl
         public double bottom { get { return y + height; } }
         public Point topLeft { get { return new Point(x, y); } }
         public Point bottomRight { get { return new Point(x + width, y + height); } }
-        public Point size { get { return new Point(width, height); } }
 
         public Rectangle clone() { return new Rectangle(x, y, width, height); }
         public bool isEmpty() { return !(width > 0) || !(height > 0); }
-        public void setTo(double xa, double ya, double widtha, double heighta) { x = xa; y = ya; width = widtha; height = heighta; }
 
         /// <summary>The left and top edges are inside; the right and bottom edges are not.</summary>
         public bool contains(double px, double py) { return px >= x && px < x + width && py >= y && py < y + height; }
         public bool containsPoint(Point point) { return contains(point.x, point.y); }
 
         public void inflate(double dx, double dy) { x -= dx; width += 2 * dx; y -= dy; height += 2 * dy; }
-        public void offset(double dx, double dy) { x += dx; y += dy; }
 
         /// <summary>The overlap, or an empty (0, 0, 0, 0) rectangle when there is none.</summary>
         public Rectangle intersection(Rectangle toIntersect)
@@ -78,9 +75,8 @@ namespace Fl
                 case "bottom": return bottom;
                 case "topLeft": return topLeft;
                 case "bottomRight": return bottomRight;
-                case "size": return size;
-                case "clone": case "isEmpty": case "setTo": case "contains": case "containsPoint":
-                case "inflate": case "offset": case "intersection": case "intersects":
+                case "clone": case "isEmpty": case "contains": case "containsPoint":
+                case "inflate": case "intersection": case "intersects":
                 case "union":
                     return new AsFunc(this, n);
             }
@@ -107,11 +103,9 @@ namespace Fl
             {
                 case "clone": return clone();
                 case "isEmpty": return Rt.Box(isEmpty());
-                case "setTo": setTo(a0, a1, a.Length > 2 ? Rt.Num(a[2]) : 0, a.Length > 3 ? Rt.Num(a[3]) : 0); return Rt.Undef;
                 case "contains": return Rt.Box(contains(a0, a1));
                 case "containsPoint": return Rt.Box(a.Length > 0 && a[0] is Point p && containsPoint(p));
                 case "inflate": inflate(a0, a1); return Rt.Undef;
-                case "offset": offset(a0, a1); return Rt.Undef;
                 case "intersection": return r != null ? intersection(r) : new Rectangle();
                 case "intersects": return Rt.Box(r != null && intersects(r));
                 case "union": return r != null ? union(r) : clone();

@@ -700,7 +700,7 @@ namespace Fl
             NoteInput();
             // Keys go to the focused object, or to the stage when nothing has focus.
             var target = focused ?? (DisplayObject)this;
-            var e = new KeyboardEvent("keyDown", cancelable: true, keyCode: keyCode, charCode: charCode, ctrlKey: ctrl, altKey: alt, shiftKey: shift)
+            var e = new KeyboardEvent("keyDown", cancelable: true, keyCode: keyCode, charCode: charCode, ctrlKey: ctrl, shiftKey: shift)
             { target = target };
             Guard(() => target.dispatchEvent(e), "key down");
             // Default text input behavior unless a listener preventDefaulted it.
@@ -711,7 +711,7 @@ namespace Fl
         {
             NoteInput();
             var target = focused ?? (DisplayObject)this;
-            var e = new KeyboardEvent("keyUp", keyCode: keyCode, charCode: charCode, ctrlKey: ctrl, altKey: alt, shiftKey: shift)
+            var e = new KeyboardEvent("keyUp", keyCode: keyCode, charCode: charCode, ctrlKey: ctrl, shiftKey: shift)
             { target = target };
             Guard(() => target.dispatchEvent(e), "key up");
         }

@@ -3,13 +3,13 @@ using System;
 namespace Fl
 {
     /// <summary>
-    /// Names the library symbol (its linkage class in the rig) that a game class stands for.
+    /// Names the library symbol (its linkage class in the rig) that a game class stands for. Only
+    /// a reader of the source uses the name; the registry binds classes by name on its own.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class, Inherited = false)]
     public sealed class SymbolAttribute : Attribute
     {
-        public readonly string Name;
-        public SymbolAttribute(string name) { Name = name; }
+        public SymbolAttribute(string name) { }
     }
 
     /// <summary>
