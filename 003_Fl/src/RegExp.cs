@@ -4,14 +4,14 @@ using System.Text.RegularExpressions;
 namespace Fl
 {
     /// <summary>
-    /// ActionScript 3 RegExp over a .NET Regex. Flags: g global, i ignoreCase, m multiline,
-    /// s dotall, x extended. The pattern is read with script rules: \d and \w are ASCII only,
-    /// $ without m matches at the very end only, and (?P&lt;name&gt;…) names a group.
+    /// ActionScript 3 RegExp over a .NET Regex. Flags: g global, i ignoreCase, m multiline.
+    /// The pattern is read with script rules: \d and \w are ASCII only, and $ without m matches
+    /// at the very end only.
     /// </summary>
     public class RegExp : AsObject
     {
         public readonly string source;
-        public readonly bool @global, ignoreCase, multiline, dotall, extended;
+        public readonly bool @global, ignoreCase, multiline;
         /// <summary>
         /// Where the next exec or test of a global expression starts; 0 again after a miss.
         /// </summary>
@@ -26,13 +26,9 @@ namespace Fl
             @global = flags.IndexOf('g') >= 0;
             ignoreCase = flags.IndexOf('i') >= 0;
             multiline = flags.IndexOf('m') >= 0;
-            dotall = flags.IndexOf('s') >= 0;
-            extended = flags.IndexOf('x') >= 0;
             var o = RegexOptions.CultureInvariant;
             if (ignoreCase) o |= RegexOptions.IgnoreCase;
             if (multiline) o |= RegexOptions.Multiline;
-            if (dotall) o |= RegexOptions.Singleline;
-            if (extended) o |= RegexOptions.IgnorePatternWhitespace;
             Rx = new Regex(Translate(this.source, multiline), o);
         }
 
@@ -66,14 +62,6 @@ namespace Fl
                     else { inClass = true; sb.Append(c); if (neg) { sb.Append('^'); i++; } }
                 }
                 else if (c == '$' && !multiline) sb.Append("\\z");
-                else if (c == '(' && string.CompareOrdinal(p, i, "(?P<", 0, 4) == 0) { sb.Append("(?<"); i += 3; }
-                else if (c == '(' && string.CompareOrdinal(p, i, "(?P=", 0, 4) == 0)
-                {
-                    int end = p.IndexOf(')', i);
-                    if (end < 0) { sb.Append(c); continue; }
-                    sb.Append("\\k<").Append(p, i + 4, end - i - 4).Append('>');
-                    i = end;
-                }
                 else sb.Append(c);
             }
             return sb.ToString();
@@ -81,7 +69,7 @@ namespace Fl
 
         /// <summary>
         /// The next match as an array of the match and its groups (an unmatched group is
-        /// undefined), with index, input and any named groups as members; null when none is left.
+        /// undefined), with index and input as members; null when none is left.
         /// Only a global expression starts at lastIndex and moves it.
         /// </summary>
         public object exec(string s)
@@ -95,8 +83,6 @@ namespace Fl
             for (int g = 0; g < m.Groups.Count; g++) r.L.Add(m.Groups[g].Success ? m.Groups[g].Value : Rt.Undef);
             r.SetMember("index", Rt.Box(m.Index));
             r.SetMember("input", s);
-            foreach (Group g in m.Groups)
-                if (!char.IsDigit(g.Name[0])) r.SetMember(g.Name, g.Success ? g.Value : Rt.Undef);
             return r;
         }
 
@@ -139,7 +125,7 @@ namespace Fl
         /// <summary>For example "/a+/gi".</summary>
         public override string toString()
         {
-            return "/" + source + "/" + (@global ? "g" : "") + (ignoreCase ? "i" : "") + (multiline ? "m" : "") + (dotall ? "s" : "") + (extended ? "x" : "");
+            return "/" + source + "/" + (@global ? "g" : "") + (ignoreCase ? "i" : "") + (multiline ? "m" : "");
         }
 
         public override object GetMember(string n)
