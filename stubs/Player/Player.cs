@@ -60,7 +60,7 @@ namespace UnityPlayer
                 while (!Application.quitRequested && (frames <= 0 || Time.frameCount < frames))
                 {
                     double frameStart = clock.Elapsed.TotalSeconds;
-                    Time.unscaledDeltaTime = Time.deltaTime = (float)(frameStart - last);
+                    Time.unscaledDeltaTime = (float)(frameStart - last);
                     last = frameStart;
                     Time.frameCount++;
                     Frame(started);

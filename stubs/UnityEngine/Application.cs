@@ -31,7 +31,6 @@ namespace UnityEngine
         public static string dataPath
         {
             get => data ??= Path.Combine(AppContext.BaseDirectory, "Data");
-            set => data = value;
         }
 
         /// <summary>StreamingAssets inside the data folder; settable, so a test can point it elsewhere.</summary>
@@ -121,8 +120,6 @@ namespace UnityEngine
 
         /// <summary>Real seconds the last frame took; set by the player at the start of each frame.</summary>
         public static float unscaledDeltaTime { get; internal set; }
-
-        public static float deltaTime { get; internal set; }
 
         public static int frameCount { get; internal set; }
     }
