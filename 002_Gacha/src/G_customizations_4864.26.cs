@@ -566,7 +566,7 @@ namespace Gacha
                 p = c;
                 t = x;
             }
-            return U((p + m) * 255 + 0.5) << 16 | U((q + m) * 255 + 0.5) << 8 | U((t + m) * 255 + 0.5);
+            return U((p + m) * 255) << 16 | U((q + m) * 255) << 8 | U((t + m) * 255);
         }
         /// <summary>
         /// Returns [hue in degrees from 0 to 360, saturation from 0 to 1, value from 0 to 1].

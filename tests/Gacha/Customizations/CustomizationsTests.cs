@@ -31,7 +31,9 @@ namespace Tests
 
             Assert.Equal("0x3366CC", Rt.Str(Rt.GetIndex(c.gchRoot, "skincolor1")));
             Assert.Equal(0x3366CCu, c.gchCurrent);
-            Assert.Equal(c.gchCurrent, c.gchHsv(c.gchHue, c.gchSat, c.gchVal));
+            Assert.Equal(220, c.gchHue, 6);                         // 0x3366CC in hue, saturation and value
+            Assert.Equal(0.75, c.gchSat, 6);
+            Assert.Equal(0.8, c.gchVal, 6);
             Assert.Equal("#3366CC", c.gchHexInput.text);
             Assert.Equal("0x3366CC", Rt.Str(c.gchRecent[0]));
 
