@@ -1,37 +1,12 @@
 namespace Gacha
 {
     /// <summary>
-    /// Main-scene timeline holding the fields that the preset methods below fill in. Each preset
+    /// Main-scene timeline presets: they fill in the p-fields of AlbeRix.Fl.generated.cs. Each preset
     /// method writes all 73 p-fields. A new preset that leaves one out would keep whatever value
     /// the previously loaded preset put there.
     /// </summary>
     public partial class G_MainTimeline : Fl.MovieClip
     {
-        /// <summary>
-        /// Typed as object so one field set can hold both the name string and the boxed numbers
-        /// from Fl.Rt.Box. Code that reads these fields must unbox them as the same type that was
-        /// boxed.
-        /// </summary>
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-        
-
         /// <summary>
         /// Preset for "Hime-sama". Like every preset here, it only assigns fields and never reads
         /// one, so each line stands alone. This method does not redraw anything by itself.
