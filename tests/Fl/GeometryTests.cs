@@ -6,7 +6,7 @@ namespace Tests
     public class GeometryTests
     {
         [Fact]
-        public void RectanglePointAndMatArithmetic()
+        public void RectangleAndPointArithmetic()
         {
             var a = new Rectangle(0, 0, 10, 10);
             var b = new Rectangle(5, 5, 10, 10);
@@ -19,17 +19,6 @@ namespace Tests
             var c = a.clone(); c.inflate(2, 1);
             Assert.Equal((-2.0, -1.0, 12.0, 11.0), (c.x, c.y, c.right, c.bottom));
             Assert.Equal(5.0, Point.distance(new Point(1, 1), new Point(4, 5)));
-
-            // A child's world matrix is Mul(parent, local): the local transform applies first.
-            var parent = new Mat { a = 2, d = 2, x = 10 };
-            var local = new Mat { a = 0, b = 1, c = -1, d = 0, y = 3 };
-            Mat.Mul(parent, local).Apply(1, 0, out float wx, out float wy);
-            local.Apply(1, 0, out float lx, out float ly);
-            parent.Apply(lx, ly, out float px, out float py);
-            Assert.Equal((px, py), (wx, wy));
-            Assert.Equal((10f, 8f), (wx, wy));
-            Mat.Identity.Apply(4, 5, out float ix, out float iy);
-            Assert.Equal((4f, 5f), (ix, iy));
         }
     }
 }

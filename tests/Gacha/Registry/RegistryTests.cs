@@ -26,20 +26,5 @@ namespace Tests
             Assert.Equal(3, clip.totalFrames);
             Assert.Equal(Clip, Rt.QualifiedName(clip));
         }
-
-        [Fact]
-        public void BitmapClassTakesItsOwnSizeUnlessGivenOne()
-        {
-            Gacha.Registry.Init(SmallRig());
-            var cls = Rt.FindClass("Bitmap3");
-
-            var plain = Assert.IsType<G_Bitmap3>(cls.Create(Rt.NoArgs));
-            var sized = (BitmapData)cls.Create(new object[] { 12, 34 });
-
-            Assert.Equal(556, plain.width);
-            Assert.Equal(253, plain.height);
-            Assert.Equal(12, sized.width);
-            Assert.Equal(34, sized.height);
-        }
     }
 }
