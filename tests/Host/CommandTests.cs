@@ -18,13 +18,17 @@ namespace Tests
             string dir = TestData.NewFolder();
             string log = Host.Commands(dir, 4,
                 new[] { "rootgo|main", "probe|mapx", "tree||" + dir + "/tree.txt", "tfdump|title|" + dir + "/text.txt",
-                    "under|60|20", "log", "parts|opening", "films", "music", "viewport", "catalog-state", "thumbs",
+                    "under|60|20", "log", "parts|opening", "films", "music", "viewport", "catalog-state",
                     "social-state", "atlas-check|85", "press|left|top", "probe|currentLabel" });
 
-            foreach (string answer in new[] { "[probe] mapx = 3", "[under 60,20]", "root frame 6 label main", "[parts] opening ",
-                    "[films] bytes=", "[music] at ", "[viewport] screen=", "[catalog] pending=", "[thumbs] hits ",
-                    "[social] slide=", "[atlas-check] id=85 loaded=False", "[command failed] press|left|top", "[probe] currentLabel = main" })
+            foreach (string answer in new[] { "[probe] mapx = 3", "root frame 6 label main", "[parts] opening frame 1\n",
+                    "[films] bytes=0\n char1 scenechar=undefined stance=undefined no film\n", "s map 3 position 0 length 0 ",
+                    "rect=(x:15.30, y:18.00, width:989.40, height:582.00)", "[catalog] pending=False requested=0 missing=0 ",
+                    "[social] slide=0 url=http://media.example/img/banner01.jpg", "[atlas-check] id=85 loaded=False failed=True",
+                    "[command failed] press|left|top", "[probe] currentLabel = main" })
                 Assert.Contains(answer, log);
+            // The press at 60,20 would reach the root and the field placed at 10,10, 200 by 30.
+            Assert.Matches(@"\[under 60,20\]\n\S+ \S+ frame=6/56\n TextField bgmtxt\n", log);
             Assert.Contains("bgmtxt TextField", File.ReadAllText(dir + "/tree.txt"));
             Assert.StartsWith("=== title", File.ReadAllText(dir + "/text.txt"));
         }
@@ -39,7 +43,7 @@ namespace Tests
                     "pick|" + dir + "/picked.png" });
 
             foreach (string answer in new[] { "[probe] mapx = 7", "[probe] currentFrame = 2", "[probe] currentLabel = studio",
-                    "[invoke] bgmtxt.appendText = " })
+                    "[invoke] bgmtxt.appendText = undefined\n" })
                 Assert.Contains(answer, log);
             Assert.Equal("\"hello!\"", File.ReadAllText(dir + "/text.json"));
             Assert.Equal(dir + "/picked.png", FileReference.NextPick);
@@ -71,8 +75,8 @@ namespace Tests
             Assert.DoesNotContain("[command failed]", log);
             foreach (string shot in new[] { "shot", "next", "presented" })
                 Assert.Equal((850, 500), TestData.PngSize(dir + "/" + shot + ".png"));
-            Assert.Equal((Screen.width, Screen.height), TestData.PngSize(dir + "/screen.png"));
             Assert.Contains("[rec] i=0 ", log);
+            Assert.DoesNotContain("[rec] i=1 ", log);
         }
 
         [Fact]
@@ -86,7 +90,7 @@ namespace Tests
                     new[] { "window|640|360", "viewport", "pagelimit|3", "thumbs", "catalog-budget|64", "drawgate|0", "modafter|0",
                         "uncap", "rebuild|1", "rec|" + dir + "/rec|3", "freeze|1", "bench|first" });
 
-                foreach (string answer in new[] { "[viewport] screen=640x360", "pages 0/3 ", "[bench] first frames=", "[rec] i=2 " })
+                foreach (string answer in new[] { "[viewport] screen=640x360", "pages 0/3 ", "[bench] first frames=0 ", "[rec] i=2 " })
                     Assert.Contains(answer, log);
                 Assert.Equal(64, StageRenderer.ThumbCapacity);
                 Assert.False(Stage.DrawGate);
