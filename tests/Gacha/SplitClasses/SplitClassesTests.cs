@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using Fl;
 using Gacha;
 using Xunit;
@@ -48,7 +47,10 @@ namespace Tests
         [Fact]
         public void ChatNpcFigureTakesWinkEyesFramesAndFacePartsOfTheSlot()
         {
-            var parent = new MovieClip();
+            // The chat figure stands on the main timeline, whose first frame makes the tints it uses.
+            Rig.Current = MainTimelineTests.MainRig();
+            G_MainTimeline parent = null;
+            new Stage().Boot(() => parent = new G_MainTimeline());
             var npc = new G_chatnpc_5326();
             npc.@char = new Part();
             parent.addChild(npc);
@@ -61,7 +63,7 @@ namespace Tests
             parent.SetMember("mouth2", Rt.Box(0));
             parent.SetMember("hat2", Rt.Box(4));
 
-            typeof(G_chatnpc_5326).GetMethod("__updatechar_p1", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(npc, null);
+            npc.updatechar();
 
             Part eyes = At(npc.@char, "char", "head", "head", "eyes");
             Assert.False(At(eyes, "eye1").visible);
