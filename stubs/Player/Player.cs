@@ -18,8 +18,9 @@ namespace UnityPlayer
     public static class Player
     {
         /// <summary>
-        /// The player's own option, --frames N, is taken out; everything else reaches the game as
-        /// its command line.
+        /// The player's own options, --frames N and --platform NAME (the platform the engine
+        /// reports, such as Android), are taken out; everything else reaches the game as its
+        /// command line.
         /// </summary>
         public static int Main(string[] args)
         {
@@ -33,6 +34,17 @@ namespace UnityPlayer
                     Console.Error.WriteLine("--frames needs a number of frames");
                     return 2;
                 }
+                rest.RemoveRange(at, 2);
+            }
+            at = rest.IndexOf("--platform");
+            if (at >= 0)
+            {
+                if (at + 1 >= rest.Count || !Enum.TryParse(rest[at + 1], out RuntimePlatform platform) || !Enum.IsDefined(platform))
+                {
+                    Console.Error.WriteLine("--platform needs one of " + string.Join(", ", Enum.GetNames<RuntimePlatform>()));
+                    return 2;
+                }
+                Application.platform = platform;
                 rest.RemoveRange(at, 2);
             }
             Run(rest.ToArray(), frames);
