@@ -587,25 +587,6 @@ namespace AlbeRix.Game
 
         private IEnumerator Start()
         {
-            yield return GameAssets.Prepare();
-            // failure makes OnGUI show the error dialog with a close button, and stage stays null,
-            // so Update does nothing.
-            if (GameAssets.Error != null)
-            {
-                failure = "Не удалось подготовить ресурсы: " + GameAssets.Error;
-                yield break;
-            }
-            InitializeGame();
-        }
-
-        private void InitializeGame()
-        {
-            // Measured from the process itself, before any Unity setup has run.
-            scriptStartAt = Application.isMobilePlatform ? 0
-                : (DateTime.Now - Process.GetCurrentProcess().StartTime).TotalSeconds;
-            QualitySettings.vSyncCount = 0;
-            // targetFrameRate is honoured only while vSyncCount is 0.
-            Application.targetFrameRate = 60;
             logFile = Arg("--log");
             if (logFile != null)
             {
@@ -622,6 +603,26 @@ namespace AlbeRix.Game
                     }
                 };
             }
+            yield return GameAssets.Prepare();
+            // failure makes OnGUI show the error dialog with a close button, and stage stays null,
+            // so Update does nothing.
+            if (GameAssets.Error != null)
+            {
+                failure = "Не удалось подготовить ресурсы: " + GameAssets.Error;
+                UnityEngine.Debug.LogWarning(failure);
+                yield break;
+            }
+            InitializeGame();
+        }
+
+        private void InitializeGame()
+        {
+            // Measured from the process itself, before any Unity setup has run.
+            scriptStartAt = Application.isMobilePlatform ? 0
+                : (DateTime.Now - Process.GetCurrentProcess().StartTime).TotalSeconds;
+            QualitySettings.vSyncCount = 0;
+            // targetFrameRate is honoured only while vSyncCount is 0.
+            Application.targetFrameRate = 60;
             commandFile = Arg("--commands");
             if (commandFile != null)
             {
