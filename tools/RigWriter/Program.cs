@@ -17,6 +17,7 @@ namespace RigWriter
             try
             {
                 File.WriteAllBytes(Path.Combine(args[1], "game.rig"), Source.Write(args[0]));
+                Manifest.Write(args[1]);
             }
             catch (FormatException x)
             {
