@@ -1,8 +1,10 @@
 namespace Gacha {
 
 public partial class G_customizations_4864 : Fl.MovieClip {
-    public static Fl.AsArray G3P_M;
-    public static Fl.AsArray G3P_O;
+    // The panel theme's colour multipliers and offsets (red, green, blue) that gthPanel,
+    // g3pBtnTick and the inverse below read; they start as no tint.
+    public static Fl.AsArray G3P_M = Fl.AsArray.Of(1, 1, 1);
+    public static Fl.AsArray G3P_O = Fl.AsArray.Of(0, 0, 0);
     public void g3pHeart(Fl.Graphics g, double x, double y, double r, double rot, uint color, double alpha) {
         double a = default;
         double b = default;
