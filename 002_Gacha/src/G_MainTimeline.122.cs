@@ -16,30 +16,30 @@ public partial class G_MainTimeline:MovieClip {
 	void __custloopx_p2() {
 		// The stored colour is cast to uint for setTint. Multiplier 1 replaces the swatch colour
 		// in full rather than blending it.
-		colordisplay1.setTint((uint)(this.GetIndex("shirtcolor" + slot)),1);
+		colordisplay1.setTint(Rt.UInt(this.GetIndex("shirtcolor" + slot)),1);
 		((dynamic)custombox).shirtx.colbox1.colx.transform.colorTransform=colordisplay1;
 		// Each "alt" key drives the second swatch, colbox2, of the same piece.
-		colordisplay2.setTint((uint)(this.GetIndex("shirtcoloralt" + slot)),1);
+		colordisplay2.setTint(Rt.UInt(this.GetIndex("shirtcoloralt" + slot)),1);
 		((dynamic)custombox).shirtx.colbox2.colx.transform.colorTransform=colordisplay2;
-		colordisplay3.setTint((uint)(this.GetIndex("sleevescolor" + slot)),1);
+		colordisplay3.setTint(Rt.UInt(this.GetIndex("sleevescolor" + slot)),1);
 		((dynamic)custombox).sleevesx.colbox1.colx.transform.colorTransform=colordisplay3;
-		colordisplay4.setTint((uint)(this.GetIndex("sleevescoloralt" + slot)),1);
+		colordisplay4.setTint(Rt.UInt(this.GetIndex("sleevescoloralt" + slot)),1);
 		((dynamic)custombox).sleevesx.colbox2.colx.transform.colorTransform=colordisplay4;
-		colordisplay5.setTint((uint)(this.GetIndex("beltcolor" + slot)),1);
+		colordisplay5.setTint(Rt.UInt(this.GetIndex("beltcolor" + slot)),1);
 		((dynamic)custombox).beltx.colbox1.colx.transform.colorTransform=colordisplay5;
-		colordisplay6.setTint((uint)(this.GetIndex("beltcoloralt" + slot)),1);
+		colordisplay6.setTint(Rt.UInt(this.GetIndex("beltcoloralt" + slot)),1);
 		((dynamic)custombox).beltx.colbox2.colx.transform.colorTransform=colordisplay6;
-		colordisplay7.setTint((uint)(this.GetIndex("glovescolor" + slot)),1);
+		colordisplay7.setTint(Rt.UInt(this.GetIndex("glovescolor" + slot)),1);
 		((dynamic)custombox).glovesx.colbox1.colx.transform.colorTransform=colordisplay7;
-		colordisplay8.setTint((uint)(this.GetIndex("glovescoloralt" + slot)),1);
+		colordisplay8.setTint(Rt.UInt(this.GetIndex("glovescoloralt" + slot)),1);
 		((dynamic)custombox).glovesx.colbox2.colx.transform.colorTransform=colordisplay8;
-		colordisplay9.setTint((uint)(this.GetIndex("shoescolor" + slot)),1);
+		colordisplay9.setTint(Rt.UInt(this.GetIndex("shoescolor" + slot)),1);
 		((dynamic)custombox).shoesx.colbox1.colx.transform.colorTransform=colordisplay9;
-		colordisplay10.setTint((uint)(this.GetIndex("shoescoloralt" + slot)),1);
+		colordisplay10.setTint(Rt.UInt(this.GetIndex("shoescoloralt" + slot)),1);
 		((dynamic)custombox).shoesx.colbox2.colx.transform.colorTransform=colordisplay10;
-		colordisplay11.setTint((uint)(this.GetIndex("pantscolor" + slot)),1);
+		colordisplay11.setTint(Rt.UInt(this.GetIndex("pantscolor" + slot)),1);
 		((dynamic)custombox).pantsx.colbox1.colx.transform.colorTransform=colordisplay11;
-		colordisplay12.setTint((uint)(this.GetIndex("pantscoloralt" + slot)),1);
+		colordisplay12.setTint(Rt.UInt(this.GetIndex("pantscoloralt" + slot)),1);
 		((dynamic)custombox).pantsx.colbox2.colx.transform.colorTransform=colordisplay12;
 		((dynamic)custombox).shirttxt.text="Shirt." + (this.GetIndex("shirt" + slot));
 		((dynamic)custombox).pantstxt.text="Pants." + (this.GetIndex("pants" + slot));

@@ -300,9 +300,9 @@ namespace Gacha
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c4.transform.colorTransform = cx4;
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c5.transform.colorTransform = cx5;
                         // The shading layer c5 is hidden when this character slot's haircolorfade
-                        // is the string "0x000000". This is a plain string compare, so only that
-                        // exact spelling hides it.
-                        if (this["haircolorfade" + (slot)] == "0x000000")
+                        // is "0x000000". These checks compare by script rules, as the values may be
+                        // numbers or text.
+                        if (Rt.Eq(this["haircolorfade" + (slot)], "0x000000"))
                         {
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c5.visible = false;
                         }
@@ -321,7 +321,7 @@ namespace Gacha
                         // haircoloralt is not the string "0x000000".
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c3.transform.colorTransform = cx3;
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c5.transform.colorTransform = cx5;
-                        if (this["haircoloralt" + (slot)] == "0x000000")
+                        if (Rt.Eq(this["haircoloralt" + (slot)], "0x000000"))
                         {
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c3.visible = false;
                         }
@@ -330,7 +330,7 @@ namespace Gacha
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c3.visible = true;
                         }
 
-                        if (this["haircolorfade" + (slot)] == "0x000000")
+                        if (Rt.Eq(this["haircolorfade" + (slot)], "0x000000"))
                         {
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c5.visible = false;
                         }
@@ -347,7 +347,7 @@ namespace Gacha
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c2.transform.colorTransform = cx2;
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c4.transform.colorTransform = cx4;
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c5.transform.colorTransform = cx5;
-                        if (this["haircolorfade" + (slot)] == "0x000000")
+                        if (Rt.Eq(this["haircolorfade" + (slot)], "0x000000"))
                         {
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c5.visible = false;
                         }
@@ -364,7 +364,7 @@ namespace Gacha
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c2.transform.colorTransform = cx2;
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c4.transform.colorTransform = cx4;
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c5.transform.colorTransform = cx5;
-                        if (this["haircolorfade" + (slot)] == "0x000000")
+                        if (Rt.Eq(this["haircolorfade" + (slot)], "0x000000"))
                         {
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c5.visible = false;
                         }
@@ -381,7 +381,7 @@ namespace Gacha
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c2.transform.colorTransform = cx2;
                         // Category 5 tints only c1, c2 and c5. It has no c3 or c4 step.
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c5.transform.colorTransform = cx5;
-                        if (this["haircolorfade" + (slot)] == "0x000000")
+                        if (Rt.Eq(this["haircolorfade" + (slot)], "0x000000"))
                         {
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.c5.visible = false;
                         }
@@ -401,7 +401,7 @@ namespace Gacha
                         ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.wink2.visible = false;
                         // The highlight shows only when eyehigh is exactly 1. Any other value
                         // hides it.
-                        if (this["eyehigh" + (slot)] == 1)
+                        if (Rt.Eq(this["eyehigh" + (slot)], 1))
                         {
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.highlight.visible = true;
                         }
@@ -412,7 +412,7 @@ namespace Gacha
 
                         // eyecam 1 puts both eyes on frame 1. Otherwise eye1 goes to frame 2 and
                         // eye2 to frame 3.
-                        if (this["eyecam" + (slot)] == 1)
+                        if (Rt.Eq(this["eyecam" + (slot)], 1))
                         {
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.eye1.gotoAndStop(1);
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.eye2.gotoAndStop(1);
@@ -424,7 +424,7 @@ namespace Gacha
                         }
 
                         // A pupil value of 0 hides the pupil on eye1.
-                        if (this["pupil" + (slot)] == 0)
+                        if (Rt.Eq(this["pupil" + (slot)], 0))
                         {
                             ((dynamic)custombox).opencustom["itemx" + (__l_opencustomgo_ix)].itemx.eye1.pupil.visible = false;
                         }
