@@ -3,8 +3,8 @@ using System.IO;
 
 namespace RigWriter
 {
-    // RigWriter SOURCE DATA: writes DATA/game.rig from the *.txt files of SOURCE, then the
-    // manifest of everything in DATA.
+    // RigWriter SOURCE DATA: writes DATA/game.rig from the *.txt files of SOURCE and a blank
+    // DATA/splash.bin, then the manifest of everything in DATA.
     public static class Program
     {
         public static int Main(string[] args)
@@ -16,6 +16,7 @@ namespace RigWriter
             }
             try
             {
+                File.WriteAllBytes(Path.Combine(args[1], "splash.bin"), Splash.Bytes(4, 16, 8, 24));
                 File.WriteAllBytes(Path.Combine(args[1], "game.rig"), Source.Write(args[0]));
             }
             catch (FormatException x)
