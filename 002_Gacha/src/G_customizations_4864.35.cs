@@ -1,8 +1,11 @@
 namespace Gacha {
 
 public partial class G_customizations_4864 : Fl.MovieClip {
-    public static Fl.AsArray G3P_M;
-    public static Fl.AsArray G3P_O;
+    // The panel tint read by gthPanel, gthProtectChildren, g3pInverse and g3pBtnTick: multipliers
+    // and offsets for red, green and blue. Nothing assigned them, so every tinted panel threw;
+    // they start neutral.
+    public static Fl.AsArray G3P_M = new Fl.AsArray { 1, 1, 1 };
+    public static Fl.AsArray G3P_O = new Fl.AsArray { 0, 0, 0 };
     public void g3pHeart(Fl.Graphics g, double x, double y, double r, double rot, uint color, double alpha) {
         double a = default;
         double b = default;
