@@ -1,4 +1,3 @@
-using System.IO;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -11,10 +10,8 @@ namespace Tests
         public void TheSplashPlaysAndEndsInTheFade()
         {
             string dir = TestData.NewFolder();
-            string data = TestData.DataWithChildren();
-            TestData.Splash(Path.Combine(data, "splash.bin"), 12, 16, 8, 24);
 
-            string log = Host.Commands(dir, 400, new string[0], data: data);
+            string log = Host.Commands(dir, 400, new string[0], data: TestData.Shipped());
 
             Match splash = Regex.Match(log, @"\[splash\] lead (\S+) play (\S+) total (\S+)");
             Assert.True(splash.Success, log);

@@ -19,17 +19,16 @@ namespace Tests
             Directory.CreateDirectory(old);
             File.WriteAllText(Path.Combine(old, "kept.sol"), "save");
             Application.persistentDataPath = Path.Combine(home, "data");
-            string log = Path.Combine(home, "run.log"), commands = Path.Combine(home, "run.cmd");
-            File.WriteAllText(commands, "probe|mapx\n");
 
-            Host.Run(3, "--data", TestData.Shipped(), "--commands", commands, "--log", log);
+            Host.Run(3, "--data", TestData.Shipped());
 
             string store = Path.Combine(home, "data", "Local Store");
             Assert.Equal("save", File.ReadAllText(Path.Combine(store, "#SharedObjects", "kept.sol")));
             Assert.True(File.Exists(Path.Combine(store, ".alberix.lock")));
             Assert.Equal(56, Rig.Current.Symbols[0].FrameCount);
             Assert.IsType<G_MainTimeline>(Stage.Current.Root);
-            Assert.Contains("[probe] mapx = 1", File.ReadAllText(log));
+            // The shipped splash holds the command file back, so frame one is read off the root.
+            Assert.Equal(1, Rt.Int(Rt.Get(Stage.Current.Root, "mapx")));
         }
 
         [Fact]

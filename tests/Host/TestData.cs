@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text;
 using AlbeRix.Game;
 using RigWriter;
 using UnityEngine;
@@ -106,26 +104,6 @@ namespace Tests
         {
             byte[] png = File.ReadAllBytes(path);
             return (png[16] << 24 | png[17] << 16 | png[18] << 8 | png[19], png[20] << 24 | png[21] << 16 | png[22] << 8 | png[23]);
-        }
-
-        // CCSP v2: frames of BGRA pixels, each deflated as the change from the one before.
-        public static void Splash(string path, int frames, int width, int height, int fps)
-        {
-            var m = new MemoryStream();
-            var w = new BinaryWriter(m);
-            w.Write(Encoding.ASCII.GetBytes("CCSP")); w.Write(2);
-            w.Write(frames); w.Write(width); w.Write(height); w.Write(fps);
-            w.Write(0f); w.Write(0f); w.Write((float)width); w.Write((float)height);
-            for (int i = 0; i < frames; i++)
-            {
-                var change = new byte[width * height * 4];
-                change[(i * 4) % change.Length] = 0xFF;
-                var packed = new MemoryStream();
-                using (var d = new DeflateStream(packed, CompressionLevel.Fastest, true)) d.Write(change, 0, change.Length);
-                w.Write((int)packed.Length);
-                w.Write(packed.ToArray());
-            }
-            File.WriteAllBytes(path, m.ToArray());
         }
     }
 }
