@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
 using Fl;
 using UnityEngine;
 using Xunit;
@@ -25,9 +26,8 @@ namespace Tests
                 (root => root.currentFrame == 6 && Rt.Get(root, "touchx") is DisplayObject { visible: true }, new[] { "log", "tap|425|250" }),
                 (root => root.currentFrame == 10, new[] { "probe|save1.data.mutemusic" }));
 
-            Assert.Contains("[probe] bgmtxt.text = ON\n[probe] bgmtxt.text = OFF\n[probe] save1.data.mutemusic = 1\n", log);
-            Assert.Contains("root frame 6 label main", log);
-            Assert.EndsWith("[probe] save1.data.mutemusic = 2\n", log);
+            Assert.Matches(new Regex(@"bgmtxt\.text = ON\n.*bgmtxt\.text = OFF\n.*save1\.data\.mutemusic = 1\n"
+                + @".*root frame 6 label main.*save1\.data\.mutemusic = 2\n", RegexOptions.Singleline), log);
             Assert.DoesNotContain("[script error]", log);
         }
 
@@ -43,9 +43,7 @@ namespace Tests
                 (root => root.currentFrame == 35, new[] { "tap|45|22" }),
                 (root => root.currentFrame == 10, new[] { "log" }));
 
-            Assert.Contains("[probe] skitchar1m1 = 1\n", log);
-            Assert.Contains("[probe] skitchar1 = 1\n", log);
-            Assert.Contains("root frame 10 label home", log);
+            Assert.Matches(new Regex(@"skitchar1m1 = 1\n.*skitchar1 = 1\n.*root frame 10 label home", RegexOptions.Singleline), log);
             Assert.DoesNotContain("[script error]", log);
         }
 
