@@ -1,11 +1,8 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Fl;
-using UnityEngine;
 using Xunit;
-using File = System.IO.File;
 
 namespace Tests
 {
@@ -49,33 +46,6 @@ namespace Tests
 
         // From the start through the title and the terms of a new save to Home, then the steps.
         private static string Run(params (Func<MovieClip, bool>, string[])[] steps)
-        {
-            string dir = TestData.NewFolder();
-            string commands = Path.Combine(dir, "run.cmd"), log = Path.Combine(dir, "run.log");
-            User user = new GameObject("User").AddComponent<User>();
-            user.CommandFile = commands;
-            user.Steps.Enqueue((root => Rt.Get(root, "touchx") is DisplayObject { visible: true }, new[] { "tap|425|250" }));
-            user.Steps.Enqueue((root => Rt.Get(root, "termsopen") is MovieClip { currentFrame: 2 }, new[] { "tap|350|320", "tap|425|400" }));
-            foreach (var step in steps) user.Steps.Enqueue(step);
-            Host.Run(2400, "--data", TestData.Shipped(), "--store", Path.Combine(dir, "store"), "--commands", commands, "--log", log);
-            Assert.Empty(user.Steps);
-            return File.ReadAllText(log);
-        }
-
-        // Taps as a user would: each step once the screen shows what it is meant for, the last
-        // one taken, then the run ends.
-        private sealed class User : MonoBehaviour
-        {
-            public string CommandFile;
-            public readonly Queue<(Func<MovieClip, bool> shown, string[] lines)> Steps = new();
-            private readonly Stage earlier = Stage.Current;
-
-            private void Update()
-            {
-                if (File.Exists(CommandFile) || Stage.Current == earlier || !(Stage.Current.Root is MovieClip root)) return;
-                if (Steps.Count == 0) Application.Quit();
-                else if (Steps.Peek().shown(root)) File.WriteAllLines(CommandFile, Steps.Dequeue().lines);
-            }
-        }
+            => Host.Steps(TestData.NewFolder(), 2400, Host.ToHome.Concat(steps).ToArray());
     }
 }

@@ -4,9 +4,13 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using AlbeRix.Game;
+using Fl;
 using RigWriter;
 using UnityEngine;
 using UnityPlayer;
+using Xunit;
+using Event = UnityEngine.Event;
+using File = System.IO.File;
 
 namespace Tests
 {
@@ -24,6 +28,47 @@ namespace Tests
             Run(frames, new[] { "--data", data ?? TestData.DataWithChildren(), "--store", Path.Combine(dir, "store"),
                 "--commands", commands, "--log", log }, commands, later == null ? new[] { first } : new[] { first, later }, keys);
             return File.ReadAllText(log);
+        }
+
+        // A new save on the shipped data, as a user taps through it: the title, then Agree and
+        // Continue on the terms, which lead home.
+        public static readonly (Func<MovieClip, bool>, string[])[] ToHome = {
+            (root => Rt.Get(root, "touchx") is DisplayObject { visible: true }, new[] { "tap|425|250" }),
+            (root => Rt.Get(root, "termsopen") is MovieClip { currentFrame: 2 }, new[] { "tap|350|320", "tap|425|400" }),
+        };
+
+        // Runs the game on the shipped data; each step's lines go to the command file once the
+        // screen shows what they are meant for, the host has taken the step before and a few
+        // frames have passed (a page wires its buttons in its frame script, after the jump). The
+        // run ends after the last step, which must be reached. Returns the log.
+        public static string Steps(string dir, int frames, params (Func<MovieClip, bool>, string[])[] steps)
+        {
+            string commands = Path.Combine(dir, "run.cmd"), log = Path.Combine(dir, "run.log");
+            User user = new GameObject("User").AddComponent<User>();
+            user.CommandFile = commands;
+            foreach (var step in steps) user.Steps.Enqueue(step);
+            Run(frames, "--data", TestData.Shipped(), "--store", Path.Combine(dir, "store"), "--commands", commands, "--log", log);
+            Assert.Empty(user.Steps);
+            return File.ReadAllText(log);
+        }
+
+        private sealed class User : MonoBehaviour
+        {
+            public string CommandFile;
+            public readonly Queue<(Func<MovieClip, bool> shown, string[] lines)> Steps = new();
+            private readonly Stage earlier = Stage.Current;
+            private int next;
+
+            private void Update()
+            {
+                if (File.Exists(CommandFile) || Time.frameCount < next || Stage.Current == earlier || !(Stage.Current.Root is MovieClip root)) return;
+                if (Steps.Count == 0) Application.Quit();
+                else if (Steps.Peek().shown(root))
+                {
+                    File.WriteAllLines(CommandFile, Steps.Dequeue().lines);
+                    next = Time.frameCount + 6;
+                }
+            }
         }
 
         private static string Run(int frames, string[] args, string commands, string[][] batches, (KeyCode, char)[] keys)
