@@ -1,14 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Text;
 using AlbeRix.Game;
+using Fl;
 using RigWriter;
 using UnityEngine;
 using UnityPlayer;
+using Xunit;
+using Event = UnityEngine.Event;
+using File = System.IO.File;
 
 namespace Tests
 {
@@ -26,6 +28,47 @@ namespace Tests
             Run(frames, new[] { "--data", data ?? TestData.DataWithChildren(), "--store", Path.Combine(dir, "store"),
                 "--commands", commands, "--log", log }, commands, later == null ? new[] { first } : new[] { first, later }, keys);
             return File.ReadAllText(log);
+        }
+
+        // A new save on the shipped data, as a user taps through it: the title, then Agree and
+        // Continue on the terms, which lead home.
+        public static readonly (Func<MovieClip, bool>, string[])[] ToHome = {
+            (root => Rt.Get(root, "touchx") is DisplayObject { visible: true }, new[] { "tap|425|250" }),
+            (root => Rt.Get(root, "termsopen") is MovieClip { currentFrame: 2 }, new[] { "tap|350|320", "tap|425|400" }),
+        };
+
+        // Runs the game on the shipped data; each step's lines go to the command file once the
+        // screen shows what they are meant for, the host has taken the step before and a few
+        // frames have passed (a page wires its buttons in its frame script, after the jump). The
+        // run ends after the last step, which must be reached. Returns the log.
+        public static string Steps(string dir, int frames, params (Func<MovieClip, bool>, string[])[] steps)
+        {
+            string commands = Path.Combine(dir, "run.cmd"), log = Path.Combine(dir, "run.log");
+            User user = new GameObject("User").AddComponent<User>();
+            user.CommandFile = commands;
+            foreach (var step in steps) user.Steps.Enqueue(step);
+            Run(frames, "--data", TestData.Shipped(), "--store", Path.Combine(dir, "store"), "--commands", commands, "--log", log);
+            Assert.Empty(user.Steps);
+            return File.ReadAllText(log);
+        }
+
+        private sealed class User : MonoBehaviour
+        {
+            public string CommandFile;
+            public readonly Queue<(Func<MovieClip, bool> shown, string[] lines)> Steps = new();
+            private readonly Stage earlier = Stage.Current;
+            private int next;
+
+            private void Update()
+            {
+                if (File.Exists(CommandFile) || Time.frameCount < next || Stage.Current == earlier || !(Stage.Current.Root is MovieClip root)) return;
+                if (Steps.Count == 0) Application.Quit();
+                else if (Steps.Peek().shown(root))
+                {
+                    File.WriteAllLines(CommandFile, Steps.Dequeue().lines);
+                    next = Time.frameCount + 6;
+                }
+            }
         }
 
         private static string Run(int frames, string[] args, string commands, string[][] batches, (KeyCode, char)[] keys)
@@ -106,26 +149,6 @@ namespace Tests
         {
             byte[] png = File.ReadAllBytes(path);
             return (png[16] << 24 | png[17] << 16 | png[18] << 8 | png[19], png[20] << 24 | png[21] << 16 | png[22] << 8 | png[23]);
-        }
-
-        // CCSP v2: frames of BGRA pixels, each deflated as the change from the one before.
-        public static void Splash(string path, int frames, int width, int height, int fps)
-        {
-            var m = new MemoryStream();
-            var w = new BinaryWriter(m);
-            w.Write(Encoding.ASCII.GetBytes("CCSP")); w.Write(2);
-            w.Write(frames); w.Write(width); w.Write(height); w.Write(fps);
-            w.Write(0f); w.Write(0f); w.Write((float)width); w.Write((float)height);
-            for (int i = 0; i < frames; i++)
-            {
-                var change = new byte[width * height * 4];
-                change[(i * 4) % change.Length] = 0xFF;
-                var packed = new MemoryStream();
-                using (var d = new DeflateStream(packed, CompressionLevel.Fastest, true)) d.Write(change, 0, change.Length);
-                w.Write((int)packed.Length);
-                w.Write(packed.ToArray());
-            }
-            File.WriteAllBytes(path, m.ToArray());
         }
     }
 }

@@ -1,0 +1,33 @@
+using System.Text.RegularExpressions;
+using Fl;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("Host")]
+    public class CustomizationTests
+    {
+        // A new save, from its loading to the title and, once the title has filled the slots, to
+        // Home; once the tutorial is skipped: the hair button opens the box's
+        // hair page, its front hair button the picker, and the picker's third item becomes slot
+        // 1's front hair, which the character's front hair then shows.
+        [Fact]
+        public void APickInTheBoxChangesTheCharacter()
+        {
+            string answers = Host.Steps(TestData.NewFolder(), 600,
+                (root => true, new[] { "rootgo|loaddata" }),
+                (root => Rt.Get(root, "touchx") is DisplayObject { visible: true }, new[] { "rootgo|home", "probe|fronthair1" }),
+                (root => Rt.Get(root, "tutorialgo") is MovieClip { currentFrame: 31 }, new[] { "tap|650|75" }),
+                (root => true, new[] { "tap|826|156" }),
+                (root => true, new[] { "probe|custombox", "tap|633|81" }),
+                (root => true, new[] { "tap|607|105" }),
+                (root => true, new[] { "probe|fronthair1", "probe|char.char.head.head.fronthair" }));
+
+            MatchCollection saved = Regex.Matches(answers, @"\[probe\] fronthair1 = (\d+)");
+            Assert.Equal(2, saved.Count);
+            Assert.NotEqual(saved[0].Groups[1].Value, saved[1].Groups[1].Value);
+            Assert.Matches(@"\[probe\] custombox = .* frame=11/", answers);
+            Assert.Matches(@"\[probe\] char\.char\.head\.head\.fronthair = .* frame=" + saved[1].Groups[1].Value + "/", answers);
+        }
+    }
+}
