@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using Fl;
 using Xunit;
 
 namespace Tests
@@ -5,19 +8,24 @@ namespace Tests
     [Collection("Host")]
     public class StudioTests
     {
-        // On the shipped data: after the save is loaded, the Studio's first slot button places
-        // and selects the first character, and the poser's flip button turns it round.
+        // A new save on the shipped data, from the title to Home and its Studio tab: the Studio
+        // runs without a script error, its first slot button places and selects the first
+        // character and the poser's flip button turns it round.
         [Fact]
         public void ASlotButtonSelectsACharacterAndThePoserFlipsIt()
         {
             string dir = TestData.NewFolder();
-            string log = Host.Commands(dir, 60, new[] { "rootgo|loaddata" },
-                new[] { "rootgo|studio", "tap|33|460", "probe|sceneselectchar", "probe|char1.char.scaleX",
-                    "tap|498|459", "probe|char1.char.scaleX" }, data: TestData.Shipped());
+            var steps = new (Func<MovieClip, bool>, string[])[] { (root => true, new[] { "tap|425|250" }) }.Concat(Host.ToHome)
+                .Append((root => root.currentFrame == 10, new[] { "probe|mapx", "tap|425|477" }))
+                .Append((root => root.currentFrame == 30, new[] { "tap|33|460", "probe|sceneselectchar",
+                    "probe|char1.char.scaleX", "tap|498|459", "probe|char1.char.scaleX" }));
+            string log = Host.Steps(dir, 1500, steps.ToArray());
 
-            Assert.Contains("[probe] sceneselectchar = 1", log);
-            int before = log.IndexOf("[probe] char1.char.scaleX = 0."), after = log.IndexOf("[probe] char1.char.scaleX = -0.");
-            Assert.True(before >= 0 && after > before, log);
+            string studio = log.Substring(log.IndexOf("[probe] mapx = 5"));
+            Assert.DoesNotContain("[script error]", studio);
+            Assert.Contains("[probe] sceneselectchar = 1", studio);
+            int before = studio.IndexOf("[probe] char1.char.scaleX = 0."), after = studio.IndexOf("[probe] char1.char.scaleX = -0.");
+            Assert.True(before >= 0 && after > before, studio);
         }
     }
 }
