@@ -156,6 +156,13 @@ namespace RigWriter
                     for (int i = 0; i < names.Count; i++)
                         places.Add((kid, names[i], kid.X + i * kid.StepX, kid.Y + i * kid.StepY, kid.On));
                 }
+                // A symbol opened in two files merges; two children of one name on one frame
+                // mean a symbol was written twice.
+                for (int a = 0; a < places.Count; a++)
+                    for (int b = a + 1; b < places.Count; b++)
+                        if (places[a].name != "" && places[a].name == places[b].name
+                            && (places[a].on == null || places[b].on == null || places[a].on.Overlaps(places[b].on)))
+                            throw new FormatException(places[b].node.Where + ": a second " + places[b].name + " on the same frames");
                 int frames = Math.Max(1, Math.Max(clip.FrameCount,
                     Math.Max(clip.Labels.Select(l => l.Item2).DefaultIfEmpty(1).Max(), places.Select(p => p.on?.Max ?? 1).DefaultIfEmpty(1).Max())));
                 rig.Sym(clip.Id, clip.Class, clip.Labels.ToArray());
