@@ -209,25 +209,21 @@ namespace Gacha {
             }
         }
         /// <summary>
-        /// Keeps a bitmap film for each skit character: recorded frame by frame while its pose
+        /// Keeps a bitmap film for each Studio character char1..8: recorded frame by frame while its pose
         /// plays once, then played from the bitmaps. A film is dropped when the character's
         /// settings, capture scale or figure change, or when the character leaves the scene.
         /// </summary>
         public void gflTick() {
-            object chars = null;
             List<object> live = new List<object>();
             AsArray stale = new AsArray();
             int k = 0;
             if (gchRoot == null || gflFilms == null) {
                 return;
             }
-            chars = gchChild(gchRoot, "chars");
-            if (chars is DisplayObject && (chars as DisplayObject).visible) {
-                for (k = 1; k <= 2; k++) {
-                    object wrapper = gchChild(chars, Rt.Str("char") + Rt.Str(k));
-                    if (gflFollow(wrapper, Rt.Int(Rt.GetIndex(gchRoot, Rt.Str("skitchar") + Rt.Str(k))))) {
-                        live.Add(wrapper);
-                    }
+            for (k = 1; k <= 8; k++) {
+                object wrapper = gchChild(gchRoot, Rt.Str("char") + Rt.Str(k));
+                if (gflFollow(wrapper, k)) {
+                    live.Add(wrapper);
                 }
             }
             foreach (object key in Rt.Keys(gflFilms)) {
