@@ -53,11 +53,12 @@ namespace Fl
 
         /// <summary>
         /// The class registered under the name; "pkg::Name" and "pkg.Name" are the same name.
+        /// The runtime's own types are found under the names getQualifiedClassName gives them.
         /// An unknown name throws ReferenceError #1065.
         /// </summary>
         public static object getDefinitionByName(string name)
         {
-            AsClass k = name == null ? null : Rt.FindClass(name) ?? Rt.FindClass(name.Replace("::", "."));
+            AsClass k = name == null ? null : Rt.FindClass(name) ?? Rt.FindClass(name.Replace("::", ".")) ?? Rt.OwnClass(name);
             if (k == null) throw new AsThrow(new ReferenceError("Error #1065: Variable " + name + " is not defined.", null));
             return k;
         }

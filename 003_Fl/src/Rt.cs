@@ -592,6 +592,16 @@ public static class Rt
 		return ClassByType.TryGetValue(o.GetType(), out k) ? k.Name : "flash.display::" + TypeName(o);
 	}
 
+	/// <summary>
+	/// The class of the runtime's own type that QualifiedName reports under the flash.display
+	/// package, made on first use; null for any other name.
+	/// </summary>
+	internal static AsClass OwnClass(string name)
+	{
+		Type t = name.StartsWith("flash.display::", StringComparison.Ordinal) ? typeof(Rt).Assembly.GetType("Fl." + name.Substring(15)) : null;
+		return t == null || ClassByType.ContainsKey(t) ? null : ClassByName[name] = new AsClass(name, 0, t, a => Activator.CreateInstance(t, a));
+	}
+
 	public static string TypeName(object o)
 	{
 		string n = o.GetType().Name;

@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Fl;
 using Xunit;
@@ -28,6 +30,19 @@ namespace Tests
             Assert.NotEqual(saved[0].Groups[1].Value, saved[1].Groups[1].Value);
             Assert.Matches(@"\[probe\] custombox = .* frame=11/", answers);
             Assert.Matches(@"\[probe\] char\.char\.head\.head\.fronthair = .* frame=" + saved[1].Groups[1].Value + "/", answers);
+        }
+
+        // The eyebrows' split copies are new instances of the part's class, found by the name
+        // getQualifiedClassName gives it: for a clip without a class (Home's fademe) the runtime's
+        // MovieClip. The sync ends by hiding the part.
+        [Fact]
+        public void BrowCopiesAreMadeOfAClipWithoutAClass()
+        {
+            string log = Host.Steps(TestData.NewFolder(), 2400, Host.ToHome.Append((root => root.currentFrame == 10,
+                new[] { "invoke|gpzRuntime|gchBrowSyncCopies|@fademe|json:{}|1", "probe|fademe.alpha" })).ToArray());
+
+            Assert.Contains("[probe] fademe.alpha = 0\n", log);
+            Assert.DoesNotContain("[command failed]", log);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Fl;
@@ -41,6 +42,34 @@ namespace Tests
                 (root => root.currentFrame == 10, new[] { "log" }));
 
             Assert.Matches(new Regex(@"skitchar1m1 = 1\n.*skitchar1 = 1\n.*root frame 10 label home", RegexOptions.Singleline), log);
+            Assert.DoesNotContain("[script error]", log);
+        }
+
+        // A link of the credits asks first: close opens nothing, yes opens the link it showed (the
+        // engine stand-in writes OpenURL to the console).
+        [Fact]
+        public void ACreditsLinkAsksAndYesOpensIt()
+        {
+            TextWriter console = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(output);
+            string log;
+            try
+            {
+                Func<MovieClip, object> confirm = root => Rt.Get(Rt.Get(root, "creditsx"), "confirmgo");
+                log = Run((root => root.currentFrame == 10, new[] { "tap|567|477" }),
+                    (root => root.currentFrame == 14, new[] { "tap|380|58" }),
+                    (root => Rt.Get(root, "creditsx") is MovieClip { currentFrame: 2 }, new[] { "tap|590|28" }),
+                    (root => confirm(root) is MovieClip { currentFrame: 2 }, new[] { "probe|creditsx.confirmgo.linkx.text", "tap|650|360" }),
+                    (root => confirm(root) is MovieClip { currentFrame: 1 }, new[] { "tap|590|28" }),
+                    (root => confirm(root) is MovieClip { currentFrame: 2 }, new[] { "tap|530|360" }),
+                    (root => confirm(root) is MovieClip { currentFrame: 1 }, new[] { "log" }));
+            }
+            finally { Console.SetOut(console); }
+
+            string shown = output.ToString();
+            Assert.Matches(new Regex(@"linkx\.text = (\S+)\n.*OpenURL: \1\n", RegexOptions.Singleline), shown);
+            Assert.Single(Regex.Matches(shown, "OpenURL"));
             Assert.DoesNotContain("[script error]", log);
         }
 
