@@ -389,7 +389,8 @@ namespace Gacha
               i = 27;
           } else if ((prop is MovieClip) && Rt.Num(Rt.Get(prop, "currentFrame")) > 1) {
               propPage = gchChild(prop, "petpage");
-              i = (propPage is MovieClip) && Rt.Eq(Rt.Get(propPage, "currentFrame"), 1) ? 28 : 29;
+              gpaGridGroup = (propPage is MovieClip) ? Rt.Int(Rt.Get(propPage, "currentFrame")) : 0;
+              i = gpaGridGroup == 1 ? 28 : 29;
           }
           if (gpxStandalone) {
               if (Rt.Int(Rt.GetIndex(gchRoot, "mapx")) == 5 && (custom is MovieClip) && Rt.Eq(Rt.Get(custom, "currentFrame"), 26) && (!(page is MovieClip) || !(Rt.Num(Rt.Get(page, "currentFrame")) > 1)) && gpxWindowSlot == gchSlot()) {
