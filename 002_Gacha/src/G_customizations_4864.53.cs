@@ -6,7 +6,7 @@ namespace Gacha
     public partial class G_customizations_4864 : Fl.MovieClip
     {
         // static
-        public static Fl.AsArray GRN_NAMES;
+        public static Fl.AsArray GRN_NAMES = Fl.AsArray.Of("Amy", "Ben", "Chloe", "Daniel", "Emma", "Felix", "Grace", "Leo", "Mia", "Noah");
         public static uint GCP_PINK;
 
         public void gbgDragDown(Fl.MouseEvent e)
