@@ -16,8 +16,7 @@ namespace Tests
         public void AStudioCharacterOnAnAnimatedPoseGetsAFilm()
         {
             string dir = TestData.NewFolder();
-            var steps = new (Func<MovieClip, bool>, string[])[] { (root => true, new[] { "tap|425|250" }) }.Concat(Host.ToHome)
-                .Append((root => root.currentFrame == 10, new[] { "probe|mapx", "tap|425|477" }))
+            var steps = Host.ToStudio
                 .Append((root => root.currentFrame == 30, new[] { "tap|33|460", "tap|538|459" }))
                 .Append((root => Rt.Get(root, "posesgo") is MovieClip { currentFrame: 2 }, new[] { "tap|661|77" }))
                 .Append((root => true, new[] { "tap|664|133" }))

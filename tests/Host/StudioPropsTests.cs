@@ -16,8 +16,7 @@ namespace Tests
         {
             string dir = TestData.NewFolder();
             Func<MovieClip, object> panel = root => Rt.Get(root, "propsgo");
-            var steps = new (Func<MovieClip, bool>, string[])[] { (root => true, new[] { "tap|425|250" }) }.Concat(Host.ToHome)
-                .Append((root => root.currentFrame == 10, new[] { "tap|425|477" }))
+            var steps = Host.ToStudio
                 .Append((root => root.currentFrame == 30, new[] { "tap|180|28" }))
                 .Append((root => panel(root) is MovieClip { currentFrame: 2 }, new[] { "tap|315|95" }))
                 .Append((root => Rt.Get(panel(root), "petpage") is MovieClip { currentFrame: 2 }, new[] { "tap|200|170" }))

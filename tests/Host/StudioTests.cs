@@ -15,8 +15,7 @@ namespace Tests
         public void ASlotButtonSelectsACharacterAndThePoserFlipsIt()
         {
             string dir = TestData.NewFolder();
-            var steps = new (Func<MovieClip, bool>, string[])[] { (root => true, new[] { "tap|425|250" }) }.Concat(Host.ToHome)
-                .Append((root => root.currentFrame == 10, new[] { "probe|mapx", "tap|425|477" }))
+            var steps = Host.ToStudio
                 .Append((root => root.currentFrame == 30, new[] { "tap|33|460", "probe|sceneselectchar",
                     "probe|char1.char.scaleX", "tap|498|459", "probe|char1.char.scaleX" }));
             string log = Host.Steps(dir, 1500, steps.ToArray());

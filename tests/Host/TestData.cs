@@ -37,6 +37,12 @@ namespace Tests
             (root => Rt.Get(root, "termsopen") is MovieClip { currentFrame: 2 }, new[] { "tap|350|320", "tap|425|400" }),
         };
 
+        // From the start to the Studio: a tap ends the opening, the title and the terms lead home,
+        // where mapx is probed (the Studio's part of the log starts there) and the Studio tab is tapped.
+        public static (Func<MovieClip, bool>, string[])[] ToStudio => new (Func<MovieClip, bool>, string[])[] {
+            (root => true, new[] { "tap|425|250" }), ToHome[0], ToHome[1],
+            (root => root.currentFrame == 10, new[] { "probe|mapx", "tap|425|477" }) };
+
         // Runs the game on the shipped data; each step's lines go to the command file once the
         // screen shows what they are meant for, the host has taken the step before and a few
         // frames have passed (a page wires its buttons in its frame script, after the jump). The
