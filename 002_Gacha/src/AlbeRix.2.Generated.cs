@@ -50,7 +50,7 @@ namespace Gacha
             else if (main != null)
             {
                 mainValue = gchHexToUint(Rt.Str((object)Rt.GetIndex((object)gchRoot, Rt.Str(main) + Rt.Str(slot))), 0u);
-                secondValue = gchHexToUint(Rt.Str((object)Rt.GetIndex((object)gchRoot, Rt.Str(second) + Rt.Str(slot))), 0u);
+                secondValue = second == null ? -1d : gchHexToUint(Rt.Str((object)Rt.GetIndex((object)gchRoot, Rt.Str(second) + Rt.Str(slot))), 0u);
                 // A hair second colour of 0 falls back to the main colour.
                 if (item == "hair" && secondValue == 0d)
                 {
@@ -623,7 +623,7 @@ namespace Gacha
             object cached = null;
             BitmapData repainted = null;
             img = gpaImage(id);
-            int cat = Rt.Int((object)Rt.Get(gpaAsset(id), "cat"));
+            int cat = Rt.IsNull(gpaAsset(id)) ? 0 : Rt.Int((object)Rt.Get(gpaAsset(id), "cat"));
             // Categories 6 and 7 are never recoloured.
             if (cat == 6 || cat == 7) return img;
             if (img == null || Rt.IsNull(sw)) return img;
