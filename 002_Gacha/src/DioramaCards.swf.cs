@@ -82,7 +82,7 @@ namespace Gacha {
       base.setChildIndex(this.skitback, base.numChildren - 1);
       global::Fl.AsArray items = global::Fl.AsArray.Make(new object[] {this.char1, this.char2, this.char3, this.char4, this.char5, this.char6, this.char7, this.char8, this.prop1, this.prop2, this.prop3, this.prop4, this.prop5, this.prop6, this.prop7, this.prop8, this.prop9, this.prop10});
       // This sorts ascending by y, so an item lower on screen comes later.
-      items.sortOn("y", 0u);
+      items.sortOn("y", 16u);
       // Each item is moved to the top in turn, so later entries cover earlier ones. A figure
       // standing lower on screen overlaps one standing behind it.
       foreach (var key in (IEnumerable<object>)Rt.Keys(items)) {
