@@ -39,8 +39,8 @@ namespace Gacha
         private void ReleaseSwitchBanner()
         {
             this.releaseBannerFrom = this.releaseBannerIndex;
-            // Wraps to 0 after the last entry of BannerUrls.
-            this.releaseBannerIndex = (this.releaseBannerIndex + 1) % BannerUrls.Length;
+            // Wraps to 0 after the last slide.
+            this.releaseBannerIndex = (this.releaseBannerIndex + 1) % this.releaseBannerSlides.Length;
             this.releaseBannerTransition = this.releaseBannerSwitch = Platform.Current.Milliseconds;
         }
 
