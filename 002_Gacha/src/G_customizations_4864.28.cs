@@ -363,7 +363,7 @@ namespace Gacha
                 {
                     // Leaving the title, or losing titlebg, tears down whatever state is left,
                     // including an unrestored slot.
-                    if (!Rt.IsNull(this.gtsLogo) || !Rt.IsNull(this.gtsStart) || !Rt.IsNull(this.gtsOriginalForeground) || !Rt.IsNull(this.gtsSlotState) || this.gtsMoved != null)
+                    if (!Rt.IsNull(this.gtsLogo) || !Rt.IsNull(this.gtsStart) || !Rt.IsNull(this.gtsOriginalForeground) || !Rt.IsNull(this.gtsSlotState) || this.gtsMoved != null || this.gtsHiddenWait.length > 0)
                         this.gtsClear();
                     return;
                 }
