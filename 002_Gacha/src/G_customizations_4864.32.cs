@@ -87,7 +87,7 @@ namespace Gacha
             w = Fl.Rt.I(Fl.Math.min(new object[] { Fl.Rt.Box(4000), Fl.Rt.Box(Fl.Rt.I(Fl.Math.ceil(Fl.Math.min(new object[] { Fl.Rt.Box(2000), bb.width }) * e)) + 2) }));
             h = Fl.Rt.I(Fl.Math.min(new object[] { Fl.Rt.Box(4000), Fl.Rt.Box(Fl.Rt.I(Fl.Math.ceil(Fl.Math.min(new object[] { Fl.Rt.Box(2000), bb.height }) * e)) + 2) }));
             // The scratch bitmap only grows and is at least 1024 on each side. Smaller frames
-            // reuse it, and only the sc area is cleared and drawn.
+            // reuse it; the whole bitmap is cleared and only the sc area is drawn.
             if (gflScratch == null || gflScratch.width < w || gflScratch.height < h)
             {
                 if (gflScratch != null)
@@ -97,10 +97,9 @@ namespace Gacha
                 gflScratch = new Fl.BitmapData(Fl.Rt.I(Fl.Math.max(new object[] { Fl.Rt.Box(w), Fl.Rt.Box(1024) })), Fl.Rt.I(Fl.Math.max(new object[] { Fl.Rt.Box(h), Fl.Rt.Box(1024) })), true, 0u);
             }
             sc = new Fl.Rectangle(0.0, 0.0, (double)w, (double)h);
-            gflScratch.fillRect(sc, 0u);
+            gflScratch.fillRect(new Fl.Rectangle(0.0, 0.0, (double)gflScratch.width, (double)gflScratch.height), 0u);
             // The matrix scales by e and shifts the bounds' top-left, clamped as dw/dh, to (1, 1)
-            // inside the scratch area. The clip rectangle keeps leftovers outside sc out of the
-            // capture.
+            // inside the scratch area. The clip rectangle keeps the drawing inside sc.
             gflScratch.draw(avatar, new Fl.Matrix(e, 0.0, 0.0, e, 1.0 - dw * e, 1.0 - dh * e), null, null, sc, true);
             // The capture is trimmed to the area getColorBoundsRect finds for pixels that are not
             // fully transparent. This holds as long as the mask/colour pair used here is kept.
