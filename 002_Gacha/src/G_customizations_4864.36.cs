@@ -433,8 +433,8 @@ namespace Gacha
                 this.gthStar(g, 414, 7, 2.5, 0.32);
                 this.gthStar(g, 844, 492, 2.8, 0.30);
             }
-            this.gchChild(this.gchRoot, "scenehider");
-            this.gthOverlay.visible = false;
+            DisplayObject hider = this.gchChild(this.gchRoot, "scenehider") as DisplayObject;
+            this.gthOverlay.visible = hider == null || !hider.visible;
             if (Rt.Eq(this.gthOverlay.parent, this.gchRoot))
             {
                 // Kept as the top child so the overlay draws over anything added to the root since
