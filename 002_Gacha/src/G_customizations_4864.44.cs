@@ -260,7 +260,6 @@ namespace Gacha
             int start = 0;
             int count = 0;
             int value = 0;
-            Fl.ByteArray half = null;
             int src = 0;
             int bpp = 0;
             Fl.BitmapData bg = null;
@@ -400,23 +399,25 @@ namespace Gacha
                     for (s = 0; s < height * chan; s++)
                     {
                         start = Fl.Rt.I(s * comp);
-                        for (r = 1; r < comp; r++)
-                        {
-                            // Undoes the prediction with a running byte sum modulo 256 along each
-                            // scanline. Stored 10, 5, 250 become 10, 15, 9.
-                            Fl.Rt.SetIndex(data, Fl.Rt.Box(start + r), Fl.Rt.Box(Fl.Rt.Int(Fl.Rt.GetIndex(data, Fl.Rt.Box(start + r))) + (Fl.Rt.Int(Fl.Rt.GetIndex(data, Fl.Rt.Box(start + r - 1)))) & 255));
-                        }
                         if (bits == 16)
                         {
-                            // For 16-bit rows the bytes are re-paired: the first width bytes
-                            // become the high bytes and the next width bytes the low bytes of each
-                            // sample.
-                            half = new Fl.ByteArray();
-                            half.writeBytes(data, Fl.Rt.U(start), Fl.Rt.U(comp));
-                            for (r = 0; r < width; r++)
+                            // For 16-bit rows each big-endian sample holds the difference to the
+                            // previous sample, so a running sum modulo 65536 restores it.
+                            for (r = 1; r < width; r++)
                             {
-                                Fl.Rt.SetIndex(data, Fl.Rt.Box(start + r * 2), Fl.Rt.GetIndex(half, Fl.Rt.Box(r)));
-                                Fl.Rt.SetIndex(data, Fl.Rt.Box(start + r * 2 + 1), Fl.Rt.GetIndex(half, Fl.Rt.Box(width + r)));
+                                idx = start + r * 2;
+                                value = (((Fl.Rt.Int(Fl.Rt.GetIndex(data, Fl.Rt.Box(idx))) << 8) | Fl.Rt.Int(Fl.Rt.GetIndex(data, Fl.Rt.Box(idx + 1)))) + ((Fl.Rt.Int(Fl.Rt.GetIndex(data, Fl.Rt.Box(idx - 2))) << 8) | Fl.Rt.Int(Fl.Rt.GetIndex(data, Fl.Rt.Box(idx - 1))))) & 65535;
+                                Fl.Rt.SetIndex(data, Fl.Rt.Box(idx), Fl.Rt.Box(value >> 8));
+                                Fl.Rt.SetIndex(data, Fl.Rt.Box(idx + 1), Fl.Rt.Box(value & 255));
+                            }
+                        }
+                        else
+                        {
+                            for (r = 1; r < comp; r++)
+                            {
+                                // Undoes the prediction with a running byte sum modulo 256 along each
+                                // scanline. Stored 10, 5, 250 become 10, 15, 9.
+                                Fl.Rt.SetIndex(data, Fl.Rt.Box(start + r), Fl.Rt.Box(Fl.Rt.Int(Fl.Rt.GetIndex(data, Fl.Rt.Box(start + r))) + (Fl.Rt.Int(Fl.Rt.GetIndex(data, Fl.Rt.Box(start + r - 1)))) & 255));
                             }
                         }
                     }
