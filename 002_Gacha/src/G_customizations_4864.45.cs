@@ -41,6 +41,10 @@ namespace Gacha
                 }
                 var upper = Fl.AsString.toUpperCase(command);
                 var relative = command != upper;
+                if (upper == "A")
+                {
+                    tokens = gpzSVGFlag(gpzSVGFlag(tokens, index + 3), index + 4);
+                }
                 // Z returns to the subpath start. The command is cleared, so a bare number after Z
                 // has no command, finds no argument count and throws below.
                 if (upper == "Z")
@@ -157,6 +161,22 @@ namespace Gacha
                 previous = upper;
             }
             return path;
+        }
+
+        // An arc flag is one digit, so a token such as "0110" holds a flag followed by more input.
+        private Fl.AsArray gpzSVGFlag(Fl.AsArray tokens, int at)
+        {
+            if (at >= tokens.length)
+            {
+                return tokens;
+            }
+            var token = Fl.Rt.AsStr(tokens[at]);
+            if (token.Length < 2 || (token[0] != '0' && token[0] != '1'))
+            {
+                return tokens;
+            }
+            tokens.splice(at, 1, token.Substring(0, 1), token.Substring(1));
+            return tokens;
         }
 
         public void gpzSVGPaint(Fl.Graphics g, string paint, double alpha, Fl.Rectangle bounds, object doc, bool stroke = false)
