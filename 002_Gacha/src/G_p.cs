@@ -24,9 +24,11 @@ pendingPiece = null;
 // is reset.
 if (((textPieces != null)) && (currentIndex < ((double)textPieces.length))) {
             pendingPiece = ((G_PageTextPiece)(textPieces[currentIndex]));
-            if (((currentInterval != 0u)) && !((textField == null)) && !((pendingPiece == null))) {
+            if (((currentInterval != 0u))) {
                 global::Fl.Global.clearInterval(((double)(currentInterval)));
-                textField.text = pendingPiece.text;
+                if (!((textField == null)) && !((pendingPiece == null))) {
+                    textField.text = pendingPiece.text;
+                }
             }
         }
         textPieces = new global::Fl.Vector<G_PageTextPiece>();
@@ -141,8 +143,8 @@ public static object intervalHandler() {
         obj = null;
 
 obj = ((string)(Fl.Rt.AsStr(((object)(charArray.shift())))));
-        // After the last character the timer stops and currentInterval returns to 0.
-        if (!((obj == null))) {
+        // After the last character, or once the field is removed, the timer stops and currentInterval returns to 0.
+        if (!((obj == null)) && !((textField == null))) {
             textField.appendText(((string)(obj)));
         } else {
             global::Fl.Global.clearInterval(((double)(currentInterval)));
