@@ -12,6 +12,8 @@ namespace Fl {
             // any change to that node.
             if (source is XML x) { Node = x.Node; return; }
             var doc = new XmlDocument();
+            // No source or an empty string gives an empty text node instead of parsing.
+            if (source == null || Rt.Str(source) == "") { Node = doc.CreateTextNode(""); return; }
             try {
                 // Ignoring the DTD and clearing the resolver lets a document with a DOCTYPE still
                 // load, and no external entity is fetched.
