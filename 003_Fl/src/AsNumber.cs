@@ -13,11 +13,19 @@ namespace Fl {
     /// "1.50".
     /// </summary>
     public static string toFixed    (double v, double digits=0) {return double.IsNaN(v)?"NaN":v.ToString("F"+Rt.I(digits), System.Globalization.CultureInfo.InvariantCulture);}
-    public static string toPrecision(double v, double digits=0) {return v.ToString("G"+Rt.I(digits), System.Globalization.CultureInfo.InvariantCulture);}
+    public static string toPrecision(double v, double digits=0) {return Prec(v, Rt.I(digits));}
+    private static string Prec(double v, int p) {
+      var ic = System.Globalization.CultureInfo.InvariantCulture;
+      if(double.IsNaN(v) || double.IsInfinity(v) || p<1) return v.ToString("G"+p, ic);
+      string s = v.ToString("E"+(p-1), ic);
+      int e = int.Parse(s.Substring(s.IndexOf('E')+1), ic);
+      if(e < -6 || e >= p) return v.ToString((p>1?"0."+new string('0',p-1):"0")+"e+0", ic);
+      return v.ToString("F"+Math.Max(0,p-1-e), ic);
+    }
     /// <summary>
     /// The exponent marker is lower-cased, giving "e" rather than "E".
     /// </summary>
-    public static string toExponential(double v, double digits=0) {return v.ToString("E"+Rt.I(digits), System.Globalization.CultureInfo.InvariantCulture).ToLowerInvariant();}
+    public static string toExponential(double v, double digits=0) {return v.ToString((Rt.I(digits)>0?"0."+new string('0',Rt.I(digits)):"0")+"e+0", System.Globalization.CultureInfo.InvariantCulture).ToLowerInvariant();}
     public static double valueOf    (double v) {return v;}
     public const double MAX_VALUE = double.MaxValue;
     /// <summary>
