@@ -26,7 +26,7 @@ namespace Fl {
     /// On an empty string only an empty search string is found, at 0. The start is clamped to the
     /// last index.
     /// </summary>
-    public static int    lastIndexOf(string s, string v, double from=int.MaxValue){ if(s.Length==0) return v.Length==0?0:-1; int from1=Math2.Min(s.Length-1,Rt.I(from)); return from1<0?-1 : s.LastIndexOf(v,from1,StringComparison.Ordinal); }
+    public static int    lastIndexOf(string s, string v, double from=int.MaxValue){ if(s.Length==0) return v.Length==0?0:-1; int from1=Math2.Min(s.Length-1,Rt.I(from)); return from1<0?-1 : s.LastIndexOf(v,Math2.Min(s.Length-1,from1+Math2.Max(0,v.Length-1)),StringComparison.Ordinal); }
     /// <summary>
     /// A negative start counts from the end and the count is limited to what remains:
     /// substr("hello",-3,2) gives "ll".
