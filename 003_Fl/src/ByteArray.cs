@@ -25,13 +25,13 @@ namespace Fl
         /// <summary>
         /// Setting length grows capacity and pulls position back if it would lie past the new end.
         /// </summary>
-        public int length { get => len; set { Grow(value); len = value; if (position > len) position = len; } }
+        public int length { get => len; set { Grow(value); if (value > len) Array.Clear(d, len, value - len); len = value; if (position > len) position = len; } }
         public int bytesAvailable => len - position;
         /// <summary>
         /// Reads outside 0..length-1 yield 0 instead of throwing. A write past the end extends
         /// length to i+1.
         /// </summary>
-        public int this[int i] { get => (i < 0 || i >= len) ? 0 : d[i]; set { Grow(i + 1); if (i >= len) len = i + 1; d[i] = (byte)value; } }
+        public int this[int i] { get => (i < 0 || i >= len) ? 0 : d[i]; set { Grow(i + 1); if (i >= len) { Array.Clear(d, len, i - len); len = i + 1; } d[i] = (byte)value; } }
         bool Little => endian == "littleEndian";
 
         public ByteArray() { }
