@@ -211,7 +211,7 @@ namespace Fl
         public Transform transform
         {
             get { return transformView ?? (transformView = new Transform(this)); }
-            set { if (value != null) { SetMatrixFromScript(value.matrix); Tint = value.colorTransform; } }
+            set { if (value != null) { SetMatrixFromScript(value.matrix); Tint = value.colorTransform; ScriptedColor = true; } }
         }
         private Transform transformView;
 
