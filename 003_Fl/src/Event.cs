@@ -195,14 +195,18 @@ namespace Fl
         {
             e.StopNow = e.StopAfter = false;
             var co = this as DisplayObject;
+            // The target is this dispatcher for this dispatch; one that a listener re-dispatches
+            // the event from gets its target back afterwards.
+            var outer = e.target;
+            e.target = this;
             // A dispatcher outside the display list fires its own listeners and stops.
-            if (e.target == null) e.target = this;
             if (co == null)
             {
                 // Off-list dispatchers get only the at-target phase, so their capture listeners
                 // never run.
                 e.eventPhase = 2;
                 Fire(e, false);
+                e.target = outer ?? this;
                 return !e.Prevented;
             }
             // Ancestors that will receive it, nearest first.
@@ -221,6 +225,7 @@ namespace Fl
                 // The stop flag is checked before each ancestor, nearest first.
                 for (int i = 0; i < chain.Count; i++) { if (e.StopAfter) break; chain[i].Fire(e, false); }
             }
+            e.target = outer ?? this;
             // False only once a listener has called preventDefault on a cancelable event, in this
             // or an earlier dispatch.
             return !e.Prevented;
