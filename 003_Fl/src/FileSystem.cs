@@ -14,7 +14,7 @@ namespace Fl
 			// A null URL gives an empty path.
 			if (url == null) return "";
 			if (url.StartsWith("file:///", StringComparison.OrdinalIgnoreCase))
-				return Uri.UnescapeDataString(url.Substring(8));
+				return Uri.UnescapeDataString(url.Substring(Path.DirectorySeparatorChar == '/' ? 7 : 8));
 			if (url.StartsWith("app-storage:/", StringComparison.OrdinalIgnoreCase))
 				return Path.Combine(Platform.Current.StorageDir,
 					Uri.UnescapeDataString(url.Substring(13)));
