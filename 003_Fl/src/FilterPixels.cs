@@ -160,7 +160,7 @@ namespace Fl
 				int y = k / w, x = k - y * w;
 				int t;
 				if (stride == 1)
-					t = plane[k];
+					t = plane[y * aw + x];
 				else
 				{
 					// A bilinear resample of the half plane: 9/16 at the pixel's own texel,
