@@ -118,7 +118,7 @@ namespace Fl {
       p.Grad = matrix != null ? matrix.clone() : new Matrix(1, 0, 0, 1, 0, 0);
       int n = cs != null ? cs.length : 0;
       p.Colors = new uint[n]; p.Alphas = new float[n]; p.Ratios = new float[n];
-      Mix(2);
+      Mix(2); Mix(p.Radial ? 1 : 0);
       for (int i = 0; i < n; i++) {
         p.Colors[i] = Rt.UInt(cs[i]);
         p.Alphas[i] = als != null ? (float)Rt.Num(als[i]) : 1f;
@@ -136,6 +136,7 @@ namespace Fl {
       // a BitmapData has no stable value; its identity stands in for it
       if (bitmap != null) Mix(System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(bitmap));
       fill = new Item { Fill = new Paint { Image = bitmap, ImageMatrix = matrix != null ? matrix.clone() : new Matrix(1, 0, 0, 1, 0, 0), Smooth = smooth } };
+      var im = fill.Fill.ImageMatrix; Mix(im.a); Mix(im.b); Mix(im.c); Mix(im.d); Mix(im.tx); Mix(im.ty);
       Items.Add(fill); fillPath = null; strokePath = null; Touch();
     }
     public void endFill() { EndFillGroup(); Touch(); }
@@ -411,9 +412,9 @@ namespace Fl {
         if (px < mnx) mnx = px; if (px > mxx) mxx = px;
         if (py < mny) mny = py; if (py > mxy) mxy = py;
       }
-      // Two pixels of margin for the antialiasing ramp, plus 1.5 stroke half-widths for caps and
+      // Two pixels of margin for the antialiasing ramp, plus two stroke half-widths for caps and
       // the coverage tube.
-      float pad = 2 + (it.IsStroke ? StrokeHalf(it, zoom) * 1.5f : 0);
+      float pad = 2 + (it.IsStroke ? StrokeHalf(it, zoom) * 2f : 0);
       bx0 = Math.Max(0, (int)Math.Floor(mnx - pad)); by0 = Math.Max(0, (int)Math.Floor(mny - pad));
       bx1 = Math.Min(w, (int)Math.Ceiling(mxx + pad)); by1 = Math.Min(h, (int)Math.Ceiling(mxy + pad));
       return bx0 < bx1 && by0 < by1;
