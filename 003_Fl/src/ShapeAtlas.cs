@@ -466,7 +466,7 @@ namespace Fl
                 float z = ZoomOf(job.Id, job.W);
                 AtlasRegion region;
                 if (Upload(job.Pixels, job.W, job.H, z, out region)) regions[job.Id] = region;
-                else failed.Add(job.Id);
+                else if (job.W > PageSize - Padding || job.H > PageSize - Padding) failed.Add(job.Id);
                 if (job.Mask != null) masks[job.Id] = job.Mask;
                 ArrayPool<byte>.Shared.Return(job.Pixels);
                 job.Pixels = null; job.File = null;
