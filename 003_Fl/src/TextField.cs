@@ -460,7 +460,7 @@ namespace Fl
                 // text joins the run before it. Example: runs [0,3) and [3,6), inserting "xy" at 3
                 // gives [0,5) and [5,8).
                 if (r.Start >= e) r.Start += delta;
-                else if (r.Start > b) r.Start = b;
+                else if (r.Start > b) r.Start = b + with.Length;
                 if (r.End >= e) r.End += delta;
                 else if (r.End > b) r.End = b + with.Length;
             }
@@ -565,6 +565,7 @@ namespace Fl
             // Keeps at least one run even when the markup produced no text.
             if (runs.Count == 0)
                 runs.Add(new Run { Start = 0, End = 0, Format = defaultFormat.Copy() });
+            caret = selBegin = selEnd = System.Math.Min(caret, chars.Length);
             scrollLine = 1;
             Invalidate();
         }
@@ -1015,17 +1016,33 @@ namespace Fl
             return getLineText(lineIndex).Length;
         }
 
+        /// <summary>The glyph drawn for a character, or -1 when it has none.</summary>
+        private int GlyphOf(int charIndex)
+        {
+            int gi = 0;
+            for (int li = System.Math.Max(0, scrollLine - 1); li < bottomLine && li < lines.Count; li++)
+            {
+                Line ln = lines[li];
+                if (charIndex >= ln.Start && charIndex < ln.End) return gi + charIndex - ln.Start;
+                gi += ln.End - ln.Start;
+            }
+            return -1;
+        }
+
         public int getCharIndexAtPoint(double px, double py)
         {
             EnsureLayout();
-            foreach (Line ln in lines)
+            int first = System.Math.Max(0, scrollLine - 1);
+            float originY = first > 0 && first < lines.Count ? lines[first].Top - Gutter : 0;
+            for (int li = first; li < bottomLine && li < lines.Count; li++)
             {
-                if (py < ln.Top || py >= ln.Top + ln.Height) continue;
-                foreach (LaidGlyph g in Glyphs)
+                Line ln = lines[li];
+                if (py < ln.Top - originY || py >= ln.Top - originY + ln.Height) continue;
+                for (int c = ln.Start; c < ln.End; c++)
                 {
-                    if (g.Baseline < ln.Top || g.Baseline > ln.Top + ln.Height) continue;
+                    LaidGlyph g = Glyphs[GlyphOf(c)];
                     if (px >= g.X && px < g.X + g.Advance)
-                        return Glyphs.IndexOf(g);
+                        return c;
                 }
             }
             return -1;
@@ -1034,8 +1051,9 @@ namespace Fl
         public Rectangle getCharBoundaries(int charIndex)
         {
             EnsureLayout();
-            if (charIndex < 0 || charIndex >= Glyphs.Count) return null;
-            LaidGlyph g = Glyphs[charIndex];
+            int gi = GlyphOf(charIndex);
+            if (gi < 0) return null;
+            LaidGlyph g = Glyphs[gi];
             return new Rectangle(g.X, g.Baseline - g.Size, g.Advance, g.Size * 1.2);
         }
 
@@ -1074,23 +1092,39 @@ namespace Fl
             EnsureLayout();
             Point p = globalToLocal(new Point(stageX, stageY));
             double lx = p.x - fieldX;
+            double ly = p.y - fieldY;
 
-            // Nearest glyph by horizontal distance.
+            // The shown line under the point, or the last shown line when below all of them.
+            int first = System.Math.Max(0, scrollLine - 1);
+            float originY = first > 0 && first < lines.Count ? lines[first].Top - Gutter : 0;
             int at = chars.Length;
-            double best = double.MaxValue;
-            for (int i = 0; i < Glyphs.Count; i++)
+            int gi = 0;
+            for (int li = first; li < bottomLine && li < lines.Count; li++)
             {
-                // Measured from the field's left edge, comparing glyph start positions only.
-                double d = System.Math.Abs(Glyphs[i].X - lx);
-                if (d < best) { best = d; at = i; }
-            }
-            if (Glyphs.Count > 0)
-            {
-                LaidGlyph last = Glyphs[Glyphs.Count - 1];
-                // A point nearer the right edge of the last glyph puts the caret after all the
-                // text.
-                if (System.Math.Abs(last.X + last.Advance - lx) < best)
-                    at = Glyphs.Count;
+                Line ln = lines[li];
+                if (ly >= ln.Top - originY + ln.Height && li + 1 < bottomLine && li + 1 < lines.Count)
+                {
+                    gi += ln.End - ln.Start;
+                    continue;
+                }
+                // Nearest glyph on that line by horizontal distance.
+                at = ln.Start;
+                double best = double.MaxValue;
+                for (int c = ln.Start; c < ln.End; c++)
+                {
+                    // Measured from the field's left edge, comparing glyph start positions only.
+                    double d = System.Math.Abs(Glyphs[gi + c - ln.Start].X - lx);
+                    if (d < best) { best = d; at = c; }
+                }
+                if (ln.End > ln.Start)
+                {
+                    LaidGlyph last = Glyphs[gi + ln.End - ln.Start - 1];
+                    // A point nearer the right edge of the last glyph puts the caret after the
+                    // line's text.
+                    if (System.Math.Abs(last.X + last.Advance - lx) < best)
+                        at = ln.End;
+                }
+                break;
             }
             caret = selBegin = selEnd = at;
             Stage.Dirty = true;
@@ -1105,21 +1139,24 @@ namespace Fl
             top = Gutter;
             // Used only when no line contains the caret.
             h = (float)Rt.Num(defaultFormat.size ?? 12) * 1.15f;
+            int first = System.Math.Max(0, scrollLine - 1);
+            float originY = first > 0 && first < lines.Count ? lines[first].Top - Gutter : 0;
             foreach (Line ln in lines)
             {
                 // `<=` makes a caret at a line's end belong to that line, the earlier one at a
                 // wrap.
                 if (caret >= ln.Start && caret <= ln.End)
                 {
-                    top = ln.Top;
+                    top = ln.Top - originY;
                     h = ln.Height;
                     x = ln.StartX;
                     break;
                 }
             }
-            if (caret > 0 && caret <= Glyphs.Count)
-                x = Glyphs[caret - 1].X + Glyphs[caret - 1].Advance;
-            else if (caret == 0 && Glyphs.Count > 0)
+            int gi = caret > 0 ? GlyphOf(caret - 1) : -1;
+            if (gi >= 0)
+                x = Glyphs[gi].X + Glyphs[gi].Advance;
+            else if (caret == 0 && GlyphOf(0) == 0)
                 x = Glyphs[0].X;
         }
 
@@ -1205,8 +1242,8 @@ namespace Fl
             if (ctrl && keyCode == 86 /*V*/) { InsertTyped(Platform.Current.GetClipboard()); return; }
             if (ctrl && (keyCode == 67 || keyCode == 88))
             {
-                // Copy and cut do nothing without a selection.
-                if (selEnd > selBegin)
+                // Copy and cut do nothing without a selection or in a password field.
+                if (selEnd > selBegin && !displayAsPassword)
                 {
                     Platform.Current.SetClipboard(chars.ToString(selBegin, selEnd - selBegin));
                     if (keyCode == 88)
