@@ -24,6 +24,7 @@ namespace Fl {
         readonly List<AudioSource> idleSources = new List<AudioSource>();
         readonly Dictionary<string, AudioClip> clips = new Dictionary<string, AudioClip>();
         readonly List<SoundHandle> looping = new List<SoundHandle>();
+        readonly Dictionary<AudioSource, SoundHandle> sourceOwners = new Dictionary<AudioSource, SoundHandle>();
         readonly Stopwatch clock = Stopwatch.StartNew();
         readonly List<StageRenderer> offscreens = new List<StageRenderer>();
         public static double HitLoadMs;
@@ -289,6 +290,10 @@ namespace Fl {
             // s; a negative start becomes 0.
             src.time = Mathf.Clamp ((float) (startMs / 1000.0), 0, clip.length - 0.01f);
             SoundHandle h = new SoundHandle { Source = src, LoopsLeft = loops, Class = className };
+            // The previous handle on a reused source lets go of it, so it no longer reaches the new sound.
+            SoundHandle previous;
+            if (sourceOwners.TryGetValue (src, out previous) && previous != h) previous.Source = null;
+            sourceOwners[src] = h;
             // A held song is not played here. SoundTick starts it once MusicMayStart allows;
             // calling it now starts it at once if that is already so.
             if (repeating && MusicMayStart != null) {
