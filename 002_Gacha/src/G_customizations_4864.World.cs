@@ -25,7 +25,7 @@ namespace Gacha {
             double x = releaseSocialBanner == null ? -1 : releaseSocialBanner.mouseX;
             if (x >= 0 && x < 35) {
                 releaseBannerFrom = releaseBannerIndex;
-                releaseBannerIndex = (releaseBannerIndex - 1 + BannerUrls.Length) % BannerUrls.Length;
+                releaseBannerIndex = (releaseBannerIndex - 1 + releaseBannerSlides.Length) % releaseBannerSlides.Length;
                 releaseBannerTransition = releaseBannerSwitch = Platform.Current.Milliseconds;
                 return;
             }
