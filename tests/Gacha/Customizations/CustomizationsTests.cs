@@ -205,5 +205,24 @@ namespace Tests
             Assert.Equal("0x010101", Rt.Str(c.gchFav[0]));
             Assert.Equal("1/1", c.gchFavPageText.text);
         }
+
+        // The banner has two slides: two switches bring it back to the first, which the next
+        // update shows.
+        [Fact]
+        public void TheBannerWrapsAfterItsLastSlide()
+        {
+            Platform.Current ??= new UnityPlatform(Path.GetTempPath(), Path.GetTempPath(), null, null, null);
+            var c = Runtime();
+            c.gtsBmp = new AsPlain().With("social_banners.png", new BitmapData(1, 1, true, 0));
+            void Call(string name, params object[] args) => typeof(G_customizations_4864)
+                .GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, args);
+
+            Call("ReleaseSocialBanner", true);
+            Call("ReleaseSwitchBanner");
+            Call("ReleaseSwitchBanner");
+            Call("ReleaseSocialBanner", true);
+
+            Assert.Equal(0, c.ReleaseBannerSlide);
+        }
     }
 }
