@@ -224,5 +224,25 @@ namespace Tests
 
             Assert.Equal(0, c.ReleaseBannerSlide);
         }
+
+        [Fact]
+        public void TitlePiecesHiddenWhileItsPicturesLoadShowAgainOffTheTitle()
+        {
+            var c = Runtime();
+            var titlebg = new MovieClip();
+            Rt.SetIndex(c.gchRoot, "titlebg", titlebg);
+            Rt.SetIndex(c.gchRoot, "mapx", Rt.Box(3));
+            Rt.SetIndex(c.gchRoot, "firsttime", Rt.Box(1));          // a first start: no slot to restore
+            foreach (string name in new[] { "galaxy_base.png", "alberix_logo.png", "alberix_start.png", "beta_badge.png" })
+                Rt.SetIndex(c.gtsLoading, name, Rt.Box(true));
+            c.gtsPending = 4;
+
+            c.gtsTick();
+            Assert.False(titlebg.visible);
+
+            Rt.SetIndex(c.gchRoot, "mapx", Rt.Box(5));
+            c.gtsTick();
+            Assert.True(titlebg.visible);
+        }
     }
 }
