@@ -244,5 +244,16 @@ namespace Tests
             c.gtsTick();
             Assert.True(titlebg.visible);
         }
+
+        [Fact]
+        public void TheThemedOverlayShowsOnHome()
+        {
+            var c = Runtime();
+            Rt.SetIndex(c.gchRoot, "mapx", Rt.Box(5));
+
+            c.gthTick();
+
+            Assert.True(c.gthOverlay.visible);
+        }
     }
 }
