@@ -155,6 +155,30 @@ namespace Tests
         }
 
         [Fact]
+        public void A16BitGreyPsdZippedWithPredictionReadsBackItsGreys()
+        {
+            var psd = new ByteArray();
+            psd.writeUTFBytes("8BPS");
+            psd.writeShort(1);
+            for (int i = 0; i < 6; i++) psd.writeByte(0);
+            psd.writeShort(1);                                    // one channel
+            psd.writeUnsignedInt(1);                              // height
+            psd.writeUnsignedInt(3);                              // width
+            psd.writeShort(16);
+            psd.writeShort(1);                                    // greyscale
+            for (int i = 0; i < 3; i++) psd.writeUnsignedInt(0);  // empty sections
+            psd.writeShort(3);                                    // zip with prediction
+            // Samples 0x10FF, 0x2000, 0x1F80 stored as differences of whole 16-bit samples.
+            var row = new ByteArray(new byte[] { 0x10, 0xFF, 0x0F, 0x01, 0xFF, 0x80 });
+            row.compress("zlib");
+            psd.writeBytes(row);
+
+            BitmapData back = Runtime().gpzPSD(psd);
+
+            Assert.Equal(new[] { 0xFF101010u, 0xFF202020u, 0xFF1F1F1Fu }, new[] { back.getPixel32(0, 0), back.getPixel32(1, 0), back.getPixel32(2, 0) });
+        }
+
+        [Fact]
         public void AnSvgOfASmallCharacterReadsBackWithItsLayers()
         {
             var c = Runtime();
@@ -177,6 +201,17 @@ namespace Tests
             // The embedded picture decodes with the game's own Base64 reader into a PNG.
             ByteArray png = c.gpzBase64(href.Substring(href.IndexOf(',') + 1));
             Assert.Equal(new[] { 137, 80, 78, 71 }, new[] { png[0], png[1], png[2], png[3] });
+        }
+
+        [Fact]
+        public void ArcsWithFlagsRunTogetherEndWhereTheySay()
+        {
+            // The second arc repeats the command; both have flags 0 and 1 written as "0110".
+            GraphicsPath path = Runtime().gpzSVGPath("M0 0a5 5 0 0110 0 5 5 0 0110 0");
+
+            int n = path.data.length;
+            Assert.Equal(20, path.data[n - 2], 6);
+            Assert.Equal(0, path.data[n - 1], 6);
         }
 
         [Fact]
