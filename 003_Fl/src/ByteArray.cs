@@ -50,7 +50,7 @@ namespace Fl
         /// Writing at position overwrites existing bytes and lengthens the buffer only when it
         /// passes the end.
         /// </summary>
-        void Put(byte v) { Grow(position + 1); d[position++] = v; if (position > len) len = position; }
+        void Put(byte v) { Grow(position + 1); if (position > len) Array.Clear(d, len, position - len); d[position++] = v; if (position > len) len = position; }
         /// <summary>
         /// Every typed read goes through here, so reading past length raises the script-visible
         /// error #2030 instead of an index exception. Position does not advance on failure.
