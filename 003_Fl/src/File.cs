@@ -29,7 +29,7 @@ namespace Fl
 		/// <summary>The <c>file:///</c> form of this path.</summary>
 		public string url
 		{
-			get { return "file:///" + P.Replace('\\', '/'); }
+			get { return (Path.DirectorySeparatorChar == '/' && P.StartsWith("/") ? "file://" : "file:///") + P.Replace('\\', '/'); }
 			set { P = FileSystem.FromUrl(value); }
 		}
 		public string name => System.IO.Path.GetFileName(P);
