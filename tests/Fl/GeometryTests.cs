@@ -20,5 +20,17 @@ namespace Tests
             Assert.Equal((-2.0, -1.0, 12.0, 11.0), (c.x, c.y, c.right, c.bottom));
             Assert.Equal(5.0, Point.distance(new Point(1, 1), new Point(4, 5)));
         }
+
+        [Fact]
+        public void UnblurredDropShadowLandsAtItsDistance()
+        {
+            // One opaque pixel at (1, 1), shadowed one pixel to the right without blur.
+            var image = new BitmapData(3, 3, true, 0);
+            image.setPixel32(1, 1, 0xFFFFFFFF);
+            image.applyFilter(image, image.rect, new Point(0, 0), new DropShadowFilter(1, 0, 0, 1, 1, 1));
+
+            Assert.Equal(0xFF000000u, image.getPixel32(2, 1));
+            Assert.Equal(0u, image.getPixel32(0, 2));
+        }
     }
 }
