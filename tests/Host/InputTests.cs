@@ -16,5 +16,25 @@ namespace Tests
 
             Assert.Contains("[probe] bgmtxt.text = b\n", log);
         }
+
+        [Fact]
+        public void TypingGoesOnAfterTheScriptShortensTheText()
+        {
+            var field = new Fl.TextField { type = "input" };
+            field.InsertTyped("hello");
+            field.htmlText = "<b>ab</b>";
+            field.InsertTyped("c");
+            Assert.Equal("abc", field.text);
+        }
+
+        [Fact]
+        public void AClickOnTheSecondLinePutsTheCaretThere()
+        {
+            string dir = TestData.NewFolder();
+            string log = Host.Commands(dir, 12, new[] { "assign|bgmtxt.height|60", "assign|bgmtxt.htmlText|ab<br>cd",
+                "press|18|30", "probe|bgmtxt.caretIndex" });
+
+            Assert.Contains("[probe] bgmtxt.caretIndex = 4\n", log);
+        }
     }
 }
