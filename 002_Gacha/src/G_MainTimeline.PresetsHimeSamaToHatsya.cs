@@ -1,7 +1,7 @@
 namespace Gacha
 {
     /// <summary>
-    /// Main-scene timeline presets: they fill in the p-fields of AlbeRix.Fl.generated.cs. Each preset
+    /// Main-scene timeline presets: they fill in the p-fields of G_MainTimeline.PresetFields.cs. Each preset
     /// method writes all 73 p-fields. A new preset that leaves one out would keep whatever value
     /// the previously loaded preset put there.
     /// </summary>
