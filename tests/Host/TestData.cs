@@ -126,7 +126,7 @@ namespace Tests
     internal static class TestData
     {
         public static string Shipped([CallerFilePath] string here = "")
-            => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "001_AlbeRixGame", "StreamingAssets", "game"));
+            => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", "AlbeRix.Game", "StreamingAssets", "game"));
 
         public static string NewFolder()
         {
