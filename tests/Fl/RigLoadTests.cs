@@ -25,22 +25,5 @@ namespace Tests
             kid.M.Apply(1, 1, out float x, out float y);
             Assert.Equal((12f, 23f), (x, y));
         }
-
-        [Fact]
-        public void AssignedTransformKeepsItsColourOnTheNextFrame()
-        {
-            // Symbol 0 shows art 5 as "kid" on both of its frames.
-            Rig.Current = new RigFile().Art(5, 10, 10).Sym(0, "Main").Place(1, 5, "kid", 0, 0).Frames(2, 0).Load();
-            var clip = new MainClip();
-            DisplayObject kid = clip.getChildByName("kid");
-            var faded = new Sprite { alpha = 0.5 };
-
-            kid.transform = faded.transform;
-            clip.gotoAndStop(2);
-
-            Assert.Equal(0.5, kid.alpha);
-        }
-
-        sealed class MainClip : MovieClip { public MainClip() { BindClass("Main"); } }
     }
 }

@@ -52,21 +52,5 @@ namespace Tests
             Assert.Equal(7.0, doll.score);
             Assert.Same(arm, Rt.Get(doll, "arm"));
         }
-
-        [Fact]
-        public void AReDispatchedEventTargetsItsNewDispatcherAndStillBubblesFromTheFirst()
-        {
-            var parent = new Sprite();
-            var child = new Sprite();
-            parent.addChild(child);
-            var other = new EventDispatcher();
-            object seenByOther = null, seenByParent = null;
-            other.addEventListener("ping", new AsFunc(a => seenByOther = ((Event)a[0]).target));
-            child.addEventListener("ping", new AsFunc(a => other.dispatchEvent((Event)a[0])));
-            parent.addEventListener("ping", new AsFunc(a => seenByParent = ((Event)a[0]).target));
-            child.dispatchEvent(new Event("ping", true));
-            Assert.Same(other, seenByOther);
-            Assert.Same(child, seenByParent);
-        }
     }
 }

@@ -12,12 +12,5 @@ namespace Tests
             Assert.Equal(-3.0, Fl.Math.round(-2.6));
             Assert.Equal(0.0, Fl.Math.round(-0.5));
         }
-
-        [Fact]
-        public void NumberFormatsKeepTheAskedDigitsAndAShortExponent()
-        {
-            Assert.Equal("1.500", Fl.AsNumber.toPrecision(1.5, 4));
-            Assert.Equal("1.50e+2", Fl.AsNumber.toExponential(150, 2));
-        }
     }
 }

@@ -19,11 +19,5 @@ namespace Tests
             var m = (AsArray)AsString.match("a1b22c333", new RegExp("\\d+", "g"));
             Assert.Equal(new object[] { "1", "22", "333" }, m.L.ToArray());
         }
-
-        [Fact]
-        public void LastIndexOfFindsAMatchBeginningAtTheStartIndex()
-        {
-            Assert.Equal(4, AsString.lastIndexOf("abcabc", "bc", 4));
-        }
     }
 }

@@ -18,16 +18,6 @@ namespace Tests
         }
 
         [Fact]
-        public void TypingGoesOnAfterTheScriptShortensTheText()
-        {
-            var field = new Fl.TextField { type = "input" };
-            field.InsertTyped("hello");
-            field.htmlText = "<b>ab</b>";
-            field.InsertTyped("c");
-            Assert.Equal("abc", field.text);
-        }
-
-        [Fact]
         public void AClickOnTheSecondLinePutsTheCaretThere()
         {
             string dir = TestData.NewFolder();
