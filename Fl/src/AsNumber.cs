@@ -19,7 +19,7 @@ namespace Fl {
       if(double.IsNaN(v) || double.IsInfinity(v) || p<1) return v.ToString("G"+p, ic);
       string s = v.ToString("E"+(p-1), ic);
       int e = int.Parse(s.Substring(s.IndexOf('E')+1), ic);
-      if(e < -6 || e >= p) return v.ToString((p>1?"0."+new string('0',p-1):"0")+"e+0", ic);
+      if(e < -6 || e >= p) return toExponential(v, p-1);
       return v.ToString("F"+Math.Max(0,p-1-e), ic);
     }
     /// <summary>

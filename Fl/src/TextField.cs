@@ -905,8 +905,7 @@ namespace Fl
             }
 
             // Scrolling
-            float originY = scrollLine > 1 && scrollLine - 1 < lines.Count
-                ? lines[scrollLine - 1].Top - Gutter : 0;
+            float originY = ScrollOriginY;
             // Glyphs are built only for lines from scrollLine - 1 up to bottomLine.
             bottomLine = BottomLine();
 
@@ -1016,6 +1015,9 @@ namespace Fl
             return getLineText(lineIndex).Length;
         }
 
+        /// <summary>Top of the first shown line: a line's Top less this is where it is shown.</summary>
+        private float ScrollOriginY => scrollLine > 1 && scrollLine - 1 < lines.Count ? lines[scrollLine - 1].Top - Gutter : 0;
+
         /// <summary>The glyph drawn for a character, or -1 when it has none.</summary>
         private int GlyphOf(int charIndex)
         {
@@ -1033,7 +1035,7 @@ namespace Fl
         {
             EnsureLayout();
             int first = System.Math.Max(0, scrollLine - 1);
-            float originY = first > 0 && first < lines.Count ? lines[first].Top - Gutter : 0;
+            float originY = ScrollOriginY;
             for (int li = first; li < bottomLine && li < lines.Count; li++)
             {
                 Line ln = lines[li];
@@ -1096,7 +1098,7 @@ namespace Fl
 
             // The shown line under the point, or the last shown line when below all of them.
             int first = System.Math.Max(0, scrollLine - 1);
-            float originY = first > 0 && first < lines.Count ? lines[first].Top - Gutter : 0;
+            float originY = ScrollOriginY;
             int at = chars.Length;
             int gi = 0;
             for (int li = first; li < bottomLine && li < lines.Count; li++)
@@ -1139,15 +1141,13 @@ namespace Fl
             top = Gutter;
             // Used only when no line contains the caret.
             h = (float)Rt.Num(defaultFormat.size ?? 12) * 1.15f;
-            int first = System.Math.Max(0, scrollLine - 1);
-            float originY = first > 0 && first < lines.Count ? lines[first].Top - Gutter : 0;
             foreach (Line ln in lines)
             {
                 // `<=` makes a caret at a line's end belong to that line, the earlier one at a
                 // wrap.
                 if (caret >= ln.Start && caret <= ln.End)
                 {
-                    top = ln.Top - originY;
+                    top = ln.Top - ScrollOriginY;
                     h = ln.Height;
                     x = ln.StartX;
                     break;
