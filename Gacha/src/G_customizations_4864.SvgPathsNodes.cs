@@ -263,8 +263,11 @@ namespace Gacha
         public Fl.Sprite gpzSVGNode(Fl.XML xml, object inherited, object doc, int depth = 0)
         {
             // The depth limit also bounds use and clip-path references, including ones that point
-            // back at an ancestor.
-            if (depth > 48)
+            // back at an ancestor. References that each repeat content several times can still
+            // multiply it level by level, so every node built for the document, referenced ones
+            // included, also counts toward a limit on the whole document.
+            Fl.Rt.Set(doc, "count", Fl.Rt.Int(Fl.Rt.Get(doc, "count")) + 1);
+            if (depth > 48 || Fl.Rt.Int(Fl.Rt.Get(doc, "count")) > 50000)
             {
                 throw Fl.Rt.Throw(new Fl.Error("Слишком сложный SVG"));
             }

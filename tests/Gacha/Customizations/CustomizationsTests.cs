@@ -214,6 +214,27 @@ namespace Tests
             Assert.Equal(0, path.data[n - 1], 6);
         }
 
+        // Each level uses the one below ten times, so five short levels stand for 100,000
+        // rectangles.
+        [Fact]
+        public void AnSvgWhoseUsesMultiplyTenfoldPerLevelIsRefused()
+        {
+            var svg = new StringBuilder("<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"10\" height=\"10\"><defs><rect id=\"l0\" width=\"1\" height=\"1\"/>");
+            for (int level = 1; level <= 5; level++)
+            {
+                svg.Append("<g id=\"l" + level + "\">");
+                for (int i = 0; i < 10; i++) svg.Append("<use href=\"#l" + (level - 1) + "\"/>");
+                svg.Append("</g>");
+            }
+            svg.Append("</defs><use href=\"#l5\"/></svg>");
+            string message = "none";
+            var said = new AsFunc(new System.Func<object[], object>(a => { message = Rt.Str(a[0]); return Rt.Undef; }));
+
+            Runtime().gpzSVG(new ByteArray(Encoding.UTF8.GetBytes(svg.ToString())), said, said);
+
+            Assert.Equal("Слишком сложный SVG", message);
+        }
+
         [Fact]
         public void AFavouriteIsAddedPagedAndDeleted()
         {
