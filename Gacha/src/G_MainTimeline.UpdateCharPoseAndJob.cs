@@ -18,8 +18,10 @@ private void __updatechar_p0() {
 		skitback.gotoAndStop(Rt.GetIndex(this,Rt.Str("bg")+Rt.Str(slot)),null);
 		{ if(Rt.Num(custompage)>=4 && Rt.Num(custompage)<=8) {
 			// Custom pages 4 to 8 inclusive take frame 1 ahead of any numopen choice. faceopen is
-			// left on whatever frame it had.
+			// left on whatever frame it had. oldpose1 is cleared, so the next stance call jumps
+			// back from frame 1 whichever way the page was opened.
 			Rt.Call(Rt.Get(@char,"char"),"gotoAndStop",Rt.Box(1));
+			oldpose1 = Rt.Box(0);
 		} else { if(Rt.Num(numopen) <= 3 || Rt.Eq(numopen,6)) {
 			// numopen values of 3 or less, and 6, share the stance path. Values 4 and 5 show a
 			// break frame, and any other value changes no frame here.
@@ -36,8 +38,8 @@ private void __updatechar_p0() {
 					// from "pose5".
 					Rt.Call(Rt.Get(@char,"char"),"gotoAndPlay",Rt.Str("pose")+Rt.Str(Rt.Num(Rt.GetIndex(this,Rt.Str("stance")+Rt.Str(slot)))-300));
 				}}
-				// Stored so the next call in scene 5 only jumps when the stance differs. The other
-				// scene branches never update it.
+				// Stored so the next call in scene 5 only jumps when the stance differs. Only the
+				// custom page branch above clears it; the other scene branches never update it.
 				oldpose1 = Rt.GetIndex(this,Rt.Str("stance")+Rt.Str(slot));
 			}}
 		} else { if(Rt.Eq(numopen,4)) {

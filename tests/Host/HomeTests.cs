@@ -30,5 +30,22 @@ namespace Tests
             Assert.Equal((2550, 1500), TestData.PngSize(Path.Combine(dir, "picture.png")));
             Assert.NotEmpty(Directory.GetFiles(store, "*.sol", SearchOption.AllDirectories));
         }
+
+        // Body's pose picker gives slot 1 pose 5 and the box is closed; the Studio's edit button
+        // brings the character back to the face page (on frame 1), and the Preset tab then shows
+        // pose 5 again.
+        [Fact]
+        public void ThePresetTabShowsThePoseAfterTheStudioOpenedTheFacePage()
+        {
+            string text = Host.Steps(TestData.NewFolder(), 1500, (root => true, new[] { "tap|425|250" }), Host.ToHome[0], Host.ToHome[1],
+                (root => root.currentFrame == 10, new[] { "tap|826|108" }), (root => true, new[] { "tap|433|103" }),
+                (root => true, new[] { "tap|471|360" }), (root => true, new[] { "tap|793|51" }),
+                (root => true, new[] { "tap|425|477" }), (root => root.currentFrame == 30, new[] { "tap|33|460" }),
+                (root => true, new[] { "tap|738|459" }), (root => root.currentFrame == 10, new[] { "tap|826|60" }),
+                (root => true, new[] { "probe|custompage", "probe|char.char" }));
+
+            Assert.Contains("[probe] custompage = 2", text);
+            Assert.Contains(" frame=5/", text.Substring(text.LastIndexOf("[probe] char.char")));
+        }
     }
 }
